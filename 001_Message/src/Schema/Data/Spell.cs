@@ -1,0 +1,44 @@
+namespace Schema.Data
+{
+  /// <summary>
+  /// Spell state per character. All three fields are required, so a zero Level or CoolDown is still
+  /// written and read back as zero.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Spell")]
+  public class Spell : global::ProtoBuf.IExtensible
+  {
+    private int _Id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"Id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int Id
+    {
+      get { return _Id; }
+      set { _Id = value; }
+    }
+
+    private int _Level;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"Level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int Level
+    {
+      get { return _Level; }
+      set { _Level = value; }
+    }
+
+    private long _CoolDown;
+    /// <summary>
+    /// A long, so it can carry a 64-bit tick or millisecond value without overflow.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"CoolDown", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long CoolDown
+    {
+      get { return _CoolDown; }
+      set { _CoolDown = value; }
+    }
+    /// <summary>
+    /// Keeps unknown fields so a newer peer's additions are not lost on re-serialization.
+    /// </summary>
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+}

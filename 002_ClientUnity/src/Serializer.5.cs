@@ -1,0 +1,607 @@
+#pragma warning disable CS1591, CS0612, CS3021
+namespace Client.Unity
+{
+    public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel
+    {
+        static global::Message.Module.Synchronize.PackageReward Read(global::Message.Module.Synchronize.PackageReward obj, global::ProtoBuf.ProtoReader reader)
+        {
+            // Declared outside the loop, this starts as the enum's zero value. It reaches Result
+            // only when field 3 is present, so a message without field 3 leaves Result as the
+            // constructor set it.
+            global::Message.Module.Synchronize.PackageReward.ErrorCode __ResultTypeSW = default(global::Message.Module.Synchronize.PackageReward.ErrorCode);
+            int fieldNumber;
+            // ReadFieldHeader returns 0 at the end of the message or of the current sub-item,
+            // which ends the loop.
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        // The object is created on the first field seen, so a caller-supplied obj
+                        // is filled in rather than replaced. NoteObject registers the new instance
+                        // with the reader before its fields are set.
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PackageReward(), reader);
+                        obj.Id = reader.ReadInt32();
+                        break;
+                    case 2:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PackageReward(), reader);
+                        string __pbn__Package = reader.ReadString();
+                        if (__pbn__Package != null) obj.Package = __pbn__Package;
+                        break;
+                    case 3:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PackageReward(), reader);
+                        // Read as an Int32 varint, which matches how Write stores the enum's
+                        // integer value.
+                        int __resultValue = reader.ReadInt32();
+                        // Only the two named codes are accepted, and any other integer throws.
+                        // This switch must gain a case whenever ErrorCode gains a member.
+                        switch (__resultValue)
+                        {
+                            case (int)global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError:
+                                __ResultTypeSW = global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError;
+                                break;
+                            case (int)global::Message.Module.Synchronize.PackageReward.ErrorCode.NotRefreshRudder:
+                                __ResultTypeSW = global::Message.Module.Synchronize.PackageReward.ErrorCode.NotRefreshRudder;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::Message.Module.Synchronize.PackageReward.ErrorCode), __resultValue);
+                                break;
+                        }
+                        obj.Result = __ResultTypeSW;
+                        break;
+                    default:
+                        // Unknown field numbers are kept as extension data on obj, so Write can
+                        // append them again and they survive a round trip.
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PackageReward(), reader);
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+
+
+            // A message with no fields still produces a new instance here, so Read never returns
+            // null.
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PackageReward(), reader);
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes the enum as a standalone value under field 1. Members other than the two listed
+        /// throw instead of having their integer written.
+        /// </summary>
+        static void Write(global::Message.Module.Synchronize.PackageReward.ErrorCode __childProperty, global::ProtoBuf.ProtoWriter writer)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            switch (__childProperty)
+            {
+                case global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError, writer);
+                    break;
+                case global::Message.Module.Synchronize.PackageReward.ErrorCode.NotRefreshRudder:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Message.Module.Synchronize.PackageReward.ErrorCode.NotRefreshRudder, writer);
+                    break;
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, __childProperty);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Counterpart of the Write above. The result depends only on the integer read, and it is
+        /// always one of the two named codes unless the call throws.
+        /// </summary>
+        static global::Message.Module.Synchronize.PackageReward.ErrorCode Read(global::Message.Module.Synchronize.PackageReward.ErrorCode value, global::ProtoBuf.ProtoReader reader)
+        {
+            global::Message.Module.Synchronize.PackageReward.ErrorCode result = default(global::Message.Module.Synchronize.PackageReward.ErrorCode);
+            int __enum = reader.ReadInt32();
+            switch (__enum)
+            {
+                case (int)global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError:
+                    result = global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError;
+                    break;
+                case (int)global::Message.Module.Synchronize.PackageReward.ErrorCode.NotRefreshRudder:
+                    result = global::Message.Module.Synchronize.PackageReward.ErrorCode.NotRefreshRudder;
+                    break;
+                default:
+                    reader.ThrowEnumException(typeof(global::Message.Module.Synchronize.PackageReward.ErrorCode), __enum);
+                    break;
+            }
+            return result;
+        }
+
+        static void Write(global::Message.Module.Synchronize.PersnalWantedInfo obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            // Only the exact type is accepted. A subclass throws because only this type's fields
+            // would be written and its own data would be lost.
+            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.PersnalWantedInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PersnalWantedInfo), ((object)obj).GetType());
+
+            int __pbn__Rank = obj.Rank;
+            // A zero value is omitted. A reader then sees no field and keeps the property's
+            // default, which round-trips only if that default is also zero.
+            if (__pbn__Rank != 0)
+            {
+                // The header for field 1 with wire type Varint is the single byte 0x08, that is (1
+                // << 3) | 0.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                // Int32 is written as a plain varint. A negative Rank or Rate is sign-extended and
+                // takes 10 bytes, while 300 takes 2 (0xAC 0x02).
+                global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Rank, writer);
+            }
+            int __pbn__Rate = obj.Rate;
+            if (__pbn__Rate != 0)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Rate, writer);
+            }
+            long __pbn__Total = obj.Total;
+            // As with the Int32 fields, a zero Total is skipped, and any negative value costs 10
+            // bytes when written.
+            if (__pbn__Total != 0L)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__Total, writer);
+            }
+            long __pbn__BeginSeason = obj.BeginSeason;
+            if (__pbn__BeginSeason != 0L)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__BeginSeason, writer);
+            }
+            long __pbn__EndSeason = obj.EndSeason;
+            if (__pbn__EndSeason != 0L)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__EndSeason, writer);
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+
+        static global::Message.Module.Synchronize.PersnalWantedInfo Read(global::Message.Module.Synchronize.PersnalWantedInfo obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedInfo(), reader);
+                        obj.Rank = reader.ReadInt32();
+                        break;
+                    case 2:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedInfo(), reader);
+                        obj.Rate = reader.ReadInt32();
+                        break;
+                    case 3:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedInfo(), reader);
+                        obj.Total = reader.ReadInt64();
+                        break;
+                    case 4:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedInfo(), reader);
+                        obj.BeginSeason = reader.ReadInt64();
+                        break;
+                    case 5:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedInfo(), reader);
+                        obj.EndSeason = reader.ReadInt64();
+                        break;
+                    default:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedInfo(), reader);
+                        // Fields this reader does not know are stored rather than skipped, so they
+                        // are written back after Rank through EndSeason.
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+
+
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedInfo(), reader);
+            return obj;
+        }
+
+        static void Write(global::Message.Module.Synchronize.PersnalWantedRanking obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.PersnalWantedRanking)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PersnalWantedRanking), ((object)obj).GetType());
+
+            var arr_Infos = obj.Infos;
+            if (arr_Infos != null)
+            {
+                foreach (var item in arr_Infos)
+                {
+                    // Each element gets its own header with wire type String (length-delimited),
+                    // byte 0x0A for field 1. A null list and an empty list produce identical
+                    // output.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                    // StartSubItem reserves room for the length prefix, and EndSubItem fills it in
+                    // once the element is written. The two calls must stay paired around Write.
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+
+
+
+
+            // Unlike the fields of PersnalWantedInfo, MyRank, MyRate and MyTotal are written even
+            // when zero. Each zero costs two bytes: header 0x10, 0x18 or 0x20 followed by 0x00.
+            int __pbn__MyRank = obj.MyRank;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__MyRank, writer);
+            int __pbn__MyRate = obj.MyRate;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__MyRate, writer);
+            long __pbn__MyTotal = obj.MyTotal;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__MyTotal, writer);
+            // Extension data is appended after the known fields, so preserved unknown fields
+            // always follow them in the output.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+
+        static global::Message.Module.Synchronize.PersnalWantedRanking Read(global::Message.Module.Synchronize.PersnalWantedRanking obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedRanking(), reader);
+                        // When Infos already holds a list, items are appended to it and nothing is
+                        // cleared, so merging into a supplied obj adds to its existing entries.
+                        var tmp_Infos = obj.Infos ?? new global::System.Collections.Generic.List<global::Schema.Data.PersanlRankingItem>();
+                        int field = reader.FieldNumber;
+                        // Repeated sub-messages arrive as a run of fields with the same number.
+                        // TryReadFieldHeader consumes the next header only when it repeats field
+                        // and returns false otherwise. A different header is left for the outer
+                        // loop, and a later run of field 1 re-enters this case.
+                        do
+                        {
+                            // StartSubItem reads the length prefix and limits the reader to this
+                            // element, so the nested Read stops at its end. Each StartSubItem must
+                            // be matched by EndSubItem to restore the outer limit before the next
+                            // header is read.
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            // Passing null makes the nested Read create a new item for every
+                            // occurrence rather than merging into an earlier one.
+                            tmp_Infos.Add(Read((global::Schema.Data.PersanlRankingItem)null, reader));
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+
+                        } while (reader.TryReadFieldHeader(field));
+                        break;
+                    case 2:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedRanking(), reader);
+                        obj.MyRank = reader.ReadInt32();
+                        break;
+                    case 3:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedRanking(), reader);
+                        obj.MyRate = reader.ReadInt32();
+                        break;
+                    case 4:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedRanking(), reader);
+                        obj.MyTotal = reader.ReadInt64();
+                        break;
+                    default:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedRanking(), reader);
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+
+
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedRanking(), reader);
+            return obj;
+        }
+
+        static void Write(global::Message.Module.Synchronize.Ping obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.Ping)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.Ping), ((object)obj).GetType());
+
+            // Now is written even when zero, so every encoded Ping contains field 1.
+            long __pbn__Now = obj.Now;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__Now, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+
+        static global::Message.Module.Synchronize.Ping Read(global::Message.Module.Synchronize.Ping obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.Ping(), reader);
+                        obj.Now = reader.ReadInt64();
+                        break;
+                    default:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.Ping(), reader);
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+
+
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.Ping(), reader);
+            return obj;
+        }
+
+        static void Write(global::Message.Module.Synchronize.PlanetArcadeScore obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.PlanetArcadeScore)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PlanetArcadeScore), ((object)obj).GetType());
+
+            // Score is written even when zero. A negative score takes 10 bytes because the Int32
+            // is sign-extended.
+            int __pbn__Score = obj.Score;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Score, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+
+        static global::Message.Module.Synchronize.PlanetArcadeScore Read(global::Message.Module.Synchronize.PlanetArcadeScore obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PlanetArcadeScore(), reader);
+                        obj.Score = reader.ReadInt32();
+                        break;
+                    default:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PlanetArcadeScore(), reader);
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+
+
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PlanetArcadeScore(), reader);
+            return obj;
+        }
+
+        static void Write(global::Message.Module.Synchronize.PurchaseCount obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.PurchaseCount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PurchaseCount), ((object)obj).GetType());
+
+            var arr_Infos = obj.Infos;
+            if (arr_Infos != null)
+            {
+                foreach (var item in arr_Infos)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+            // Wanted uses the same element type as Infos and is told apart only by field number 2,
+            // whose header byte is 0x12.
+            var arr_Wanted = obj.Wanted;
+            if (arr_Wanted != null)
+            {
+                foreach (var item in arr_Wanted)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+
+        static global::Message.Module.Synchronize.PurchaseCount Read(global::Message.Module.Synchronize.PurchaseCount obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PurchaseCount(), reader);
+                        // When Infos already holds a list, new items are appended to it. Both
+                        // lists in this message share the element type PurchaseCount.Info, and
+                        // only the field number tells them apart.
+                        var tmp_Infos = obj.Infos ?? new global::System.Collections.Generic.List<global::Message.Module.Synchronize.PurchaseCount.Info>();
+                        int field = reader.FieldNumber;
+                        do
+                        {
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            // Each element is read into a new Info, so repeated Ids produce
+                            // separate entries rather than being combined.
+                            tmp_Infos.Add(Read((global::Message.Module.Synchronize.PurchaseCount.Info)null, reader));
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+
+                        } while (reader.TryReadFieldHeader(field));
+                        break;
+                    case 2:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PurchaseCount(), reader);
+                        var tmp_Wanted = obj.Wanted ?? new global::System.Collections.Generic.List<global::Message.Module.Synchronize.PurchaseCount.Info>();
+                        // Locals declared in one switch section are in scope across the whole
+                        // switch block. This section therefore reuses the field variable from case
+                        // 1 by assigning it; declaring it again here would not compile. The tmp_
+                        // locals have distinct names for the same reason.
+                        field = reader.FieldNumber;
+                        do
+                        {
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            tmp_Wanted.Add(Read((global::Message.Module.Synchronize.PurchaseCount.Info)null, reader));
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+
+                        } while (reader.TryReadFieldHeader(field));
+                        break;
+                    default:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PurchaseCount(), reader);
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+
+
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PurchaseCount(), reader);
+            return obj;
+        }
+
+        static void Write(global::Message.Module.Synchronize.PurchaseCount.Info obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.PurchaseCount.Info)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PurchaseCount.Info), ((object)obj).GetType());
+
+            // Id and Count are always written, so an Info encodes to at least four bytes: 0x08,
+            // Id, 0x10, Count.
+            int __pbn__Id = obj.Id;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Id, writer);
+            int __pbn__Count = obj.Count;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Count, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+
+        static global::Message.Module.Synchronize.PurchaseCount.Info Read(global::Message.Module.Synchronize.PurchaseCount.Info obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PurchaseCount.Info(), reader);
+                        obj.Id = reader.ReadInt32();
+                        break;
+                    case 2:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PurchaseCount.Info(), reader);
+                        obj.Count = reader.ReadInt32();
+                        break;
+                    default:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PurchaseCount.Info(), reader);
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+
+
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PurchaseCount.Info(), reader);
+            return obj;
+        }
+
+        static void Write(global::Message.Module.Synchronize.RefreshBlackRudder obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.RefreshBlackRudder)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.RefreshBlackRudder), ((object)obj).GetType());
+
+            int __pbn__BlackRudder = obj.BlackRudder;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__BlackRudder, writer);
+            // An Int64 varint costs one byte per 7 bits of magnitude. A value up to 2^35 - 1 fits
+            // in 5 bytes, and a negative value takes 10.
+            long __pbn__RefreshBlackRudderTime = obj.RefreshBlackRudderTime;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__RefreshBlackRudderTime, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+
+        static global::Message.Module.Synchronize.RefreshBlackRudder Read(global::Message.Module.Synchronize.RefreshBlackRudder obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshBlackRudder(), reader);
+                        obj.BlackRudder = reader.ReadInt32();
+                        break;
+                    case 2:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshBlackRudder(), reader);
+                        obj.RefreshBlackRudderTime = reader.ReadInt64();
+                        break;
+                    default:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshBlackRudder(), reader);
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+
+
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshBlackRudder(), reader);
+            return obj;
+        }
+
+        static void Write(global::Message.Module.Synchronize.RefreshRudder obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.RefreshRudder)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.RefreshRudder), ((object)obj).GetType());
+
+            int __pbn__Rudder = obj.Rudder;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Rudder, writer);
+            long __pbn__RefreshKeyTime = obj.RefreshKeyTime;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__RefreshKeyTime, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+
+        static global::Message.Module.Synchronize.RefreshRudder Read(global::Message.Module.Synchronize.RefreshRudder obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshRudder(), reader);
+                        obj.Rudder = reader.ReadInt32();
+                        break;
+                    case 2:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshRudder(), reader);
+                        obj.RefreshKeyTime = reader.ReadInt64();
+                        break;
+                    default:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshRudder(), reader);
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+
+
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshRudder(), reader);
+            return obj;
+        }
+
+        static void Write(global::Message.Module.Synchronize.RefreshTicket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.RefreshTicket)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.RefreshTicket), ((object)obj).GetType());
+
+            int __pbn__Ticket = obj.Ticket;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Ticket, writer);
+            long __pbn__RefreshTicketTime = obj.RefreshTicketTime;
+
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__RefreshTicketTime, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+
+        static global::Message.Module.Synchronize.RefreshTicket Read(global::Message.Module.Synchronize.RefreshTicket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshTicket(), reader);
+                        obj.Ticket = reader.ReadInt32();
+                        break;
+                    case 2:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshTicket(), reader);
+                        obj.RefreshTicketTime = reader.ReadInt64();
+                        break;
+                    default:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshTicket(), reader);
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+
+
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.RefreshTicket(), reader);
+            return obj;
+        }
+    }
+
+}
+#pragma warning restore CS1591, CS0612, CS3021
