@@ -3,7 +3,7 @@ namespace Schema.Module
     using System;
 	using Engine.Framework;
     using Engine.Framework.Attributes;
-	using Schema.Enums.ErrorCode;
+	using static Schema.Enums.ErrorCode;
 
 	/// <summary>
 	/// Base for the login module: decodes each incoming message by id and hands it to an

@@ -3,7 +3,7 @@ namespace Message.Module.Authentication
     using System;
     using System.Collections.Generic;
     using Engine.Framework.Attributes;
-    using Schema.Enums.ErrorCode;
+    using static Schema.Enums.ErrorCode;
 
     /// <summary>
     /// Player profile the server sends after login. Field numbers are the wire contract, so
