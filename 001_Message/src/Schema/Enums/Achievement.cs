@@ -84,7 +84,67 @@ namespace Schema.Enums
       /// EmployPremium is a separate category from Employ at 10, so the two are counted apart.
       /// </summary>
       [global::ProtoBuf.ProtoEnum(Name=@"EmployPremium", Value=19)]
-      EmployPremium = 19
+      EmployPremium = 19,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"None", Value=0)]
+      None = 0,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"StageSingleClear", Value=1)]
+      StageSingleClear = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"StageClear", Value=2)]
+      StageClear = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CampaignClear", Value=3)]
+      CampaignClear = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"GachaCharacter", Value=4)]
+      GachaCharacter = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"GachaAccessory", Value=5)]
+      GachaAccessory = 5,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"AccessoryUpgrade", Value=6)]
+      AccessoryUpgrade = 6,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"AccessoryRefine", Value=7)]
+      AccessoryRefine = 7,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"AccessoryLent", Value=8)]
+      AccessoryLent = 8,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"AccessorySale", Value=9)]
+      AccessorySale = 9,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"DimensionClear", Value=10)]
+      DimensionClear = 10,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"DimensionUpgrade", Value=11)]
+      DimensionUpgrade = 11,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"DimensionMaxChapter", Value=12)]
+      DimensionMaxChapter = 12,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"PowerTotal", Value=13)]
+      PowerTotal = 13,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"PowerCharacter", Value=14)]
+      PowerCharacter = 14,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CampaignMaxLevel", Value=15)]
+      CampaignMaxLevel = 15,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"StageMaxLevel", Value=16)]
+      StageMaxLevel = 16,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"LevelUpCharacter", Value=17)]
+      LevelUpCharacter = 17,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"MatchWin", Value=18)]
+      MatchWin = 18,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"MatchLose", Value=19)]
+      MatchLose = 19
     }
   
   }

@@ -34,7 +34,40 @@ namespace Schema.Enums
       Budder = 4,
             
       [global::ProtoBuf.ProtoEnum(Name=@"Card", Value=5)]
-      Card = 5
+      Card = 5,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Dash", Value=0)]
+      Dash = 0,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"death", Value=6)]
+      death = 6,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"kill", Value=3)]
+      kill = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Wave", Value=4)]
+      Wave = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"moveTime", Value=5)]
+      moveTime = 5,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"None", Value=0)]
+      None = 0,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Accessory", Value=1)]
+      Accessory = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Ads", Value=2)]
+      Ads = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Quest", Value=3)]
+      Quest = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Training", Value=4)]
+      Training = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Enhance", Value=5)]
+      Enhance = 5
     }
   
   }

@@ -30,6 +30,18 @@ namespace Schema.Enums
 
             [ProtoEnum(Name = @"Instant", Value = 3)]
             Instant = 3,
+
+            [ProtoEnum(Name=@"AdBanner", Value=4)]
+            AdBanner = 4,
+
+            [ProtoEnum(Name=@"AdInterstitial", Value=5)]
+            AdInterstitial = 5,
+
+            [ProtoEnum(Name=@"AdRewardVideo", Value=6)]
+            AdRewardVideo = 6,
+
+            [ProtoEnum(Name=@"AdRewardVideoPlus", Value=7)]
+            AdRewardVideoPlus = 7
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

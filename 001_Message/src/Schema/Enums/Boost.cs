@@ -30,7 +30,22 @@ namespace Schema.Enums
       Premium = 3,
             
       [global::ProtoBuf.ProtoEnum(Name=@"Platinum", Value=4)]
-      Platinum = 4
+      Platinum = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"BoostNone", Value=5)]
+      BoostNone = 5,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"BoostIceCube", Value=6)]
+      BoostIceCube = 6,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"BoostSquare", Value=7)]
+      BoostSquare = 7,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"AutoBuyPoint", Value=8)]
+      AutoBuyPoint = 8,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"AutoBuyCount", Value=9)]
+      AutoBuyCount = 9
     }
   
   }

@@ -83,7 +83,70 @@ namespace Schema.Enums
       Skin = 19,
             
       [global::ProtoBuf.ProtoEnum(Name=@"Etc", Value=99)]
-      Etc = 99
+      Etc = 99,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive2", Value=100)]
+      CharRive2 = 100,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive3", Value=101)]
+      CharRive3 = 101,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive4", Value=102)]
+      CharRive4 = 102,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive5", Value=103)]
+      CharRive5 = 103,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive6", Value=104)]
+      CharRive6 = 104,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive7", Value=105)]
+      CharRive7 = 105,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive8", Value=106)]
+      CharRive8 = 106,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive9", Value=107)]
+      CharRive9 = 107,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive10", Value=108)]
+      CharRive10 = 108,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive11", Value=109)]
+      CharRive11 = 109,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive12", Value=110)]
+      CharRive12 = 110,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive13", Value=111)]
+      CharRive13 = 111,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive14", Value=112)]
+      CharRive14 = 112,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive15", Value=113)]
+      CharRive15 = 113,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive16", Value=114)]
+      CharRive16 = 114,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive17", Value=115)]
+      CharRive17 = 115,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive18", Value=116)]
+      CharRive18 = 116,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive19", Value=117)]
+      CharRive19 = 117,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive20", Value=118)]
+      CharRive20 = 118,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRive21", Value=119)]
+      CharRive21 = 119,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CharRiveOmega", Value=120)]
+      CharRiveOmega = 120
     }
   
   }

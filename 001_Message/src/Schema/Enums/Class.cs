@@ -40,7 +40,31 @@ namespace Schema.Enums
       HeavyGun = 6,
             
       [global::ProtoBuf.ProtoEnum(Name=@"Normal", Value=7)]
-      Normal = 7
+      Normal = 7,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"ClassNoob", Value=8)]
+      ClassNoob = 8,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"ClassAdmin", Value=9)]
+      ClassAdmin = 9,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"ClassTrusted", Value=10)]
+      ClassTrusted = 10,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"ClassUntrusted", Value=11)]
+      ClassUntrusted = 11,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"ClassBot", Value=12)]
+      ClassBot = 12,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"ClassAdvisor", Value=13)]
+      ClassAdvisor = 13,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"ClassLeader", Value=14)]
+      ClassLeader = 14,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"ClassVeteran", Value=15)]
+      ClassVeteran = 15
     }
   
   }

@@ -37,7 +37,28 @@ namespace Schema.Enums
       Honor = 5,
             
       [global::ProtoBuf.ProtoEnum(Name=@"Ticket", Value=6)]
-      Ticket = 6
+      Ticket = 6,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CurrencyCash", Value=7)]
+      CurrencyCash = 7,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CurrencyCount", Value=8)]
+      CurrencyCount = 8,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CurrencyPoint", Value=9)]
+      CurrencyPoint = 9,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CurrencyGold", Value=10)]
+      CurrencyGold = 10,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CurrencyGems", Value=11)]
+      CurrencyGems = 11,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CurrencyBerries", Value=12)]
+      CurrencyBerries = 12,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"CurrencyAds", Value=13)]
+      CurrencyAds = 13
     }
   
   }

@@ -46,7 +46,37 @@ namespace Schema.Enums
       SS = 8,
             
       [global::ProtoBuf.ProtoEnum(Name=@"SSS", Value=9)]
-      SSS = 9
+      SSS = 9,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"COMMON", Value=10)]
+      COMMON = 10,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"UNCOMMON", Value=11)]
+      UNCOMMON = 11,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"RARE", Value=12)]
+      RARE = 12,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"EPIC", Value=13)]
+      EPIC = 13,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"LEGEND", Value=14)]
+      LEGEND = 14,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"T_RANK", Value=15)]
+      T_RANK = 15,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"S_RANK", Value=16)]
+      S_RANK = 16,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"SS_RANK", Value=17)]
+      SS_RANK = 17,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"SSS_RANK", Value=18)]
+      SSS_RANK = 18,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"ONLY", Value=19)]
+      ONLY = 19
     }
   
   }

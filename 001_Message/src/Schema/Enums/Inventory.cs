@@ -27,7 +27,19 @@ namespace Schema.Enums
       Item = 2,
             
       [global::ProtoBuf.ProtoEnum(Name=@"Other", Value=3)]
-      Other = 3
+      Other = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"EQUIPMENT", Value=4)]
+      EQUIPMENT = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"INVENTORY", Value=5)]
+      INVENTORY = 5,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"WALLET", Value=6)]
+      WALLET = 6,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"VEHICLE", Value=7)]
+      VEHICLE = 7
     }
   
   }

@@ -21,7 +21,16 @@ namespace Schema.Enums
       Normal = 1,
             
       [global::ProtoBuf.ProtoEnum(Name=@"PvP", Value=2)]
-      PvP = 2
+      PvP = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"MAIL_TYPE_RECEIVED", Value=0)]
+      MAIL_TYPE_RECEIVED = 0,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"MAIL_TYPE_READ", Value=1)]
+      MAIL_TYPE_READ = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"MAIL_TYPE_CLAMIED", Value=2)]
+      MAIL_TYPE_CLAMIED = 2
     }
   
   }

@@ -71,6 +71,51 @@ namespace Schema.Enums
 
             [ProtoEnum(Name = @"Card", Value = 15)]
             Card = 15,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_ACHIEVEMENT", Value=1)]
+            MISSION_CATEGORY_ACHIEVEMENT = 1,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_ACHIEVEMENT_RELEASE", Value=2)]
+            MISSION_CATEGORY_ACHIEVEMENT_RELEASE = 2,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_TUTORIAL", Value=3)]
+            MISSION_CATEGORY_TUTORIAL = 3,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_DAILY", Value=4)]
+            MISSION_CATEGORY_DAILY = 4,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_EVENT_STORY", Value=5)]
+            MISSION_CATEGORY_EVENT_STORY = 5,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_EVENT_CHARACTER", Value=6)]
+            MISSION_CATEGORY_EVENT_CHARACTER = 6,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_EVENT_LOGIN", Value=7)]
+            MISSION_CATEGORY_EVENT_LOGIN = 7,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_OPEN_EVENT_CHARACTER", Value=8)]
+            MISSION_CATEGORY_OPEN_EVENT_CHARACTER = 8,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_OPEN_EVENT_LOGIN", Value=9)]
+            MISSION_CATEGORY_OPEN_EVENT_LOGIN = 9,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_TUTORIAL_ONLY_ONE", Value=10)]
+            MISSION_CATEGORY_TUTORIAL_ONLY_ONE = 10,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_WEEKLY", Value=11)]
+            MISSION_CATEGORY_WEEKLY = 11,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_LIVE", Value=12)]
+            MISSION_CATEGORY_LIVE = 12,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_MONTHLY", Value=13)]
+            MISSION_CATEGORY_MONTHLY = 13,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_EVENT_DEVELOP", Value=14)]
+            MISSION_CATEGORY_EVENT_DEVELOP = 14,
+
+            [ProtoEnum(Name=@"MISSION_CATEGORY_DEBUT", Value=15)]
+            MISSION_CATEGORY_DEBUT = 15
         }
 
         /// <summary>
@@ -90,6 +135,18 @@ namespace Schema.Enums
 
             [ProtoEnum(Name = @"Monthly", Value = 3)]
             Monthly = 3,
+
+            [ProtoEnum(Name=@"MISSION_TYPE_CHALLENGE", Value=0)]
+            MISSION_TYPE_CHALLENGE = 0,
+
+            [ProtoEnum(Name=@"MISSION_TYPE_CLEAR", Value=1)]
+            MISSION_TYPE_CLEAR = 1,
+
+            [ProtoEnum(Name=@"MISSION_TYPE_LOGIN", Value=2)]
+            MISSION_TYPE_LOGIN = 2,
+
+            [ProtoEnum(Name=@"MISSION_TYPE_ACCUMULATE", Value=3)]
+            MISSION_TYPE_ACCUMULATE = 3
         }
 
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -43,7 +43,34 @@ namespace Schema.Enums
       Ascended = 7,
             
       [global::ProtoBuf.ProtoEnum(Name=@"Legendary", Value=8)]
-      Legendary = 8
+      Legendary = 8,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"D", Value=0)]
+      D = 0,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"C", Value=1)]
+      C = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"B", Value=2)]
+      B = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"A", Value=3)]
+      A = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"S", Value=4)]
+      S = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"SS", Value=5)]
+      SS = 5,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"SSS", Value=6)]
+      SSS = 6,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"U", Value=7)]
+      U = 7,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"UU", Value=8)]
+      UU = 8
     }
   
   }

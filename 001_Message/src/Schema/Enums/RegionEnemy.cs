@@ -27,7 +27,13 @@ namespace Schema.Enums
       Special = 2,
             
       [global::ProtoBuf.ProtoEnum(Name=@"Boss", Value=3)]
-      Boss = 3
+      Boss = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Gold", Value=1)]
+      Gold = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Exp", Value=2)]
+      Exp = 2
     }
   
   }

@@ -63,7 +63,33 @@ namespace Schema.Enums
             /// moving Max, and code that relies on a fixed Max stays valid.
             /// </summary>
             [global::ProtoBuf.ProtoEnum(Name=@"Max", Value=999)]
-            Max = 999
+            Max = 999,
+            [global::ProtoBuf.ProtoEnum(Name=@"Battle", Value=0)]
+            Battle = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"BattleStepStart", Value=1)]
+            BattleStepStart = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"BattleStoryStart", Value=2)]
+            BattleStoryStart = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"Cutscene", Value=3)]
+            Cutscene = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"Map", Value=4)]
+            Map = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"Minigame", Value=5)]
+            Minigame = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"Movie", Value=6)]
+            Movie = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"None", Value=7)]
+            None = 7,
+            [global::ProtoBuf.ProtoEnum(Name=@"Picture", Value=8)]
+            Picture = 8,
+            [global::ProtoBuf.ProtoEnum(Name=@"Result", Value=9)]
+            Result = 9,
+            [global::ProtoBuf.ProtoEnum(Name=@"ResultStepStart", Value=10)]
+            ResultStepStart = 10,
+            [global::ProtoBuf.ProtoEnum(Name=@"ResultStoryStart", Value=11)]
+            ResultStoryStart = 11,
+            [global::ProtoBuf.ProtoEnum(Name=@"Title", Value=999)]
+            Title = 999
         }
 
         /// <summary>
@@ -121,7 +147,57 @@ namespace Schema.Enums
             /// Max leaves the range 12 to 998 free for new providers.
             /// </summary>
             [global::ProtoBuf.ProtoEnum(Name=@"Max", Value=999)]
-            Max = 999
+            Max = 999,
+            [global::ProtoBuf.ProtoEnum(Name=@"None", Value=1000)]
+            None = 1000,
+            [global::ProtoBuf.ProtoEnum(Name=@"Android", Value=1)]
+            Android = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"iOS", Value=2)]
+            iOS = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"OSX", Value=3)]
+            OSX = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"Win32", Value=4)]
+            Win32 = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"Linux", Value=5)]
+            Linux = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"WindowStore", Value=6)]
+            WindowStore = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"WebGL", Value=7)]
+            WebGL = 7,
+            [global::ProtoBuf.ProtoEnum(Name=@"UWP", Value=8)]
+            UWP = 8,
+            [global::ProtoBuf.ProtoEnum(Name=@"NaCl", Value=9)]
+            NaCl = 9,
+            [global::ProtoBuf.ProtoEnum(Name=@"FlashPlayer", Value=10)]
+            FlashPlayer = 10,
+            [global::ProtoBuf.ProtoEnum(Name=@"Xbox360", Value=11)]
+            Xbox360 = 11,
+            [global::ProtoBuf.ProtoEnum(Name=@"pc", Value=0)]
+            pc = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"ps3", Value=1)]
+            ps3 = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"ps4", Value=2)]
+            ps4 = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"ps5", Value=3)]
+            ps5 = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"switch1", Value=4)]
+            switch1 = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"switchlite", Value=5)]
+            switchlite = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"switchmax", Value=6)]
+            switchmax = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"switchmax2", Value=7)]
+            switchmax2 = 7,
+            [global::ProtoBuf.ProtoEnum(Name=@"x360", Value=8)]
+            x360 = 8,
+            [global::ProtoBuf.ProtoEnum(Name=@"xboxone", Value=9)]
+            xboxone = 9,
+            [global::ProtoBuf.ProtoEnum(Name=@"xboxonex", Value=10)]
+            xboxonex = 10,
+            [global::ProtoBuf.ProtoEnum(Name=@"xboxseriesx", Value=11)]
+            xboxseriesx = 11,
+            [global::ProtoBuf.ProtoEnum(Name=@"none", Value=999)]
+            none = 999
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -155,7 +231,17 @@ namespace Schema.Enums
             /// Max leaves room for more systems above Windows = 3.
             /// </summary>
             [global::ProtoBuf.ProtoEnum(Name=@"Max", Value=999)]
-            Max = 999
+            Max = 999,
+            [global::ProtoBuf.ProtoEnum(Name=@"OS_TYPE_DEFAULT", Value=0)]
+            OS_TYPE_DEFAULT = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"OS_TYPE_IPHONE_PLAYER", Value=1)]
+            OS_TYPE_IPHONE_PLAYER = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"OS_TYPE_ANDROID_PLAYER", Value=2)]
+            OS_TYPE_ANDROID_PLAYER = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"OS_TYPE_WINDOWS_PLAYER", Value=3)]
+            OS_TYPE_WINDOWS_PLAYER = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"OS_TYPE_MAX", Value=999)]
+            OS_TYPE_MAX = 999
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -186,7 +272,17 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"iPad", Value=3)]
             iPad = 3,
             [global::ProtoBuf.ProtoEnum(Name=@"Max", Value=999)]
-            Max = 999
+            Max = 999,
+            [global::ProtoBuf.ProtoEnum(Name=@"ANDROID", Value=1000)]
+            ANDROID = 1000,
+            [global::ProtoBuf.ProtoEnum(Name=@"IOS", Value=1001)]
+            IOS = 1001,
+            [global::ProtoBuf.ProtoEnum(Name=@"WEB", Value=1002)]
+            WEB = 1002,
+            [global::ProtoBuf.ProtoEnum(Name=@"STAND_ALONE", Value=1003)]
+            STAND_ALONE = 1003,
+            [global::ProtoBuf.ProtoEnum(Name=@"TEST", Value=1004)]
+            TEST = 1004
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -215,7 +311,15 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Month", Value=2)]
             Month = 2,
             [global::ProtoBuf.ProtoEnum(Name=@"Account", Value=3)]
-            Account = 3
+            Account = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"No", Value=0)]
+            No = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"Daily", Value=1)]
+            Daily = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"Weekly", Value=2)]
+            Weekly = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"Monthly", Value=3)]
+            Monthly = 3
         }
 
 
@@ -249,7 +353,27 @@ namespace Schema.Enums
             /// Max leaves values 9 to 998 free for further shop kinds.
             /// </summary>
             [global::ProtoBuf.ProtoEnum(Name=@"Max", Value=999)]
-            Max = 999
+            Max = 999,
+            [global::ProtoBuf.ProtoEnum(Name=@"All", Value=0)]
+            All = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"Start", Value=1)]
+            Start = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"Gem", Value=2)]
+            Gem = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"GemSale", Value=3)]
+            GemSale = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"Normal", Value=4)]
+            Normal = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"Equip", Value=5)]
+            Equip = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"JobMaster", Value=6)]
+            JobMaster = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"Stage", Value=7)]
+            Stage = 7,
+            [global::ProtoBuf.ProtoEnum(Name=@"HolyLand", Value=8)]
+            HolyLand = 8,
+            [global::ProtoBuf.ProtoEnum(Name=@"Event", Value=999)]
+            Event = 999
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -275,7 +399,13 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Normal", Value=1)]
             Normal = 1,
             [global::ProtoBuf.ProtoEnum(Name=@"Purchase", Value=2)]
-            Purchase = 2
+            Purchase = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"Item", Value=0)]
+            Item = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"Asset", Value=1)]
+            Asset = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"Equipment", Value=2)]
+            Equipment = 2
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -306,7 +436,17 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Package", Value=3)]
             Package = 3,
             [global::ProtoBuf.ProtoEnum(Name=@"Wanted", Value=4)]
-            Wanted = 4
+            Wanted = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"battle_guard", Value=0)]
+            battle_guard = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"generous", Value=1)]
+            generous = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"polite", Value=2)]
+            polite = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"warm", Value=3)]
+            warm = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"cozy", Value=4)]
+            cozy = 4
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -343,7 +483,29 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Pirate", Value=4)]
             Pirate = 4,
             [global::ProtoBuf.ProtoEnum(Name=@"Recruit", Value=5)]
-            Recruit = 5
+            Recruit = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"Normal", Value=0)]
+            Normal = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"Vice_division", Value=12)]
+            Vice_division = 12,
+            [global::ProtoBuf.ProtoEnum(Name=@"Chief", Value=3)]
+            Chief = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"Admin", Value=4)]
+            Admin = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"Leader", Value=5)]
+            Leader = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"MASTER", Value=6)]
+            MASTER = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"OFFICER", Value=7)]
+            OFFICER = 7,
+            [global::ProtoBuf.ProtoEnum(Name=@"MEMBER", Value=8)]
+            MEMBER = 8,
+            [global::ProtoBuf.ProtoEnum(Name=@"REVIVAL_MEMBER", Value=9)]
+            REVIVAL_MEMBER = 9,
+            [global::ProtoBuf.ProtoEnum(Name=@"APPLY_MEMBER", Value=10)]
+            APPLY_MEMBER = 10,
+            [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_INFO", Value=11)]
+            MEMBER_INFO = 11
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -372,7 +534,15 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Plunder", Value=2)]
             Plunder = 2,
             [global::ProtoBuf.ProtoEnum(Name=@"Hgihkurd", Value=3)]
-            Hgihkurd = 3
+            Hgihkurd = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"Global", Value=0)]
+            Global = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"Friend", Value=1)]
+            Friend = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"Near", Value=2)]
+            Near = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"Chapter", Value=3)]
+            Chapter = 3
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -401,7 +571,15 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Plunder", Value=2)]
             Plunder = 2,
             [global::ProtoBuf.ProtoEnum(Name=@"WorldPvP", Value=3)]
-            WorldPvP = 3
+            WorldPvP = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"Empty", Value=0)]
+            Empty = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"Lose", Value=1)]
+            Lose = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"None", Value=2)]
+            None = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"Win", Value=3)]
+            Win = 3
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -436,7 +614,17 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Buff", Value=3)]
             Buff = 3,
             [global::ProtoBuf.ProtoEnum(Name=@"End", Value=4)]
-            End = 4
+            End = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"Gumi", Value=0)]
+            Gumi = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"Soil", Value=1)]
+            Soil = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"Water", Value=2)]
+            Water = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"Tree", Value=3)]
+            Tree = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"Special", Value=4)]
+            Special = 4
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -459,7 +647,19 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Normal", Value=1)]
             Normal = 1,
             [global::ProtoBuf.ProtoEnum(Name=@"Guild", Value=2)]
-            Guild = 2
+            Guild = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"ChatLobby", Value=3)]
+            ChatLobby = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"ChatClan", Value=4)]
+            ChatClan = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"ChatSystem", Value=5)]
+            ChatSystem = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"Prepare", Value=0)]
+            Prepare = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"Start", Value=1)]
+            Start = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"end", Value=2)]
+            end = 2
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -485,7 +685,13 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Normal", Value=1)]
             Normal = 1,
             [global::ProtoBuf.ProtoEnum(Name=@"Random", Value=2)]
-            Random = 2
+            Random = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoxNone", Value=3)]
+            BoxNone = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoxWood", Value=4)]
+            BoxWood = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoxSilver", Value=5)]
+            BoxSilver = 5
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -525,7 +731,39 @@ namespace Schema.Enums
             /// Max leaves values 7 to 998 free for further stores.
             /// </summary>
             [global::ProtoBuf.ProtoEnum(Name=@"Max", Value=999)]
-            Max = 999
+            Max = 999,
+            [global::ProtoBuf.ProtoEnum(Name=@"MARKET_TYPE_DEFAULT", Value=0)]
+            MARKET_TYPE_DEFAULT = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"MARKET_TYPE_ATTRACTION", Value=1)]
+            MARKET_TYPE_ATTRACTION = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"MARKET_TYPE_WISH_LIST", Value=2)]
+            MARKET_TYPE_WISH_LIST = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"MARKET_TYPE_WISH_LIST_LIMIT", Value=3)]
+            MARKET_TYPE_WISH_LIST_LIMIT = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"MARKET_TYPE_WISH_LIST_TRAIT_NUMBER", Value=4)]
+            MARKET_TYPE_WISH_LIST_TRAIT_NUMBER = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"MARKET_TYPE_WISH_LIST_TRAIT_RARITY", Value=5)]
+            MARKET_TYPE_WISH_LIST_TRAIT_RARITY = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"MARKET_TYPE_FILTER", Value=6)]
+            MARKET_TYPE_FILTER = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"MARKET_TYPE_MAX", Value=999)]
+            MARKET_TYPE_MAX = 999,
+            [global::ProtoBuf.ProtoEnum(Name=@"bazaar", Value=0)]
+            bazaar = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"financialmarket", Value=1)]
+            financialmarket = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"shop", Value=2)]
+            shop = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"fate", Value=3)]
+            fate = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"hero", Value=4)]
+            hero = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"dailyReward", Value=5)]
+            dailyReward = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"newUserEventEvent", Value=6)]
+            newUserEventEvent = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"unknown_value", Value=999)]
+            unknown_value = 999
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -575,7 +813,31 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"FairWind", Value=400)]
             FairWind = 400,
             [global::ProtoBuf.ProtoEnum(Name=@"Region2X", Value=500)]
-            Region2X = 500
+            Region2X = 500,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoonNone", Value=501)]
+            BoonNone = 501,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoonBlue", Value=502)]
+            BoonBlue = 502,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoonCountBonus", Value=503)]
+            BoonCountBonus = 503,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoonDamageBonus", Value=504)]
+            BoonDamageBonus = 504,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoonNoDebuff", Value=505)]
+            BoonNoDebuff = 505,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoonPointBonus", Value=506)]
+            BoonPointBonus = 506,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoonRainbow", Value=507)]
+            BoonRainbow = 507,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoonRed", Value=508)]
+            BoonRed = 508,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoonRedBlue", Value=509)]
+            BoonRedBlue = 509,
+            [global::ProtoBuf.ProtoEnum(Name=@"BoonYellow", Value=510)]
+            BoonYellow = 510,
+            [global::ProtoBuf.ProtoEnum(Name=@"DebuffAssist", Value=511)]
+            DebuffAssist = 511,
+            [global::ProtoBuf.ProtoEnum(Name=@"DebuffCountSteal", Value=512)]
+            DebuffCountSteal = 512
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -602,7 +864,13 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Attack", Value=2)]
             Attack = 2,
             [global::ProtoBuf.ProtoEnum(Name=@"Balance", Value=3)]
-            Balance = 3
+            Balance = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"UI", Value=1)]
+            UI = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"TitanTurret", Value=2)]
+            TitanTurret = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"BossStage", Value=3)]
+            BossStage = 3
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -631,7 +899,15 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Tax", Value=3)]
             Tax = 3,
             [global::ProtoBuf.ProtoEnum(Name=@"Balance", Value=4)]
-            Balance = 4
+            Balance = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"ADVERT", Value=5)]
+            ADVERT = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"TIME_OUT", Value=6)]
+            TIME_OUT = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"ACHIEVEMENT", Value=7)]
+            ACHIEVEMENT = 7,
+            [global::ProtoBuf.ProtoEnum(Name=@"RAID", Value=8)]
+            RAID = 8
         }
 
 
@@ -733,7 +1009,75 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"GuildWars", Value=32)]
             GuildWars = 32,
             [global::ProtoBuf.ProtoEnum(Name=@"Transcendence", Value=33)]
-            Transcendence = 33
+            Transcendence = 33,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_APPLICATION", Value=0)]
+            LOG_CATEGORY_APPLICATION = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_ASSET_BUNDLE_LOADER", Value=1)]
+            LOG_CATEGORY_ASSET_BUNDLE_LOADER = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_ASSET_BUNDLE_MANAGER", Value=2)]
+            LOG_CATEGORY_ASSET_BUNDLE_MANAGER = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_AUDIO", Value=3)]
+            LOG_CATEGORY_AUDIO = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_AUTH", Value=4)]
+            LOG_CATEGORY_AUTH = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_AVATAR", Value=5)]
+            LOG_CATEGORY_AVATAR = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_AWAKENING", Value=6)]
+            LOG_CATEGORY_AWAKENING = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_BATTLE", Value=7)]
+            LOG_CATEGORY_BATTLE = 7,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_BOSS", Value=8)]
+            LOG_CATEGORY_BOSS = 8,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_CHARACTER", Value=9)]
+            LOG_CATEGORY_CHARACTER = 9,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_CHARACTER_EVOLUTION", Value=10)]
+            LOG_CATEGORY_CHARACTER_EVOLUTION = 10,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_CHARACTER_LIMIT_OVERWRITE", Value=11)]
+            LOG_CATEGORY_CHARACTER_LIMIT_OVERWRITE = 11,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_CHARACTER_LIMIT_UPGRADE", Value=12)]
+            LOG_CATEGORY_CHARACTER_LIMIT_UPGRADE = 12,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_DEFAULT", Value=13)]
+            LOG_CATEGORY_DEFAULT = 13,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_EARTH_TOWER", Value=14)]
+            LOG_CATEGORY_EARTH_TOWER = 14,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_EXPEDITION", Value=15)]
+            LOG_CATEGORY_EXPEDITION = 15,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_EXPEDITION_ORDER", Value=16)]
+            LOG_CATEGORY_EXPEDITION_ORDER = 16,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_FRIEND", Value=17)]
+            LOG_CATEGORY_FRIEND = 17,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_GACHA", Value=18)]
+            LOG_CATEGORY_GACHA = 18,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_GACHA_STEP_UP", Value=19)]
+            LOG_CATEGORY_GACHA_STEP_UP = 19,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_GUILD", Value=20)]
+            LOG_CATEGORY_GUILD = 20,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_ITEM", Value=21)]
+            LOG_CATEGORY_ITEM = 21,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_MAIL", Value=22)]
+            LOG_CATEGORY_MAIL = 22,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_MASTER", Value=23)]
+            LOG_CATEGORY_MASTER = 23,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_MASTER_ROW", Value=24)]
+            LOG_CATEGORY_MASTER_ROW = 24,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_MISSION", Value=25)]
+            LOG_CATEGORY_MISSION = 25,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_ORBIT_RING", Value=26)]
+            LOG_CATEGORY_ORBIT_RING = 26,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_RAID", Value=27)]
+            LOG_CATEGORY_RAID = 27,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_SCENE", Value=28)]
+            LOG_CATEGORY_SCENE = 28,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_SHOP", Value=29)]
+            LOG_CATEGORY_SHOP = 29,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_STORY", Value=30)]
+            LOG_CATEGORY_STORY = 30,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_STORY_CAMP", Value=31)]
+            LOG_CATEGORY_STORY_CAMP = 31,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_STORY_REALM", Value=32)]
+            LOG_CATEGORY_STORY_REALM = 32,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_CATEGORY_USER", Value=33)]
+            LOG_CATEGORY_USER = 33
         }
 
         /// <summary>
@@ -777,7 +1121,33 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"UpdateWanted", Value=11)]
             UpdateWanted = 11,
             [global::ProtoBuf.ProtoEnum(Name=@"RewardMission", Value=12)]
-            RewardMission = 12
+            RewardMission = 12,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_APPLICATION", Value=0)]
+            LOG_DIVISION_APPLICATION = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_DEFAULT", Value=1)]
+            LOG_DIVISION_DEFAULT = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_DOWNLOAD", Value=2)]
+            LOG_DIVISION_DOWNLOAD = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_LOAD", Value=3)]
+            LOG_DIVISION_LOAD = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_MASTER", Value=4)]
+            LOG_DIVISION_MASTER = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_NETWORK", Value=5)]
+            LOG_DIVISION_NETWORK = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_REQUEST", Value=6)]
+            LOG_DIVISION_REQUEST = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_RESPONSE", Value=7)]
+            LOG_DIVISION_RESPONSE = 7,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_SAVE", Value=8)]
+            LOG_DIVISION_SAVE = 8,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_TASK", Value=9)]
+            LOG_DIVISION_TASK = 9,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_TOOL", Value=10)]
+            LOG_DIVISION_TOOL = 10,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_USER", Value=11)]
+            LOG_DIVISION_USER = 11,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOG_DIVISION_WAIT", Value=12)]
+            LOG_DIVISION_WAIT = 12
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -806,7 +1176,11 @@ namespace Schema.Enums
             [global::ProtoBuf.ProtoEnum(Name=@"Known", Value=0)]
             Known = 0,
             [global::ProtoBuf.ProtoEnum(Name=@"Admin", Value=1)]
-            Admin = 1
+            Admin = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"Blackout", Value=0)]
+            Blackout = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"Exception", Value=1)]
+            Exception = 1
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -37,7 +37,28 @@ namespace Schema.Enums
       Attack = 5,
             
       [global::ProtoBuf.ProtoEnum(Name=@"Balance", Value=6)]
-      Balance = 6
+      Balance = 6,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"None", Value=0)]
+      None = 0,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Warrior", Value=1)]
+      Warrior = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Wizard", Value=2)]
+      Wizard = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Elf", Value=3)]
+      Elf = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"DarkElf", Value=4)]
+      DarkElf = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Knight", Value=5)]
+      Knight = 5,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Dragoon", Value=6)]
+      Dragoon = 6
     }
   
   }

@@ -130,6 +130,14 @@ namespace Message.Module.Port
 			NotEnoughGold = 3,
 			[ProtoEnum(Name = "Busy", Value = 4)]
 			Busy = 4,
+			[ProtoEnum(Name = "Error_SlotUIDInvalid", Value = 1)]
+			Error_SlotUIDInvalid = 1,
+			[ProtoEnum(Name = "Error_SlotAlreadyUpgrade", Value = 2)]
+			Error_SlotAlreadyUpgrade = 2,
+			[ProtoEnum(Name = "Error_Currency", Value = 3)]
+			Error_Currency = 3,
+			[ProtoEnum(Name = "Error_Requirement", Value = 4)]
+			Error_Requirement = 4
 		}
         #region Implementation of IExtensible
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
@@ -235,6 +243,20 @@ namespace Message.Module.Port
 			Busy = 5,
             [ProtoEnum(Name = "AlreadyTraining", Value = 6)]
             AlreadyTraining = 6,
+            [ProtoEnum(Name = "OK", Value = 0)]
+            OK = 0,
+            [ProtoEnum(Name = "TranscendenceUnavailableWhileCharacterTraining", Value = 1)]
+            TranscendenceUnavailableWhileCharacterTraining = 1,
+            [ProtoEnum(Name = "FailureCharacterHaveTranscendence", Value = 2)]
+            FailureCharacterHaveTranscendence = 2,
+            [ProtoEnum(Name = "FailureNoCharacter", Value = 3)]
+            FailureNoCharacter = 3,
+            [ProtoEnum(Name = "FailureNoSlot", Value = 4)]
+            FailureNoSlot = 4,
+            [ProtoEnum(Name = "FailureNotHaveGold", Value = 5)]
+            FailureNotHaveGold = 5,
+            [ProtoEnum(Name = "FailureNotHaveCrystal", Value = 6)]
+            FailureNotHaveCrystal = 6
 		}
         #region Implementation of IExtensible
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -112,6 +112,36 @@ namespace Message.Module.Port
 
             [global::ProtoBuf.ProtoEnum(Name = @"Fail", Value = 99)]
             Fail = 99,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"OK", Value=0)]
+            OK = 0,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"NoMaterial", Value=2)]
+            NoMaterial = 2,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"NotCompatibilityMaterial", Value=3)]
+            NotCompatibilityMaterial = 3,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"NotEnoughMaterial", Value=4)]
+            NotEnoughMaterial = 4,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"NotHaveCurrency", Value=5)]
+            NotHaveCurrency = 5,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"NotEnableMaterialEffect", Value=6)]
+            NotEnableMaterialEffect = 6,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"FullQuest", Value=7)]
+            FullQuest = 7,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"InValidCharacter", Value=8)]
+            InValidCharacter = 8,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"CanNotTranscendenceMaxCharacter", Value=9)]
+            CanNotTranscendenceMaxCharacter = 9,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"InValidData", Value=99)]
+            InValidData = 99
 		}
 		#endregion
 	}

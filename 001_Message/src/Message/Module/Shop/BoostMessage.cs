@@ -69,6 +69,15 @@ namespace Message.Module.Shop
 			
 			[ProtoEnum(Name = "Fail", Value = 99)]
 			Fail = 99,
+
+			[ProtoEnum(Name = "Receive", Value = 1)]
+			Receive = 1,
+
+			[ProtoEnum(Name = "DailyMaximum", Value = 2)]
+			DailyMaximum = 2,
+
+			[ProtoEnum(Name = "Unexpected", Value = 99)]
+			Unexpected = 99
 		}
         #region Implementation of IExtensible
         /// <summary>

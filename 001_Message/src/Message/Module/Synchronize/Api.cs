@@ -159,7 +159,23 @@ namespace Message.Module.Synchronize
 			[global::ProtoBuf.ProtoEnum(Name=@"TooFast", Value=2)]
 			TooFast = 2,
 			[global::ProtoBuf.ProtoEnum(Name=@"Fail", Value=99)]
-			Fail = 99
+			Fail = 99,
+			[global::ProtoBuf.ProtoEnum(Name=@"Ok", Value=0)]
+			Ok = 0,
+			[global::ProtoBuf.ProtoEnum(Name=@"Capacity", Value=1)]
+			Capacity = 1,
+			[global::ProtoBuf.ProtoEnum(Name=@"Ban", Value=2)]
+			Ban = 2,
+			[global::ProtoBuf.ProtoEnum(Name=@"None", Value=99)]
+			None = 99,
+			[global::ProtoBuf.ProtoEnum(Name=@"Cancel", Value=0)]
+			Cancel = 0,
+			[global::ProtoBuf.ProtoEnum(Name=@"Succees", Value=1)]
+			Succees = 1,
+			[global::ProtoBuf.ProtoEnum(Name=@"ForbiddenWords", Value=2)]
+			ForbiddenWords = 2,
+			[global::ProtoBuf.ProtoEnum(Name=@"Unknown", Value=99)]
+			Unknown = 99
 		}
 	
 	}
@@ -439,7 +455,11 @@ namespace Message.Module.Synchronize
 			[global::ProtoBuf.ProtoEnum(Name=@"Success", Value=0)]
 			Success = 0,
 			[global::ProtoBuf.ProtoEnum(Name=@"Fail", Value=99)]
-			Fail = 99
+			Fail = 99,
+			[global::ProtoBuf.ProtoEnum(Name=@"UserVerifyError", Value=100)]
+			UserVerifyError = 100,
+			[global::ProtoBuf.ProtoEnum(Name=@"NotRefreshRudder", Value=101)]
+			NotRefreshRudder = 101
 		}
 	
 	}
@@ -652,7 +672,11 @@ namespace Message.Module.Social
 			[global::ProtoBuf.ProtoEnum(Name=@"TooMany", Value=1)]
 			TooMany = 1,
 			[global::ProtoBuf.ProtoEnum(Name=@"Fail", Value=2)]
-			Fail = 2
+			Fail = 2,
+			[global::ProtoBuf.ProtoEnum(Name=@"NotFound", Value=1)]
+			NotFound = 1,
+			[global::ProtoBuf.ProtoEnum(Name=@"ExceededCount", Value=2)]
+			ExceededCount = 2
 		}
 	
 	}
@@ -687,7 +711,13 @@ namespace Message.Module.Social
 			[global::ProtoBuf.ProtoEnum(Name=@"Success", Value=0)]
 			Success = 0,
 			[global::ProtoBuf.ProtoEnum(Name=@"Fail", Value=1)]
-			Fail = 1
+			Fail = 1,
+			[global::ProtoBuf.ProtoEnum(Name=@"NotFound", Value=1)]
+			NotFound = 1,
+			[global::ProtoBuf.ProtoEnum(Name=@"None", Value=0)]
+			None = 0,
+			[global::ProtoBuf.ProtoEnum(Name=@"AlreadyFriend", Value=1)]
+			AlreadyFriend = 1
 		}
 	
 	}
