@@ -118,7 +118,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Message.Module.Shop.ReviveCollection.ErrorCode obj, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (obj)
             {
                 case global::Message.Module.Shop.ReviveCollection.ErrorCode.Success:
@@ -183,7 +183,7 @@ namespace Client.Unity
             var idx = obj.Idx;
             // Idx is written even when zero, so a reader always sees field 1. For example, Idx 300
             // gives header 0x08, then the varint 0xAC 0x02.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(idx, dest);
             var name = obj.Name;
             // Null and empty Name are both left off the wire. The reader cannot tell them apart
@@ -198,7 +198,7 @@ namespace Client.Unity
             // GuildIdx at 0.
             if (guildIdx != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(guildIdx, dest);
             }
             var guildName = obj.GuildName;
@@ -210,7 +210,7 @@ namespace Client.Unity
             var result = obj.Result;
             // Result is always written, Success included. NotFound encodes as 0x28 0x01: field 5
             // shifted left by three, then wire type 0.
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             switch (result)
             {
                 case global::Message.Module.Social.AddFirend.ErrorCode.Success:
@@ -300,7 +300,7 @@ namespace Client.Unity
         }
         private static void Write(global::Message.Module.Social.AddFirend.ErrorCode obj, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (obj)
             {
                 case global::Message.Module.Social.AddFirend.ErrorCode.Success:
@@ -355,7 +355,7 @@ namespace Client.Unity
             var platform = obj.Platform;
             // Platform is always written as field 2, None included. Unknown uses 999, a two-byte
             // varint: header 0x10, then 0xE7 0x07.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch (platform)
             {
                 case global::Schema.Enums.Platform.Type.None:
@@ -543,7 +543,7 @@ namespace Client.Unity
         {
             if (obj.GetType() != typeof(global::Message.Module.Social.FriendList.Info)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Social.FriendList.Info), obj.GetType());
             var idx = obj.Idx;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(idx, dest);
             var name = obj.Name;
             if (name != null && name != "")
@@ -554,7 +554,7 @@ namespace Client.Unity
             var guildIdx = obj.GuildIdx;
             if (guildIdx != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(guildIdx, dest);
             }
             var guildName = obj.GuildName;
@@ -568,13 +568,13 @@ namespace Client.Unity
             // ten bytes while 300 takes two.
             if (colosseumScore != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(colosseumScore, dest);
             }
             var plunderScore = obj.PlunderScore;
             if (plunderScore != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(plunderScore, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -638,11 +638,11 @@ namespace Client.Unity
         {
             if (obj.GetType() != typeof(global::Message.Module.Social.RemoveFirend)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Social.RemoveFirend), obj.GetType());
             var idx = obj.Idx;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(idx, dest);
             var result = obj.Result;
             // Only two codes exist. NotFound encodes as 0x10 0x01.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch (result)
             {
                 case global::Message.Module.Social.RemoveFirend.ErrorCode.Success:
@@ -707,7 +707,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Message.Module.Social.RemoveFirend.ErrorCode obj, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (obj)
             {
                 case global::Message.Module.Social.RemoveFirend.ErrorCode.Success:

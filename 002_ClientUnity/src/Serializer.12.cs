@@ -12,7 +12,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Schema.Enums.RegionEnemy.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             if (value == global::Schema.Enums.RegionEnemy.Type.Normal) ProtoWriter.WriteInt32((int)0, writer);
             else if (value == global::Schema.Enums.RegionEnemy.Type.Gold) ProtoWriter.WriteInt32((int)1, writer);
             else if (value == global::Schema.Enums.RegionEnemy.Type.Exp) ProtoWriter.WriteInt32((int)2, writer);
@@ -79,7 +79,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Schema.Enums.RewardDaily.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             if (value == global::Schema.Enums.RewardDaily.Type.Item) ProtoWriter.WriteInt32((int)0, writer);
             else if (value == global::Schema.Enums.RewardDaily.Type.Asset) ProtoWriter.WriteInt32((int)1, writer);
             else if (value == global::Schema.Enums.RewardDaily.Type.Equipment) ProtoWriter.WriteInt32((int)2, writer);
@@ -137,7 +137,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Schema.Enums.Shop.LimitType value, global::ProtoBuf.ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             if (value == global::Schema.Enums.Shop.LimitType.No) ProtoWriter.WriteInt32((int)0, writer);
             else if (value == global::Schema.Enums.Shop.LimitType.Daily) ProtoWriter.WriteInt32((int)1, writer);
             else if (value == global::Schema.Enums.Shop.LimitType.Weekly) ProtoWriter.WriteInt32((int)2, writer);
@@ -167,7 +167,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Schema.Enums.Shop.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             if (value == global::Schema.Enums.Shop.Type.All) ProtoWriter.WriteInt32((int)0, writer);
             else if (value == global::Schema.Enums.Shop.Type.Start) ProtoWriter.WriteInt32((int)1, writer);
             else if (value == global::Schema.Enums.Shop.Type.Gem) ProtoWriter.WriteInt32((int)2, writer);
@@ -244,7 +244,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Schema.Enums.Stance.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             if (value == global::Schema.Enums.Stance.Type.None) ProtoWriter.WriteInt32((int)0, writer);
             else if (value == global::Schema.Enums.Stance.Type.Warrior) ProtoWriter.WriteInt32((int)1, writer);
             else if (value == global::Schema.Enums.Stance.Type.Wizard) ProtoWriter.WriteInt32((int)2, writer);
@@ -309,7 +309,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Schema.Enums.Toggle.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             if (value == global::Schema.Enums.Toggle.Type.On) ProtoWriter.WriteInt32((int)0, writer);
             else if (value == global::Schema.Enums.Toggle.Type.Off) ProtoWriter.WriteInt32((int)1, writer);
             else ProtoWriter.ThrowEnumException(writer, value);
@@ -331,7 +331,7 @@ namespace Client.Unity
         /// Returns the key registered for a known type, or -1 when this model does not handle the
         /// type.
         /// </summary>
-        protected int GetKeyImpl(Type key)
+        protected override int GetKeyImpl(Type key)
         {
             int result;
             if (knownTypes.TryGetValue(key, out result)) return result;

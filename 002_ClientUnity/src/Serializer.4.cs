@@ -49,7 +49,7 @@ namespace Client.Unity
             var type = value.Type;
             // The header goes out before the type is checked. If the switch throws, dest already
             // holds a field header with no value after it.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (type)
             {
                 // An enum value outside the listed members cannot be encoded, so it throws rather
@@ -90,7 +90,7 @@ namespace Client.Unity
                         var current = enumerator.Current;
                         // Each value gets its own header (unpacked form). For [3, 7] the bytes are
                         // 10 03 10 07, where 0x10 = (2 << 3) | Varint.
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                         // A negative int32 is sign-extended to a 10-byte varint, so -1 costs 10
                         // bytes, not 1.
                         ProtoWriter.WriteInt32(current, dest);
@@ -203,7 +203,7 @@ namespace Client.Unity
                         case WireType.String:
                             {
                                 var subItemToken = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     list.Add(source.ReadInt32());
                                 }
@@ -465,21 +465,21 @@ namespace Client.Unity
             // MyRank, MyRate and MyTotal are written even when zero, so the reader always sees
             // them.
             var myRank = value.MyRank;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(myRank, dest);
             var myRate = value.MyRate;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(myRate, dest);
             // MyTotal is int64. A value above int.MaxValue, such as 3000000000, still fits.
             var myTotal = value.MyTotal;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(myTotal, dest);
             var endSeason = value.EndSeason;
             // EndSeason is left out when it is 0. The reader then keeps the constructor default
             // for it rather than reading an explicit 0.
             if (endSeason != 0L)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(endSeason, dest);
             }
 
@@ -692,7 +692,7 @@ namespace Client.Unity
                     while (enumerator.MoveNext())
                     {
                         var current = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(current, dest);
                     }
                 }
@@ -743,7 +743,7 @@ namespace Client.Unity
                         case WireType.String:
                             {
                                 var subItemToken = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     list.Add(source.ReadInt32());
                                 }
@@ -788,13 +788,13 @@ namespace Client.Unity
             }
 
             var uID = value.UID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(uID, dest);
             var id = value.Id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
             var count = value.Count;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(count, dest);
             ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -872,7 +872,7 @@ namespace Client.Unity
             }
 
             var type = value.Type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (type)
             {
                 default:
@@ -901,7 +901,7 @@ namespace Client.Unity
             // Like the type, the result header is written before the value is checked, so an
             // unknown result throws after the header is in dest.
             var result = value.Result;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (result)
             {
                 default:

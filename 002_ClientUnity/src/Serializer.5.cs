@@ -69,7 +69,7 @@ namespace Client.Unity
         /// </summary>
         static void Write(global::Message.Module.Synchronize.PackageReward.ErrorCode __childProperty, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (__childProperty)
             {
                 case global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError:
@@ -120,7 +120,7 @@ namespace Client.Unity
             {
                 // The header for field 1 with wire type Varint is the single byte 0x08, that is (1
                 // << 3) | 0.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Int32 is written as a plain varint. A negative Rank or Rate is sign-extended and
                 // takes 10 bytes, while 300 takes 2 (0xAC 0x02).
                 global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Rank, writer);
@@ -128,7 +128,7 @@ namespace Client.Unity
             int __pbn__Rate = obj.Rate;
             if (__pbn__Rate != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Rate, writer);
             }
             long __pbn__Total = obj.Total;
@@ -136,19 +136,19 @@ namespace Client.Unity
             // bytes when written.
             if (__pbn__Total != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__Total, writer);
             }
             long __pbn__BeginSeason = obj.BeginSeason;
             if (__pbn__BeginSeason != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__BeginSeason, writer);
             }
             long __pbn__EndSeason = obj.EndSeason;
             if (__pbn__EndSeason != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__EndSeason, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -221,15 +221,15 @@ namespace Client.Unity
             // when zero. Each zero costs two bytes: header 0x10, 0x18 or 0x20 followed by 0x00.
             int __pbn__MyRank = obj.MyRank;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__MyRank, writer);
             int __pbn__MyRate = obj.MyRate;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__MyRate, writer);
             long __pbn__MyTotal = obj.MyTotal;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__MyTotal, writer);
             // Extension data is appended after the known fields, so preserved unknown fields
             // always follow them in the output.
@@ -296,7 +296,7 @@ namespace Client.Unity
             // Now is written even when zero, so every encoded Ping contains field 1.
             long __pbn__Now = obj.Now;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__Now, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -330,7 +330,7 @@ namespace Client.Unity
             // is sign-extended.
             int __pbn__Score = obj.Score;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Score, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -446,11 +446,11 @@ namespace Client.Unity
             // Id, 0x10, Count.
             int __pbn__Id = obj.Id;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Id, writer);
             int __pbn__Count = obj.Count;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Count, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -486,13 +486,13 @@ namespace Client.Unity
 
             int __pbn__BlackRudder = obj.BlackRudder;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__BlackRudder, writer);
             // An Int64 varint costs one byte per 7 bits of magnitude. A value up to 2^35 - 1 fits
             // in 5 bytes, and a negative value takes 10.
             long __pbn__RefreshBlackRudderTime = obj.RefreshBlackRudderTime;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__RefreshBlackRudderTime, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -528,11 +528,11 @@ namespace Client.Unity
 
             int __pbn__Rudder = obj.Rudder;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Rudder, writer);
             long __pbn__RefreshKeyTime = obj.RefreshKeyTime;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__RefreshKeyTime, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -568,11 +568,11 @@ namespace Client.Unity
 
             int __pbn__Ticket = obj.Ticket;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Ticket, writer);
             long __pbn__RefreshTicketTime = obj.RefreshTicketTime;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__RefreshTicketTime, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }

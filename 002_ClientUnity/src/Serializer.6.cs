@@ -55,7 +55,7 @@ namespace Client.Unity
             // Only the exact type is accepted and a derived instance throws, because this method
             // writes only the fields listed here.
             if (obj.GetType() != typeof(ServerBillingLogDate)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerBillingLogDate), obj.GetType());
-            { long val = obj.BeginDate; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(val, writer); }
+            { long val = obj.BeginDate; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(val, writer); }
             { List<Schema.Data.BillingLog> val = obj.Logs; if (val != null) { { List<Schema.Data.BillingLog>.Enumerator enm = val.GetEnumerator(); while (enm.MoveNext()) { Schema.Data.BillingLog item = enm.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer); SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } } } }
             // Extension data captured on read is written after the known fields, so unknown fields
             // survive a read/write round trip, though not in their original position.
@@ -101,7 +101,7 @@ namespace Client.Unity
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Passing null makes the nested Read build a fresh BillingLog for
                                 // every entry, so no two list items share an instance.
-                                Schema.Data.BillingLog item = Read(null, reader);
+                                Schema.Data.BillingLog item = Read(default(Schema.Data.BillingLog), reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
                             }
                             while (reader.TryReadFieldHeader(field));
@@ -123,7 +123,7 @@ namespace Client.Unity
         private static void Write(ServerBillingLogDateNext obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(ServerBillingLogDateNext)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerBillingLogDateNext), obj.GetType());
-            { int val = obj.Strand; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
+            { int val = obj.Strand; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
             { List<Schema.Data.BillingLog> val = obj.Logs; if (val != null) { { List<Schema.Data.BillingLog>.Enumerator enm = val.GetEnumerator(); while (enm.MoveNext()) { Schema.Data.BillingLog item = enm.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer); SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } } } }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -155,7 +155,7 @@ namespace Client.Unity
                                 List<Schema.Data.BillingLog> val = t;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Each entry gets its own instance, built from null.
-                                Schema.Data.BillingLog item = Read(null, reader);
+                                Schema.Data.BillingLog item = Read(default(Schema.Data.BillingLog), reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
                             }
                             while (reader.TryReadFieldHeader(field));
@@ -177,7 +177,7 @@ namespace Client.Unity
         private static void Write(ServerBillingLogDatePrev obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(ServerBillingLogDatePrev)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerBillingLogDatePrev), obj.GetType());
-            { int val = obj.Strand; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
+            { int val = obj.Strand; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
             { List<Schema.Data.BillingLog> val = obj.Logs; if (val != null) { { List<Schema.Data.BillingLog>.Enumerator enm = val.GetEnumerator(); while (enm.MoveNext()) { Schema.Data.BillingLog item = enm.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer); SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } } } }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -206,7 +206,7 @@ namespace Client.Unity
                             {
                                 List<Schema.Data.BillingLog> val = t;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                Schema.Data.BillingLog item = Read(null, reader);
+                                Schema.Data.BillingLog item = Read(default(Schema.Data.BillingLog), reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
                             }
                             while (reader.TryReadFieldHeader(field));
@@ -228,7 +228,7 @@ namespace Client.Unity
         private static void Write(ServerLogDate obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(ServerLogDate)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerLogDate), obj.GetType());
-            { long val = obj.BeginDate; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(val, writer); }
+            { long val = obj.BeginDate; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(val, writer); }
             { List<Schema.Data.Log> val = obj.Logs; if (val != null) { { List<Schema.Data.Log>.Enumerator enm = val.GetEnumerator(); while (enm.MoveNext()) { Schema.Data.Log item = enm.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer); SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } } } }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -255,7 +255,7 @@ namespace Client.Unity
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // The nested Log reader sees only this entry's bytes because of
                                 // the surrounding sub-item.
-                                Schema.Data.Log item = Read(null, reader);
+                                Schema.Data.Log item = Read(default(Schema.Data.Log), reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
                             }
                             while (reader.TryReadFieldHeader(field));
@@ -276,7 +276,7 @@ namespace Client.Unity
         private static void Write(ServerLogDateNext obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(ServerLogDateNext)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerLogDateNext), obj.GetType());
-            { int val = obj.Strand; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
+            { int val = obj.Strand; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
             { List<Schema.Data.Log> val = obj.Logs; if (val != null) { { List<Schema.Data.Log>.Enumerator enm = val.GetEnumerator(); while (enm.MoveNext()) { Schema.Data.Log item = enm.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer); SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } } } }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -303,7 +303,7 @@ namespace Client.Unity
                             {
                                 List<Schema.Data.Log> val = t;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                Schema.Data.Log item = Read(null, reader);
+                                Schema.Data.Log item = Read(default(Schema.Data.Log), reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
                             }
                             while (reader.TryReadFieldHeader(field));
@@ -324,7 +324,7 @@ namespace Client.Unity
         private static void Write(ServerLogDatePrev obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(ServerLogDatePrev)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerLogDatePrev), obj.GetType());
-            { int val = obj.Strand; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
+            { int val = obj.Strand; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
             { List<Schema.Data.Log> val = obj.Logs; if (val != null) { { List<Schema.Data.Log>.Enumerator enm = val.GetEnumerator(); while (enm.MoveNext()) { Schema.Data.Log item = enm.Current; ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer); SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } } } }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -349,7 +349,7 @@ namespace Client.Unity
                             {
                                 List<Schema.Data.Log> val = t;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                Schema.Data.Log item = Read(null, reader);
+                                Schema.Data.Log item = Read(default(Schema.Data.Log), reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
                             }
                             while (reader.TryReadFieldHeader(field));
@@ -396,7 +396,7 @@ namespace Client.Unity
                             {
                                 List<ServerUserCount.Info> val = t;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                ServerUserCount.Info item = Read(null, reader);
+                                ServerUserCount.Info item = Read(default(ServerUserCount.Info), reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
                             }
                             while (reader.TryReadFieldHeader(field));
@@ -419,7 +419,7 @@ namespace Client.Unity
         {
             if (obj.GetType() != typeof(ServerUserCount.Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerUserCount.Info), obj.GetType());
             { string val = obj.ServerName; if (val != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(val, writer); } }
-            { int val = obj.UserCount; ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
+            { int val = obj.UserCount; ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static ServerUserCount.Info Read(ServerUserCount.Info obj, ProtoBuf.ProtoReader reader)
@@ -458,8 +458,8 @@ namespace Client.Unity
         private static void Write(SetBlackRudder obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(SetBlackRudder)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SetBlackRudder), obj.GetType());
-            { int val = obj.BlackRudder; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
-            { long val = obj.RefreshTime; if (val != default(long)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(val, writer); } }
+            { int val = obj.BlackRudder; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
+            { long val = obj.RefreshTime; if (val != default(long)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(val, writer); } }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static SetBlackRudder Read(SetBlackRudder obj, ProtoBuf.ProtoReader reader)
@@ -498,7 +498,7 @@ namespace Client.Unity
         private static void Write(SetCash obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(SetCash)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SetCash), obj.GetType());
-            { int val = obj.Cash; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
+            { int val = obj.Cash; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static SetCash Read(SetCash obj, ProtoBuf.ProtoReader reader)
@@ -529,7 +529,7 @@ namespace Client.Unity
         private static void Write(SetGold obj, ProtoBuf.ProtoWriter writer)
         {
             if (obj.GetType() != typeof(SetGold)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SetGold), obj.GetType());
-            { int val = obj.Gold; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
+            { int val = obj.Gold; ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }

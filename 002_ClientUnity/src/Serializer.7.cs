@@ -68,7 +68,7 @@ namespace Client.Unity
                 // Field 1 is written even when Honor is zero. The header byte is (1 << 3) | 0 =
                 // 0x08, so Honor = 5 encodes as 08 05. A negative int32 is sign-extended and takes
                 // ten varint bytes.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             // Unknown fields go out after the known ones. A message carrying fields this schema
@@ -125,7 +125,7 @@ namespace Client.Unity
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.SetMagicBeer), value.GetType());
             {
                 int num = value.MagicBeer;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
@@ -180,7 +180,7 @@ namespace Client.Unity
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.SetRudder), value.GetType());
             {
                 int num = value.Rudder;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             {
@@ -191,7 +191,7 @@ namespace Client.Unity
                 // built object.
                 if (num != 0L)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt64(num, writer);
                 }
             }
@@ -259,7 +259,7 @@ namespace Client.Unity
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.SetTicket), value.GetType());
             {
                 int num = value.Ticket;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             {
@@ -268,7 +268,7 @@ namespace Client.Unity
                 // RefreshTime.
                 if (num != 0L)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt64(num, writer);
                 }
             }
@@ -335,7 +335,7 @@ namespace Client.Unity
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.SetUserLevelToMax), value.GetType());
             {
                 int num = value.UserLevel;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
@@ -388,12 +388,12 @@ namespace Client.Unity
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.UserBillingDateNext), value.GetType());
             {
                 int num = value.Strand;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             {
                 int num = value.Idx;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             {
@@ -478,7 +478,7 @@ namespace Client.Unity
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                     // Passing null makes every entry a fresh BillingLog, so
                                     // entries are never merged into one another.
-                                    Schema.Data.BillingLog item = Read(null, reader);
+                                    Schema.Data.BillingLog item = Read(default(Schema.Data.BillingLog), reader);
                                     // Returns the reader to the outer message's bounds. It must be
                                     // paired with the token from StartSubItem above.
                                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -519,12 +519,12 @@ namespace Client.Unity
             {
                 long num = value.BeginDate;
                 // BeginDate is written as a varint, so any negative value takes ten bytes.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(num, writer);
             }
             {
                 int num = value.Idx;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             {
@@ -600,7 +600,7 @@ namespace Client.Unity
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                     // Each entry is read into a new BillingLog, never into an
                                     // existing one.
-                                    Schema.Data.BillingLog item = Read(null, reader);
+                                    Schema.Data.BillingLog item = Read(default(Schema.Data.BillingLog), reader);
                                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                     list.Add(item);
                                 }
@@ -638,12 +638,12 @@ namespace Client.Unity
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.UserBillingLogDatePrev), value.GetType());
             {
                 int num = value.Strand;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             {
                 int num = value.Idx;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             {
@@ -720,7 +720,7 @@ namespace Client.Unity
                                 System.Collections.Generic.List<Schema.Data.BillingLog> list = tmp;
                                 {
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                    Schema.Data.BillingLog item = Read(null, reader);
+                                    Schema.Data.BillingLog item = Read(default(Schema.Data.BillingLog), reader);
                                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                     list.Add(item);
                                 }
@@ -758,13 +758,13 @@ namespace Client.Unity
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.UserInfo), value.GetType());
             {
                 long num = value.Id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(num, writer);
             }
             {
                 // This Idx is 64-bit, unlike the 32-bit Idx in the log paging messages.
                 long num = value.Idx;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(num, writer);
             }
             {
@@ -873,12 +873,12 @@ namespace Client.Unity
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.UserLogDate), value.GetType());
             {
                 long num = value.BeginDate;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(num, writer);
             }
             {
                 int num = value.Idx;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             {
@@ -956,7 +956,7 @@ namespace Client.Unity
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                     // Each Log is read fresh from null, so entries stay
                                     // independent.
-                                    Schema.Data.Log item = Read(null, reader);
+                                    Schema.Data.Log item = Read(default(Schema.Data.Log), reader);
                                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                     list.Add(item);
                                 }
@@ -994,12 +994,12 @@ namespace Client.Unity
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.UserLogDateNext), value.GetType());
             {
                 int num = value.Strand;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             {
                 int num = value.Idx;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             {

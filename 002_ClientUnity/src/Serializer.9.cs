@@ -12,7 +12,7 @@ namespace Client.Unity
       // The enum writers emit their own header, always field 1 as a varint, so a caller must not
       // write one first. The matching readers do the opposite: they expect the header to be
       // consumed already and start at the value.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       // Each branch matches by member and writes that member's own numeric value, so the number on
       // the wire follows the enum definition. Renumbering a member changes what goes out. A member
       // added to the enum without its own branch here falls through to ThrowEnumException. For
@@ -117,7 +117,7 @@ namespace Client.Unity
     /// </summary>
     private static void Write(global::Schema.Enums.ErrorCode.Type a, global::ProtoBuf.ProtoWriter b)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       if(a == global::Schema.Enums.ErrorCode.Type.DEFAULT_ERROR) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Schema.Enums.ErrorCode.Type.DEFAULT_ERROR, b);
       else
       if(a == global::Schema.Enums.ErrorCode.Type.UNDEFINED_ERROR) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Schema.Enums.ErrorCode.Type.UNDEFINED_ERROR, b);
@@ -335,7 +335,7 @@ namespace Client.Unity
     /// </summary>
     private static void Write(global::Schema.Enums.Event.Type a, global::ProtoBuf.ProtoWriter b)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       if(a == global::Schema.Enums.Event.Type.ADVERT) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Schema.Enums.Event.Type.ADVERT, b);
       else
       if(a == global::Schema.Enums.Event.Type.TIME_OUT) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Schema.Enums.Event.Type.TIME_OUT, b);
@@ -405,7 +405,7 @@ namespace Client.Unity
     /// </summary>
     private static void Write(global::Schema.Enums.Grade.Type a, global::ProtoBuf.ProtoWriter b)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       if(a == global::Schema.Enums.Grade.Type.COMMON) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Schema.Enums.Grade.Type.COMMON, b);
       else
       if(a == global::Schema.Enums.Grade.Type.UNCOMMON) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Schema.Enums.Grade.Type.UNCOMMON, b);
@@ -500,7 +500,7 @@ namespace Client.Unity
     /// </summary>
     private static void Write(global::Schema.Enums.GuildGrade.Type a, global::ProtoBuf.ProtoWriter b)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       if(a == global::Schema.Enums.GuildGrade.Type.MASTER) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Schema.Enums.GuildGrade.Type.MASTER, b);
       else
       if(a == global::Schema.Enums.GuildGrade.Type.OFFICER) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Schema.Enums.GuildGrade.Type.OFFICER, b);
@@ -579,7 +579,7 @@ namespace Client.Unity
     /// </summary>
     private static void Write(global::Schema.Enums.Inventory.Type a, global::ProtoBuf.ProtoWriter b)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       if(a == global::Schema.Enums.Inventory.Type.EQUIPMENT) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Schema.Enums.Inventory.Type.EQUIPMENT, b);
       else
       if(a == global::Schema.Enums.Inventory.Type.INVENTORY) global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Schema.Enums.Inventory.Type.INVENTORY, b);

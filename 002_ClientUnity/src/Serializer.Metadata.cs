@@ -82,15 +82,15 @@ namespace Client.Unity
             // Id and Level are written even when zero, so the reader always sees them. The field 1
             // varint header is the single byte 0x08, and an Id of 300 follows as 0xAC 0x02.
             int value = obj.Id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
             value = obj.Level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
             // CoolDown goes out as a 64-bit varint, so a negative value takes ten bytes. Negative
             // Int32 values are sign-extended and take ten bytes as well.
             long num = obj.CoolDown;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
             // Unknown fields kept from an earlier read are written after the known ones, so a
             // round trip keeps them but may move them to the end.
@@ -139,16 +139,16 @@ namespace Client.Unity
             if (obj.GetType() != typeof(global::Schema.Data.TrapSlot)) ThrowUnexpectedSubtype(typeof(global::Schema.Data.TrapSlot), obj.GetType());
 
             int value = obj.UID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
             value = obj.Research;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
             value = obj.Level;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
             long num = obj.Timeatamp;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -277,7 +277,7 @@ namespace Client.Unity
             if (obj.GetType() != typeof(global::Schema.Data.WorldPvP.Info)) ThrowUnexpectedSubtype(typeof(global::Schema.Data.WorldPvP.Info), obj.GetType());
 
             int value = obj.Idx;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
             // A null Name omits field 2 entirely, while an empty string is still written.
             string value2 = obj.Name;
@@ -287,10 +287,10 @@ namespace Client.Unity
                 ProtoWriter.WriteString(value2, dest);
             }
             value = obj.Clear;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
             value = obj.UID;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
             global::Schema.Data.Preset value3 = obj.Preset;
             if (value3 != null)
@@ -300,14 +300,14 @@ namespace Client.Unity
                 SubItemToken token = ProtoWriter.StartSubItem(value3, dest); Write(value3, dest); ProtoWriter.EndSubItem(token, dest);
             }
             value = obj.Level;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
             // Wanted is the only numeric field here that is skipped at zero, so a zero Wanted and
             // a missing one read back the same.
             long num = obj.Wanted;
             if (num != 0L)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -426,7 +426,7 @@ namespace Client.Unity
         {
             // The header is written before the value is checked, so an unknown member throws after
             // dest already holds a header with no value.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (global::Schema.Enums.Accessory.Type.UI == obj)
             {
                 ProtoWriter.WriteInt32((Int32)1, dest);
@@ -501,7 +501,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Schema.Enums.Achievement.Type obj, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (global::Schema.Enums.Achievement.Type.None == obj)
             {
                 ProtoWriter.WriteInt32((Int32)0, dest);
@@ -658,7 +658,7 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Schema.Enums.AchievementAction.Type obj, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (global::Schema.Enums.AchievementAction.Type.None == obj)
             {
                 ProtoWriter.WriteInt32((Int32)0, dest);

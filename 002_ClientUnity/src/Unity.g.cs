@@ -2,7 +2,7 @@ namespace Client.Unity
 {
   public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
   {
-    protected internal override void Serialize(int serviceId, object value, ProtoBuf.ProtoWriter destination)
+    protected override void Serialize(int serviceId, object value, ProtoBuf.ProtoWriter destination)
     {
       switch(serviceId)
       {

@@ -35,5 +35,14 @@ static class Program
         notifier.MID = notifier.PID & 0xFFFF0000;
         notifier.Stream = new MemoryStream(reader.ReadBytes(size - 10));
         new Authentication().OnMessage(notifier);
+
+        // The same message through the precompiled model of 002_ClientUnity.
+        var model = new Client.Unity.Serializer();
+        var body = new MemoryStream();
+        model.Serialize(body, login);
+        body.Position = 0;
+        var back = (Login)model.Deserialize(body, null, typeof(Login));
+        Console.WriteLine("Client.Unity.Serializer: {0} bytes, same as the frame's body: {1}; Id={2} Extra=[{3}]",
+            body.Length, BitConverter.ToString(body.ToArray()) == BitConverter.ToString(frame.ToArray(), 10), back.Id, string.Join(", ", back.Extra));
     }
 }
