@@ -15,7 +15,7 @@ public class Api
     /// <summary>서버 패키지 </summary>
     public static class Ralvaren
     {
-        const string url = "https://pf.service.example";
+        static string url { get { return Environment.GetEnvironmentVariable("RALVAREN_URL") ?? "https://pf.service.example"; } }
         // AES 256 Len
         const int ivSize = 32;
         public const string serviceName = "tonton";
@@ -234,7 +234,19 @@ public class Api
             /// <returns></returns>
             public static Response Use(Request request)
             {
-                return null;
+                Dictionary<string, string> headers = new Dictionary<string, string>();
+                headers.Add("Content-Type", "application/x-www-form-urlencoded");
+
+                byte[] data = Prepare("useCoupon", request);
+                WWW www = new WWW(url, data, headers);
+
+                while (!www.isDone) { }
+                if (www.error != null)
+                {
+                    return new Response { success = false };
+                }
+
+                return DecryptResult<Response>(www.text);
             }
 
         }

@@ -1,0 +1,9 @@
+namespace Data
+{
+    /// <summary>
+    /// The player who owns a card.
+    /// </summary>
+    public class User
+    {
+    }
+}

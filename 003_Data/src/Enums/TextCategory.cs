@@ -1,0 +1,7 @@
+using System;
+
+namespace Enums {
+    [Serializable] public enum TextCategory {
+        System = 0,
+    }
+}

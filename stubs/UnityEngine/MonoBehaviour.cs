@@ -1,0 +1,7 @@
+// Stands in for UnityEngine.MonoBehaviour (Unity engine): a plain base class, as no engine runs here.
+namespace UnityEngine
+{
+    public class MonoBehaviour
+    {
+    }
+}
