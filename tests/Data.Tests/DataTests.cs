@@ -120,6 +120,8 @@ public class DataTests
         UserDataManager.Instance.UserLevelData = TableDataManager.GetMetadata<Metadata.UserLevel>(2);
         Assert.Equal(0.5, card.GetExpRate(), 3);
         Assert.Equal(0.5, Card.GetExpRate(3550f), 3);
+        Assert.Equal(0, Init(new Character { Id = 1, Exp = 99999 }).GetExpRate());
+        Assert.Equal(0, Card.GetExpRate(99999f));
     }
 
     [Fact]
@@ -140,7 +142,7 @@ public class DataTests
     }
 
     [Fact]
-    public void DuplicateSchemaCopiesEachListedFieldAndNullGivesNull()
+    public void DuplicateSchemaCopiesEveryFieldAndNullGivesNull()
     {
         Character schema = new Character();
         int n = 0;
@@ -149,8 +151,7 @@ public class DataTests
         Character copy = Data.Data.DuplicateSchema(schema);
         Assert.NotSame(schema, copy);
         foreach (PropertyInfo p in typeof(Character).GetProperties())
-            if (p.Name != "SkillBook")
-                Assert.Equal(p.GetValue(schema), p.GetValue(copy));
+            Assert.Equal(p.GetValue(schema), p.GetValue(copy));
         Assert.Null(Data.Data.DuplicateSchema(null));
     }
 

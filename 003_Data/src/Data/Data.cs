@@ -58,6 +58,7 @@ namespace Data
                 PreAwake = schema.PreAwake,
                 Rank = schema.Rank,
                 Skin = schema.Skin,
+                SkillBook = schema.SkillBook,
                 Transcendence = schema.Transcendence,
                 Weapon = schema.Weapon,
                 WeaponLv = schema.WeaponLv,
