@@ -69,6 +69,10 @@ public class MessageTests
         Assert.Equal(Login.ErrorCode.Fail, back.Result);
         Assert.Equal(new[] { "first", "second" }, back.Extra);
         Assert.Equal("g-1", back.GUID);
+
+        var large = NewLogin();
+        large.Token = new string('t', ushort.MaxValue);
+        Assert.Throws<OverflowException>(() => new Module.DefaultSerializer().Serialize(42, large));
     }
 
     class Port : Schema.Module.Port

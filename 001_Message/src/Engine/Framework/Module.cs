@@ -42,7 +42,7 @@ namespace Engine.Framework
             /// <summary>
             /// Frame layout: ushort total size, int handle, uint message id, then the protobuf
             /// body. Size counts its own 2 bytes; a 30-byte body gives 2 + 4 + 4 + 30 = 40. The
-            /// ushort caps a frame at 65535 bytes, and a larger body wraps the size silently.
+            /// ushort caps a frame at 65535 bytes, and a larger body throws OverflowException.
             /// </summary>
             public MemoryStream Serialize<T>(int handle, T msg)
             {
@@ -54,7 +54,7 @@ namespace Engine.Framework
                 BinaryWriter writer = new BinaryWriter(o);
 
                 ushort size = 2 + 4 + 4;
-                size += (ushort)ms.Length;
+                size = checked((ushort)(size + ms.Length));
                 writer.Write(size);
                 writer.Write(handle);
                 // Id<T>.Value is 0 until the GenerateId startup has run.
