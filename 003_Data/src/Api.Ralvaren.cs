@@ -186,7 +186,7 @@ public class Api
         {
             string json = JsonUtility.ToJson(request);
             string encrypted = AESEncrypt256(json, ralvarenKey, ivSize);
-            string requestData = string.Format("serviceName={0}&function={1}&data={2}&length={3}", serviceName, func, encrypted, encrypted.Length);
+            string requestData = string.Format("serviceName={0}&function={1}&data={2}&length={3}", serviceName, func, Uri.EscapeDataString(encrypted), encrypted.Length);
             byte[] data = Encoding.UTF8.GetBytes(requestData);
             return data;
         }

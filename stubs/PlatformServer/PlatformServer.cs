@@ -71,7 +71,7 @@ public class PlatformServer : IDisposable
         foreach (string pair in new StreamReader(request.InputStream).ReadToEnd().Split('&'))
         {
             int i = pair.IndexOf('=');
-            form[pair.Substring(0, i)] = pair.Substring(i + 1);
+            form[pair.Substring(0, i)] = WebUtility.UrlDecode(pair.Substring(i + 1));
         }
         string json = Api.Ralvaren.AESDecrypt256(form["data"], Api.Ralvaren.ralvarenKey, ivSize);
         if (form["serviceName"] != Api.Ralvaren.serviceName || form["length"] != form["data"].Length.ToString() || json == string.Empty)
