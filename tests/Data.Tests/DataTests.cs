@@ -28,6 +28,7 @@ public class DataTests
         // 140 * 1.5 * 110% + weapon 11 * 1.5 + armour 10; 70 * 1.2 * 105% + weapon 22 * 1.2
         Assert.Equal(257.5, card.Hp, 3);
         Assert.Equal(114.6, card.Attack, 3);
+        Assert.Equal(8, card.Defence, 3);
         Assert.Equal(35f, card.Speed);
         Assert.Equal(65f, card.Weight);
         Assert.Equal(3f, card.LandingImpactRange);
@@ -73,6 +74,9 @@ public class DataTests
         schema.Armor = 202;
         card.Refresh();
         Assert.Empty(card.SetSkillMetas);
+        schema.Weapon = 0;
+        card.Refresh();
+        Assert.Null(card.GetWeaponSkill());
 
         Card bare = Card.GenerateDataWithSchemaData(1, 1);
         Assert.Null(bare.GetAwakeSkill());

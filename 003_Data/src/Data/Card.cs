@@ -194,14 +194,17 @@ namespace Data
             return true;
         }
         /// <summary>
-        /// An id of 0 is an empty slot. It adds nothing and leaves the existing equipData object in
-        /// place. The item is rebuilt only when its id, level or rank differs; otherwise the old
+        /// An id of 0 is an empty slot. It adds nothing and clears the existing equipData object.
+        /// The item is rebuilt only when its id, level or rank differs; otherwise the old
         /// object is reused and refreshed.
         /// </summary>
         private void ItemInfo(ref Item equipData, int id, int level, int rank = -1)
         {
             if (id == 0)
+            {
+                equipData = null;
                 return;
+            }
             if (equipData == null || equipData.schemadata.Id != id || equipData.GetLevel() != level || equipData.GetRank() != rank)
             {
                 equipData = Item.GenerateDataWithSchemaData(id, level, rank, this);
@@ -216,6 +219,8 @@ namespace Data
 
             EquipHp += equipData.Hp;
             EquipAttack += equipData.Attack;
+            EquipDefence += equipData.Defence;
+            EquipSize += equipData.Size;
 
             EquipSpeed += equipData.Speed;
             EquipPush += equipData.Push;

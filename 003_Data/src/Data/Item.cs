@@ -11,6 +11,8 @@ namespace Data
 
         public float Hp;
         public float Attack;
+        public float Defence;
+        public float Size;
         public float Speed;
         public float Push;
         public float Weight;
@@ -31,6 +33,8 @@ namespace Data
             Metadata.Rank rank = TableDataManager.GetMetadata<Metadata.Rank>(GetRank());
             Hp = Card.CalcSubStat(metadata.Hp, GetLevel()) * (rank == null ? 1 : rank.Hp);
             Attack = Card.CalcSubStat(metadata.Attack, GetLevel()) * (rank == null ? 1 : rank.Attack);
+            Defence = metadata.Defence;
+            Size = metadata.Size;
             Speed = metadata.Speed;
             Push = metadata.Push;
             Weight = metadata.Weight;

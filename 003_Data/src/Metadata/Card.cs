@@ -15,6 +15,7 @@ namespace Metadata
 
         public float Hp;
         public float Attack;
+        public float Defence;
         public float Speed;
         public float Push;
         public float Weight;
