@@ -36,7 +36,7 @@ static class Program
         notifier.Stream = new MemoryStream(reader.ReadBytes(size - 10));
         new Authentication().OnMessage(notifier);
 
-        // The same message through the precompiled model of 002_ClientUnity.
+        // The same message through the precompiled model of the ClientUnity project.
         var model = new Client.Unity.Serializer();
         var body = new MemoryStream();
         model.Serialize(body, login);

@@ -1,4 +1,4 @@
-// Stands in for the platform server that Api.Ralvaren (003_Data) posts to: it reads the form, decrypts data and
+// Stands in for the platform server that Api.Ralvaren (the Data project) posts to: it reads the form, decrypts data and
 // answers encrypted with Api.Ralvaren's own AES functions. Coupons come from coupons.txt ("code item" a line).
 // The Xsolla functions are billing and always answer unpaid.
 using System;

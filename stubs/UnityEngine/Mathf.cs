@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Mathf (Unity engine): the Min and Max that 003_Data calls.
+// Stands in for UnityEngine.Mathf (Unity engine): the Min and Max that the Data project calls.
 namespace UnityEngine
 {
     public static class Mathf

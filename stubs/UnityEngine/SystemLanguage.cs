@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.SystemLanguage (Unity engine): the languages that 003_Data names.
+// Stands in for UnityEngine.SystemLanguage (Unity engine): the languages that the Data project names.
 namespace UnityEngine
 {
     public enum SystemLanguage
