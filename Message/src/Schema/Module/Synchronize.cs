@@ -42,122 +42,122 @@ namespace Schema.Module
 					}
 				case 268619779u:
 					{
-						global::Message.Module.Synchronize.UpdateAchievement msg2 = Deserialize<global::Message.Module.Synchronize.UpdateAchievement>(notifier.Stream);
-						OnUpdateAchievement(notifier, msg2);
+						global::Message.Module.Synchronize.UpdateAchievement msg = Deserialize<global::Message.Module.Synchronize.UpdateAchievement>(notifier.Stream);
+						OnUpdateAchievement(notifier, msg);
 						break;
 					}
 				case 268619780u:
 					{
-						global::Message.Module.Synchronize.AchievementAction msg3 = Deserialize<global::Message.Module.Synchronize.AchievementAction>(notifier.Stream);
-						OnAchievementAction(notifier, msg3);
+						global::Message.Module.Synchronize.AchievementAction msg = Deserialize<global::Message.Module.Synchronize.AchievementAction>(notifier.Stream);
+						OnAchievementAction(notifier, msg);
 						break;
 					}
 				case 268619781u:
 					{
-						global::Message.Module.Synchronize.CharacterPiece msg4 = Deserialize<global::Message.Module.Synchronize.CharacterPiece>(notifier.Stream);
-						OnCharacterPiece(notifier, msg4);
+						global::Message.Module.Synchronize.CharacterPiece msg = Deserialize<global::Message.Module.Synchronize.CharacterPiece>(notifier.Stream);
+						OnCharacterPiece(notifier, msg);
 						break;
 					}
 				case 268619784u:
 					{
-						global::Message.Module.Synchronize.RewardDaily msg5 = Deserialize<global::Message.Module.Synchronize.RewardDaily>(notifier.Stream);
-						OnRewardDaily(notifier, msg5);
+						global::Message.Module.Synchronize.RewardDaily msg = Deserialize<global::Message.Module.Synchronize.RewardDaily>(notifier.Stream);
+						OnRewardDaily(notifier, msg);
 						break;
 					}
 				case 268619787u:
 					{
-						global::Message.Module.Synchronize.GameServer msg6 = Deserialize<global::Message.Module.Synchronize.GameServer>(notifier.Stream);
-						OnGameServer(notifier, msg6);
+						global::Message.Module.Synchronize.GameServer msg = Deserialize<global::Message.Module.Synchronize.GameServer>(notifier.Stream);
+						OnGameServer(notifier, msg);
 						break;
 					}
 				case 268619794u:
 					{
-						global::Message.Module.Synchronize.Exception msg7 = Deserialize<global::Message.Module.Synchronize.Exception>(notifier.Stream);
-						OnException(notifier, msg7);
+						global::Message.Module.Synchronize.Exception msg = Deserialize<global::Message.Module.Synchronize.Exception>(notifier.Stream);
+						OnException(notifier, msg);
 						break;
 					}
 				case 268619795u:
 					{
-						global::Message.Module.Synchronize.Logout msg8 = Deserialize<global::Message.Module.Synchronize.Logout>(notifier.Stream);
-						OnLogout(notifier, msg8);
+						global::Message.Module.Synchronize.Logout msg = Deserialize<global::Message.Module.Synchronize.Logout>(notifier.Stream);
+						OnLogout(notifier, msg);
 						break;
 					}
 				case 268619796u:
 					{
-						global::Message.Module.Synchronize.Boon msg9 = Deserialize<global::Message.Module.Synchronize.Boon>(notifier.Stream);
-						OnBoon(notifier, msg9);
+						global::Message.Module.Synchronize.Boon msg = Deserialize<global::Message.Module.Synchronize.Boon>(notifier.Stream);
+						OnBoon(notifier, msg);
 						break;
 					}
 				case 268619798u:
 					{
-						global::Message.Module.Synchronize.PurchaseCount msg10 = Deserialize<global::Message.Module.Synchronize.PurchaseCount>(notifier.Stream);
-						OnPurchaseCount(notifier, msg10);
+						global::Message.Module.Synchronize.PurchaseCount msg = Deserialize<global::Message.Module.Synchronize.PurchaseCount>(notifier.Stream);
+						OnPurchaseCount(notifier, msg);
 						break;
 					}
 				case 268619799u:
 					{
-						global::Message.Module.Synchronize.ConnectionCount msg11 = Deserialize<global::Message.Module.Synchronize.ConnectionCount>(notifier.Stream);
-						OnConnectionCount(notifier, msg11);
+						global::Message.Module.Synchronize.ConnectionCount msg = Deserialize<global::Message.Module.Synchronize.ConnectionCount>(notifier.Stream);
+						OnConnectionCount(notifier, msg);
 						break;
 					}
 				case 268619800u:
 					{
-						global::Message.Module.Synchronize.StopAll msg12 = Deserialize<global::Message.Module.Synchronize.StopAll>(notifier.Stream);
-						OnStopAll(notifier, msg12);
+						global::Message.Module.Synchronize.StopAll msg = Deserialize<global::Message.Module.Synchronize.StopAll>(notifier.Stream);
+						OnStopAll(notifier, msg);
 						break;
 					}
 				case 268619801u:
 					{
-						global::Message.Module.Synchronize.BoostCandidate msg13 = Deserialize<global::Message.Module.Synchronize.BoostCandidate>(notifier.Stream);
-						OnBoostCandidate(notifier, msg13);
+						global::Message.Module.Synchronize.BoostCandidate msg = Deserialize<global::Message.Module.Synchronize.BoostCandidate>(notifier.Stream);
+						OnBoostCandidate(notifier, msg);
 						break;
 					}
 				case 268619808u:
 					{
-						global::Message.Module.Synchronize.AddBoon msg14 = Deserialize<global::Message.Module.Synchronize.AddBoon>(notifier.Stream);
-						OnAddBoon(notifier, msg14);
+						global::Message.Module.Synchronize.AddBoon msg = Deserialize<global::Message.Module.Synchronize.AddBoon>(notifier.Stream);
+						OnAddBoon(notifier, msg);
 						break;
 					}
 				case 268619809u:
 					{
-						global::Message.Module.Synchronize.GuildChat msg15 = Deserialize<global::Message.Module.Synchronize.GuildChat>(notifier.Stream);
-						OnGuildChat(notifier, msg15);
+						global::Message.Module.Synchronize.GuildChat msg = Deserialize<global::Message.Module.Synchronize.GuildChat>(notifier.Stream);
+						OnGuildChat(notifier, msg);
 						break;
 					}
 				case 268619810u:
 					{
-						global::Message.Module.Synchronize.WantedPoint msg16 = Deserialize<global::Message.Module.Synchronize.WantedPoint>(notifier.Stream);
-						OnWantedPoint(notifier, msg16);
+						global::Message.Module.Synchronize.WantedPoint msg = Deserialize<global::Message.Module.Synchronize.WantedPoint>(notifier.Stream);
+						OnWantedPoint(notifier, msg);
 						break;
 					}
 				case 268619811u:
 					{
-						global::Message.Module.Synchronize.UpdateWantedPoint msg17 = Deserialize<global::Message.Module.Synchronize.UpdateWantedPoint>(notifier.Stream);
-						OnUpdateWantedPoint(notifier, msg17);
+						global::Message.Module.Synchronize.UpdateWantedPoint msg = Deserialize<global::Message.Module.Synchronize.UpdateWantedPoint>(notifier.Stream);
+						OnUpdateWantedPoint(notifier, msg);
 						break;
 					}
 				case 268619814u:
 					{
-						global::Message.Module.Synchronize.PlanetArcadeScore msg18 = Deserialize<global::Message.Module.Synchronize.PlanetArcadeScore>(notifier.Stream);
-						OnPlanetArcadeScore(notifier, msg18);
+						global::Message.Module.Synchronize.PlanetArcadeScore msg = Deserialize<global::Message.Module.Synchronize.PlanetArcadeScore>(notifier.Stream);
+						OnPlanetArcadeScore(notifier, msg);
 						break;
 					}
 				case 268619815u:
 					{
-						global::Message.Module.Synchronize.ErrorLog msg19 = Deserialize<global::Message.Module.Synchronize.ErrorLog>(notifier.Stream);
-						OnErrorLog(notifier, msg19);
+						global::Message.Module.Synchronize.ErrorLog msg = Deserialize<global::Message.Module.Synchronize.ErrorLog>(notifier.Stream);
+						OnErrorLog(notifier, msg);
 						break;
 					}
 				case 268619816u:
 					{
-						global::Message.Module.Synchronize.Mission msg20 = Deserialize<global::Message.Module.Synchronize.Mission>(notifier.Stream);
-						OnMission(notifier, msg20);
+						global::Message.Module.Synchronize.Mission msg = Deserialize<global::Message.Module.Synchronize.Mission>(notifier.Stream);
+						OnMission(notifier, msg);
 						break;
 					}
 				case 268619825u:
 					{
-						global::Message.Module.Synchronize.Ads msg21 = Deserialize<global::Message.Module.Synchronize.Ads>(notifier.Stream);
-						OnAds(notifier, msg21);
+						global::Message.Module.Synchronize.Ads msg = Deserialize<global::Message.Module.Synchronize.Ads>(notifier.Stream);
+						OnAds(notifier, msg);
 						break;
 					}
 				// The codes fall into two blocks: 0x1002Dxxx up to 268619825, then 0x1002Fxxx from
@@ -165,122 +165,122 @@ namespace Schema.Module
 				// taken.
 				case 268627969u:
 					{
-						global::Message.Module.Synchronize.RefreshRudder msg22 = Deserialize<global::Message.Module.Synchronize.RefreshRudder>(notifier.Stream);
-						OnRefreshRudder(notifier, msg22);
+						global::Message.Module.Synchronize.RefreshRudder msg = Deserialize<global::Message.Module.Synchronize.RefreshRudder>(notifier.Stream);
+						OnRefreshRudder(notifier, msg);
 						break;
 					}
 				case 268627970u:
 					{
-						global::Message.Module.Synchronize.Currency msg23 = Deserialize<global::Message.Module.Synchronize.Currency>(notifier.Stream);
-						OnCurrency(notifier, msg23);
+						global::Message.Module.Synchronize.Currency msg = Deserialize<global::Message.Module.Synchronize.Currency>(notifier.Stream);
+						OnCurrency(notifier, msg);
 						break;
 					}
 				case 268627974u:
 					{
-						global::Message.Module.Synchronize.RewardAchievement msg24 = Deserialize<global::Message.Module.Synchronize.RewardAchievement>(notifier.Stream);
-						OnRewardAchievement(notifier, msg24);
+						global::Message.Module.Synchronize.RewardAchievement msg = Deserialize<global::Message.Module.Synchronize.RewardAchievement>(notifier.Stream);
+						OnRewardAchievement(notifier, msg);
 						break;
 					}
 				case 268627975u:
 					{
-						global::Message.Module.Synchronize.Notification msg25 = Deserialize<global::Message.Module.Synchronize.Notification>(notifier.Stream);
-						OnNotification(notifier, msg25);
+						global::Message.Module.Synchronize.Notification msg = Deserialize<global::Message.Module.Synchronize.Notification>(notifier.Stream);
+						OnNotification(notifier, msg);
 						break;
 					}
 				case 268627977u:
 					{
-						global::Message.Module.Synchronize.RefreshTicket msg26 = Deserialize<global::Message.Module.Synchronize.RefreshTicket>(notifier.Stream);
-						OnRefreshTicket(notifier, msg26);
+						global::Message.Module.Synchronize.RefreshTicket msg = Deserialize<global::Message.Module.Synchronize.RefreshTicket>(notifier.Stream);
+						OnRefreshTicket(notifier, msg);
 						break;
 					}
 				case 268627978u:
 					{
-						global::Message.Module.Synchronize.GetUserInfo msg27 = Deserialize<global::Message.Module.Synchronize.GetUserInfo>(notifier.Stream);
-						OnGetUserInfo(notifier, msg27);
+						global::Message.Module.Synchronize.GetUserInfo msg = Deserialize<global::Message.Module.Synchronize.GetUserInfo>(notifier.Stream);
+						OnGetUserInfo(notifier, msg);
 						break;
 					}
 				case 268627980u:
 					{
-						global::Message.Module.Synchronize.LinkAccount msg28 = Deserialize<global::Message.Module.Synchronize.LinkAccount>(notifier.Stream);
-						OnLinkAccount(notifier, msg28);
+						global::Message.Module.Synchronize.LinkAccount msg = Deserialize<global::Message.Module.Synchronize.LinkAccount>(notifier.Stream);
+						OnLinkAccount(notifier, msg);
 						break;
 					}
 				case 268627981u:
 					{
-						global::Message.Module.Synchronize.RefreshBlackRudder msg29 = Deserialize<global::Message.Module.Synchronize.RefreshBlackRudder>(notifier.Stream);
-						OnRefreshBlackRudder(notifier, msg29);
+						global::Message.Module.Synchronize.RefreshBlackRudder msg = Deserialize<global::Message.Module.Synchronize.RefreshBlackRudder>(notifier.Stream);
+						OnRefreshBlackRudder(notifier, msg);
 						break;
 					}
 				case 268627982u:
 					{
-						global::Message.Module.Synchronize.RewardStars msg30 = Deserialize<global::Message.Module.Synchronize.RewardStars>(notifier.Stream);
-						OnRewardStars(notifier, msg30);
+						global::Message.Module.Synchronize.RewardStars msg = Deserialize<global::Message.Module.Synchronize.RewardStars>(notifier.Stream);
+						OnRewardStars(notifier, msg);
 						break;
 					}
 				case 268627983u:
 					{
-						global::Message.Module.Synchronize.RewardCoupon msg31 = Deserialize<global::Message.Module.Synchronize.RewardCoupon>(notifier.Stream);
-						OnRewardCoupon(notifier, msg31);
+						global::Message.Module.Synchronize.RewardCoupon msg = Deserialize<global::Message.Module.Synchronize.RewardCoupon>(notifier.Stream);
+						OnRewardCoupon(notifier, msg);
 						break;
 					}
 				case 268627984u:
 					{
-						global::Message.Module.Synchronize.LoadReplay msg32 = Deserialize<global::Message.Module.Synchronize.LoadReplay>(notifier.Stream);
-						OnLoadReplay(notifier, msg32);
+						global::Message.Module.Synchronize.LoadReplay msg = Deserialize<global::Message.Module.Synchronize.LoadReplay>(notifier.Stream);
+						OnLoadReplay(notifier, msg);
 						break;
 					}
 				case 268627985u:
 					{
-						global::Message.Module.Synchronize.Chat msg33 = Deserialize<global::Message.Module.Synchronize.Chat>(notifier.Stream);
-						OnChat(notifier, msg33);
+						global::Message.Module.Synchronize.Chat msg = Deserialize<global::Message.Module.Synchronize.Chat>(notifier.Stream);
+						OnChat(notifier, msg);
 						break;
 					}
 				case 268627989u:
 					{
-						global::Message.Module.Synchronize.Ping msg34 = Deserialize<global::Message.Module.Synchronize.Ping>(notifier.Stream);
-						OnPing(notifier, msg34);
+						global::Message.Module.Synchronize.Ping msg = Deserialize<global::Message.Module.Synchronize.Ping>(notifier.Stream);
+						OnPing(notifier, msg);
 						break;
 					}
 				case 268628004u:
 					{
-						global::Message.Module.Synchronize.PersnalWantedRanking msg35 = Deserialize<global::Message.Module.Synchronize.PersnalWantedRanking>(notifier.Stream);
-						OnPersnalWantedRanking(notifier, msg35);
+						global::Message.Module.Synchronize.PersnalWantedRanking msg = Deserialize<global::Message.Module.Synchronize.PersnalWantedRanking>(notifier.Stream);
+						OnPersnalWantedRanking(notifier, msg);
 						break;
 					}
 				case 268628005u:
 					{
-						global::Message.Module.Synchronize.PersnalWantedInfo msg36 = Deserialize<global::Message.Module.Synchronize.PersnalWantedInfo>(notifier.Stream);
-						OnPersnalWantedInfo(notifier, msg36);
+						global::Message.Module.Synchronize.PersnalWantedInfo msg = Deserialize<global::Message.Module.Synchronize.PersnalWantedInfo>(notifier.Stream);
+						OnPersnalWantedInfo(notifier, msg);
 						break;
 					}
 				case 268628009u:
 					{
-						global::Message.Module.Synchronize.RewardMission msg37 = Deserialize<global::Message.Module.Synchronize.RewardMission>(notifier.Stream);
-						OnRewardMission(notifier, msg37);
+						global::Message.Module.Synchronize.RewardMission msg = Deserialize<global::Message.Module.Synchronize.RewardMission>(notifier.Stream);
+						OnRewardMission(notifier, msg);
 						break;
 					}
 				case 268628016u:
 					{
-						global::Message.Module.Synchronize.RewardAds msg38 = Deserialize<global::Message.Module.Synchronize.RewardAds>(notifier.Stream);
-						OnRewardAds(notifier, msg38);
+						global::Message.Module.Synchronize.RewardAds msg = Deserialize<global::Message.Module.Synchronize.RewardAds>(notifier.Stream);
+						OnRewardAds(notifier, msg);
 						break;
 					}
 				case 268628018u:
 					{
-						global::Message.Module.Synchronize.PackageReward msg39 = Deserialize<global::Message.Module.Synchronize.PackageReward>(notifier.Stream);
-						OnPackageReward(notifier, msg39);
+						global::Message.Module.Synchronize.PackageReward msg = Deserialize<global::Message.Module.Synchronize.PackageReward>(notifier.Stream);
+						OnPackageReward(notifier, msg);
 						break;
 					}
 				case 268628019u:
 					{
-						global::Message.Module.Synchronize.ServerUserCount msg40 = Deserialize<global::Message.Module.Synchronize.ServerUserCount>(notifier.Stream);
-						OnServerUserCount(notifier, msg40);
+						global::Message.Module.Synchronize.ServerUserCount msg = Deserialize<global::Message.Module.Synchronize.ServerUserCount>(notifier.Stream);
+						OnServerUserCount(notifier, msg);
 						break;
 					}
 				case 268628020u:
 					{
-						global::Message.Module.Synchronize.AreanaRanking msg41 = Deserialize<global::Message.Module.Synchronize.AreanaRanking>(notifier.Stream);
-						OnAreanaRanking(notifier, msg41);
+						global::Message.Module.Synchronize.AreanaRanking msg = Deserialize<global::Message.Module.Synchronize.AreanaRanking>(notifier.Stream);
+						OnAreanaRanking(notifier, msg);
 						break;
 					}
 			}
