@@ -24,9 +24,7 @@ namespace Schema
             /// </summary>
             public sealed override void OnMessage(global::Engine.Framework.Notifier notifier)
             {
-                // The id is read once so every case compares against the same value.
-                var pid = notifier.PID;
-                switch (pid)
+                switch (notifier.PID)
                 {
                     // Each case reads the whole message from the notifier's stream before calling
                     // its handler. The handler therefore always gets an object that has already
@@ -390,8 +388,7 @@ namespace Schema
             /// </summary>
             public sealed override void OnMessage(global::Engine.Framework.Notifier notifier)
             {
-                var pid = notifier.PID;
-                switch (pid)
+                switch (notifier.PID)
                 {
                     // The message is deserialized from the notifier's stream before the handler
                     // runs, so a bad payload throws before OnAddMail is called.
@@ -468,8 +465,7 @@ namespace Schema
             /// </summary>
             public sealed override void OnMessage(global::Engine.Framework.Notifier notifier)
             {
-                var pid = notifier.PID;
-                switch (pid)
+                switch (notifier.PID)
                 {
                     // The stream is read into the typed message first and then handed to the
                     // handler.
@@ -596,8 +592,7 @@ namespace Schema
             /// </summary>
             public sealed override void OnMessage(global::Engine.Framework.Notifier notifier)
             {
-                var pid = notifier.PID;
-                switch (pid)
+                switch (notifier.PID)
                 {
                     // The message is deserialized before the handler is called. A read failure
                     // propagates and skips the handler.
