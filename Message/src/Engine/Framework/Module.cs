@@ -50,8 +50,8 @@ namespace Engine.Framework
                 Serializer.Serialize<T>(ms, msg);
 
                 // Capacity is only a hint; the 20 spare bytes cover the 10 header bytes.
-                MemoryStream o = new MemoryStream((int)(ms.Length + 20));
-                BinaryWriter writer = new BinaryWriter(o);
+                MemoryStream frame = new MemoryStream((int)(ms.Length + 20));
+                BinaryWriter writer = new BinaryWriter(frame);
 
                 ushort size = 2 + 4 + 4;
                 size = checked((ushort)(size + ms.Length));
@@ -64,7 +64,7 @@ namespace Engine.Framework
                 // copied.
                 writer.Write(ms.GetBuffer(), 0, (int)ms.Length);
                 // Returned with its position at the end; a reader has to rewind it first.
-                return o;
+                return frame;
             }
             public T Deserialize<T>(MemoryStream stream) where T : new()
             {
