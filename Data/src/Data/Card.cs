@@ -438,19 +438,19 @@ namespace Data
         {
             // Display attack is attack times 3.1, so 100 attack shows as 310. Display HP is HP
             // times 0.24, so 1000 HP shows as 240.
-            return ((float)Attack * 3.1f);
+            return (Attack * 3.1f);
         }
         public float GetDisplayHP()
         {
-            return ((float)Hp * 0.24f);
+            return (Hp * 0.24f);
         }
         public float GetDisplayEquipAttack()
         {
-            return ((float)EquipAttack * 3.1f);
+            return (EquipAttack * 3.1f);
         }
         public float GetDisplayEquipHP()
         {
-            return ((float)EquipHp * 0.24f);
+            return (EquipHp * 0.24f);
         }
         public float GetDisplayWeight()
         {

@@ -18,7 +18,7 @@ namespace Data
         {
             // Score 30 with Promotion 120 gives 0.25. A Promotion of 0 yields infinity or NaN
             // rather than throwing.
-            return (float)schemadata.Score / (float)metadata.Promotion;
+            return (float)schemadata.Score / metadata.Promotion;
         }
     }
 }
