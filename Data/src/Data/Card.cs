@@ -429,8 +429,8 @@ namespace Data
             if (Level >= UserDataManager.Instance.UserLevelData.PiratesLv)
                 return 0;
             int curExp = GetMinExpByLevel(Level);
-            int despExp = GetMinExpByLevel(Level + 1);
-            return Util.Math.ValueToRate(curExp, despExp, schemadata.Exp);
+            int nextExp = GetMinExpByLevel(Level + 1);
+            return Util.Math.ValueToRate(curExp, nextExp, schemadata.Exp);
         }
 
         // 인게임 표기용 함수
@@ -490,9 +490,8 @@ namespace Data
         /// </summary>
         public static int GetLevelByExp(int exp)
         {
-            System.Collections.ArrayList metadatas = TableDataManager.GetMetadatas<Metadata.Exp>();
             int cnt = 0;
-            foreach (Metadata.Exp meta in metadatas)
+            foreach (Metadata.Exp meta in TableDataManager.GetMetadatas<Metadata.Exp>())
             {
                 if (meta.Total > exp)
                 {
@@ -509,13 +508,11 @@ namespace Data
             if (level == 0)
                 return 1;
 
-            var metaData = TableDataManager.GetMetadata<Metadata.Exp>(level);
-            return metaData.Total;
+            return TableDataManager.GetMetadata<Metadata.Exp>(level).Total;
         }
         public static int GetMaxExpByLevel(int level)
         {
-            var metaData = TableDataManager.GetMetadata<Metadata.Exp>(level + 1);
-            return metaData.Total;
+            return TableDataManager.GetMetadata<Metadata.Exp>(level + 1).Total;
         }
         /// <summary>
         /// Each level above 1 adds 4% of the base stat: base 50 at level 6 gives 60. Level 1 gives
@@ -539,8 +536,8 @@ namespace Data
             if (lv >= UserDataManager.Instance.UserLevelData.PiratesLv)
                 return 0;
             int curExp = GetMinExpByLevel(lv);
-            int despExp = GetMinExpByLevel(lv + 1);
-            return Util.Math.ValueToRate(curExp, despExp, exp);
+            int nextExp = GetMinExpByLevel(lv + 1);
+            return Util.Math.ValueToRate(curExp, nextExp, exp);
         }
         #endregion
 
