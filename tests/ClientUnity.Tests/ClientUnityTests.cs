@@ -13,7 +13,7 @@ public class ClientUnityTests
 
     public class SubCurrency : Schema.Data.Currency { }
 
-    // First-commit writers and readers made for other versions of these enums; left as they are.
+    // Writers and readers made for other versions of these enums; left as they are.
     static readonly string[] Disagreeing =
     {
         "Message.Module.Synchronize.AchievementAction", "Message.Module.Synchronize.GetUserInfo",
