@@ -10,33 +10,33 @@ namespace Client.Unity
         /// numeric value. For a value of 3 the bytes are 0x08 (field 1 shifted left three bits,
         /// wire type 0) followed by 0x03.
         /// </summary>
-        private static void Write(Schema.Enums.Ads.Type a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Schema.Enums.Ads.Type value, global::ProtoBuf.ProtoWriter writer)
         {
             // The header is written here rather than by the caller. The matching Read therefore
             // expects its caller to have consumed the header already.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Only the listed members are accepted. Any other number, such as one produced by
             // casting an arbitrary int to the enum, is refused.
-            switch (a)
+            switch (value)
             {
             case Schema.Enums.Ads.Type.AdBanner:
                 // The member's numeric value is what goes on the wire. Renumbering a member
                 // changes how previously stored data is read back.
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Ads.Type.AdBanner, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Ads.Type.AdBanner, writer);
                 return;
             case Schema.Enums.Ads.Type.AdInterstitial:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Ads.Type.AdInterstitial, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Ads.Type.AdInterstitial, writer);
                 return;
             case Schema.Enums.Ads.Type.AdRewardVideo:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Ads.Type.AdRewardVideo, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Ads.Type.AdRewardVideo, writer);
                 return;
             case Schema.Enums.Ads.Type.AdRewardVideoPlus:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Ads.Type.AdRewardVideoPlus, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Ads.Type.AdRewardVideoPlus, writer);
                 return;
             default:
                 // Raises an exception for a value outside the list, and no payload is written for
                 // it.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 return;
             }
         }
@@ -45,12 +45,12 @@ namespace Client.Unity
         /// Reads the payload of an Ads.Type field whose header the caller has already read. The
         /// incoming value plays no part in the result and only selects this overload.
         /// </summary>
-        private static Schema.Enums.Ads.Type Read(Schema.Enums.Ads.Type a, global::ProtoBuf.ProtoReader b)
+        private static Schema.Enums.Ads.Type Read(Schema.Enums.Ads.Type value, global::ProtoBuf.ProtoReader reader)
         {
             Schema.Enums.Ads.Type result;
             // A negative member value would take ten bytes on the wire, because int32 varints are
             // sign-extended to 64 bits.
-            int num = b.ReadInt32();
+            int num = reader.ReadInt32();
             switch (num)
             {
             case (int)Schema.Enums.Ads.Type.AdBanner:
@@ -68,7 +68,7 @@ namespace Client.Unity
             // A number that matches no member throws, so data holding a member this build does not
             // list cannot be read.
             default:
-                b.ThrowEnumException(typeof(Schema.Enums.Ads.Type), num);
+                reader.ThrowEnumException(typeof(Schema.Enums.Ads.Type), num);
                 // The compiler cannot tell that the call above throws, so the variable still needs
                 // an assignment to be definitely assigned before the return.
                 result = default(Schema.Enums.Ads.Type);
@@ -82,103 +82,101 @@ namespace Client.Unity
         /// data on the object and is copied out unchanged. A null argument throws at GetType before
         /// anything is written.
         /// </summary>
-        private static void Write(Boon a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Boon value, global::ProtoBuf.ProtoWriter writer)
         {
             // The type must match exactly. An instance of a derived type is refused, because this
             // method knows nothing of any members a subclass adds.
-            if (a.GetType() != typeof(Boon))
+            if (value.GetType() != typeof(Boon))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Boon), a.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Boon), value.GetType());
             }
             // Emits the raw fields captured when the object was read, so a read followed by a
             // write reproduces them.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
-        /// Reads fields until ReadFieldHeader returns zero at the end of the message. When a is not
+        /// Reads fields until ReadFieldHeader returns zero at the end of the message. When value is not
         /// null, the fields are appended to it, merging into the existing object instead of
         /// replacing it.
         /// </summary>
-        private static Boon Read(Boon a, global::ProtoBuf.ProtoReader b)
+        private static Boon Read(Boon value, global::ProtoBuf.ProtoReader reader)
         {
             // Field numbers are not inspected. Every field, whatever its number or wire type, goes
             // to the extension buffer.
-            for (int num = b.ReadFieldHeader(); num > 0; num = b.ReadFieldHeader())
+            for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
             {
-                global::ProtoBuf.IExtensible extensible;
                 // The instance is created lazily, on the first field that needs somewhere to go.
-                if ((extensible = a) == null)
+                if (value == null)
                 {
-                    extensible = (a = new Boon());
+                    value = new Boon();
                     // The new instance is registered with the reader straight after construction,
                     // before any data is stored in it.
-                    global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 // Stores the current field in the object's extension data and moves the reader
                 // past it.
-                b.AppendExtensionData(extensible);
+                reader.AppendExtensionData(value);
             }
-            global::ProtoBuf.IExtensible extensible2;
             // With empty input the loop never runs, and this creates an empty Boon, so the method
             // never returns null.
-            if ((extensible2 = a) == null)
+            if (value == null)
             {
-                extensible2 = (a = new Boon());
-                global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new Boon();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            return a;
+            return value;
         }
         
         /// <summary>
         /// Uses the same layout as the other enum writers: field 1, varint, with the member value
         /// as payload.
         /// </summary>
-        private static void Write(Boon.Type a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Boon.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            switch (a)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            switch (value)
             {
             // BoonNone is written like any other member rather than being skipped as a default.
             case Boon.Type.BoonNone:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonNone, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonNone, writer);
                 return;
             case Boon.Type.BoonBlue:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonBlue, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonBlue, writer);
                 return;
             case Boon.Type.BoonCountBonus:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonCountBonus, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonCountBonus, writer);
                 return;
             case Boon.Type.BoonDamageBonus:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonDamageBonus, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonDamageBonus, writer);
                 return;
             case Boon.Type.BoonNoDebuff:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonNoDebuff, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonNoDebuff, writer);
                 return;
             case Boon.Type.BoonPointBonus:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonPointBonus, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonPointBonus, writer);
                 return;
             case Boon.Type.BoonRainbow:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonRainbow, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonRainbow, writer);
                 return;
             case Boon.Type.BoonRed:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonRed, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonRed, writer);
                 return;
             case Boon.Type.BoonRedBlue:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonRedBlue, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonRedBlue, writer);
                 return;
             case Boon.Type.BoonYellow:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonYellow, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.BoonYellow, writer);
                 return;
             case Boon.Type.DebuffAssist:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.DebuffAssist, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.DebuffAssist, writer);
                 return;
             case Boon.Type.DebuffCountSteal:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.DebuffCountSteal, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boon.Type.DebuffCountSteal, writer);
                 return;
             default:
                 // Any Boon.Type outside the twelve listed members throws here.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 return;
             }
         }
@@ -187,10 +185,10 @@ namespace Client.Unity
         /// The caller must have read the field header first. The result depends only on the number
         /// on the wire.
         /// </summary>
-        private static Boon.Type Read(Boon.Type a, global::ProtoBuf.ProtoReader b)
+        private static Boon.Type Read(Boon.Type value, global::ProtoBuf.ProtoReader reader)
         {
             Boon.Type result;
-            int num = b.ReadInt32();
+            int num = reader.ReadInt32();
             switch (num)
             {
             case (int)Boon.Type.BoonNone:
@@ -231,7 +229,7 @@ namespace Client.Unity
                 break;
             default:
                 // Unknown numbers throw instead of falling back to BoonNone.
-                b.ThrowEnumException(typeof(Boon.Type), num);
+                reader.ThrowEnumException(typeof(Boon.Type), num);
                 result = default(Boon.Type);
                 break;
             }
@@ -242,69 +240,67 @@ namespace Client.Unity
         /// Boost follows the same scheme as Boon. An exact type is required, the object is not
         /// null, and only extension data is written.
         /// </summary>
-        private static void Write(Boost a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Boost value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (a.GetType() != typeof(Boost))
+            if (value.GetType() != typeof(Boost))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Boost), a.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Boost), value.GetType());
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
         /// Repeated calls with the same non-null Boost accumulate fields into it.
         /// </summary>
-        private static Boost Read(Boost a, global::ProtoBuf.ProtoReader b)
+        private static Boost Read(Boost value, global::ProtoBuf.ProtoReader reader)
         {
-            for (int num = b.ReadFieldHeader(); num > 0; num = b.ReadFieldHeader())
+            for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
             {
-                global::ProtoBuf.IExtensible extensible;
-                if ((extensible = a) == null)
+                if (value == null)
                 {
-                    extensible = (a = new Boost());
+                    value = new Boost();
                     // Registered with the reader as soon as it exists, matching the other message
                     // readers.
-                    global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                b.AppendExtensionData(extensible);
+                reader.AppendExtensionData(value);
             }
-            global::ProtoBuf.IExtensible extensible2;
             // Guarantees a non-null Boost even when the message has no fields.
-            if ((extensible2 = a) == null)
+            if (value == null)
             {
-                extensible2 = (a = new Boost());
-                global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new Boost();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            return a;
+            return value;
         }
         
         /// <summary>
         /// Writes field 1 as a varint holding one of the five listed Boost.Type members.
         /// </summary>
-        private static void Write(Boost.Type a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Boost.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            switch (a)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            switch (value)
             {
             case Boost.Type.BoostNone:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boost.Type.BoostNone, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boost.Type.BoostNone, writer);
                 return;
             case Boost.Type.BoostIceCube:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boost.Type.BoostIceCube, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boost.Type.BoostIceCube, writer);
                 return;
             case Boost.Type.BoostSquare:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boost.Type.BoostSquare, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boost.Type.BoostSquare, writer);
                 return;
             case Boost.Type.AutoBuyPoint:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boost.Type.AutoBuyPoint, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boost.Type.AutoBuyPoint, writer);
                 return;
             case Boost.Type.AutoBuyCount:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boost.Type.AutoBuyCount, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Boost.Type.AutoBuyCount, writer);
                 return;
             default:
                 // A value outside BoostNone, BoostIceCube, BoostSquare, AutoBuyPoint and
                 // AutoBuyCount throws.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 return;
             }
         }
@@ -312,10 +308,10 @@ namespace Client.Unity
         /// <summary>
         /// Reads only the varint payload, because the header was consumed by the caller.
         /// </summary>
-        private static Boost.Type Read(Boost.Type a, global::ProtoBuf.ProtoReader b)
+        private static Boost.Type Read(Boost.Type value, global::ProtoBuf.ProtoReader reader)
         {
             Boost.Type result;
-            int num = b.ReadInt32();
+            int num = reader.ReadInt32();
             switch (num)
             {
             case (int)Boost.Type.BoostNone:
@@ -335,7 +331,7 @@ namespace Client.Unity
                 break;
             default:
                 // Refuses numbers that match no listed member.
-                b.ThrowEnumException(typeof(Boost.Type), num);
+                reader.ThrowEnumException(typeof(Boost.Type), num);
                 result = default(Boost.Type);
                 break;
             }
@@ -346,60 +342,58 @@ namespace Client.Unity
         /// Box carries no declared members here. Its whole payload is extension data, and only an
         /// exact Box is accepted.
         /// </summary>
-        private static void Write(Box a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Box value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (a.GetType() != typeof(Box))
+            if (value.GetType() != typeof(Box))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Box), a.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Box), value.GetType());
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
         /// Reads until the zero field header and keeps each field as unknown data on the Box.
         /// </summary>
-        private static Box Read(Box a, global::ProtoBuf.ProtoReader b)
+        private static Box Read(Box value, global::ProtoBuf.ProtoReader reader)
         {
-            for (int num = b.ReadFieldHeader(); num > 0; num = b.ReadFieldHeader())
+            for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
             {
-                global::ProtoBuf.IExtensible extensible;
-                if ((extensible = a) == null)
+                if (value == null)
                 {
-                    extensible = (a = new Box());
-                    global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Box();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                b.AppendExtensionData(extensible);
+                reader.AppendExtensionData(value);
             }
-            global::ProtoBuf.IExtensible extensible2;
             // Empty input still yields a new Box.
-            if ((extensible2 = a) == null)
+            if (value == null)
             {
-                extensible2 = (a = new Box());
-                global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new Box();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            return a;
+            return value;
         }
         
         /// <summary>
         /// Only BoxNone, BoxWood and BoxSilver can be written. Anything else throws after the
         /// header.
         /// </summary>
-        private static void Write(Box.Type a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Box.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            switch (a)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            switch (value)
             {
             case Box.Type.BoxNone:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Box.Type.BoxNone, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Box.Type.BoxNone, writer);
                 return;
             case Box.Type.BoxWood:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Box.Type.BoxWood, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Box.Type.BoxWood, writer);
                 return;
             case Box.Type.BoxSilver:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Box.Type.BoxSilver, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Box.Type.BoxSilver, writer);
                 return;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 return;
             }
         }
@@ -407,10 +401,10 @@ namespace Client.Unity
         /// <summary>
         /// Maps the wire number back to one of the three Box.Type members.
         /// </summary>
-        private static Box.Type Read(Box.Type a, global::ProtoBuf.ProtoReader b)
+        private static Box.Type Read(Box.Type value, global::ProtoBuf.ProtoReader reader)
         {
             Box.Type result;
-            int num = b.ReadInt32();
+            int num = reader.ReadInt32();
             switch (num)
             {
             case (int)Box.Type.BoxNone:
@@ -424,7 +418,7 @@ namespace Client.Unity
                 break;
             default:
                 // A number outside the three members throws.
-                b.ThrowEnumException(typeof(Box.Type), num);
+                reader.ThrowEnumException(typeof(Box.Type), num);
                 result = default(Box.Type);
                 break;
             }
@@ -435,116 +429,114 @@ namespace Client.Unity
         /// An exact CharType is required, and all of its content is passed through as extension
         /// data.
         /// </summary>
-        private static void Write(CharType a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(CharType value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (a.GetType() != typeof(CharType))
+            if (value.GetType() != typeof(CharType))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CharType), a.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CharType), value.GetType());
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
         /// Merges into the given CharType when one is supplied, and otherwise creates one on
         /// demand.
         /// </summary>
-        private static CharType Read(CharType a, global::ProtoBuf.ProtoReader b)
+        private static CharType Read(CharType value, global::ProtoBuf.ProtoReader reader)
         {
-            for (int num = b.ReadFieldHeader(); num > 0; num = b.ReadFieldHeader())
+            for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
             {
-                global::ProtoBuf.IExtensible extensible;
-                if ((extensible = a) == null)
+                if (value == null)
                 {
-                    extensible = (a = new CharType());
-                    global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new CharType();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                b.AppendExtensionData(extensible);
+                reader.AppendExtensionData(value);
             }
-            global::ProtoBuf.IExtensible extensible2;
             // Ensures a CharType is returned even for an empty message.
-            if ((extensible2 = a) == null)
+            if (value == null)
             {
-                extensible2 = (a = new CharType());
-                global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new CharType();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            return a;
+            return value;
         }
         
         /// <summary>
         /// Each character member is written as its numeric value in field 1. Adding a member means
         /// adding a case here and in Read, or it is refused.
         /// </summary>
-        private static void Write(CharType.Type a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(CharType.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            switch (a)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            switch (value)
             {
             case CharType.Type.CharRive2:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive2, writer);
                 return;
             case CharType.Type.CharRive3:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive3, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive3, writer);
                 return;
             case CharType.Type.CharRive4:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive4, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive4, writer);
                 return;
             case CharType.Type.CharRive5:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive5, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive5, writer);
                 return;
             case CharType.Type.CharRive6:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive6, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive6, writer);
                 return;
             case CharType.Type.CharRive7:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive7, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive7, writer);
                 return;
             case CharType.Type.CharRive8:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive8, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive8, writer);
                 return;
             case CharType.Type.CharRive9:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive9, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive9, writer);
                 return;
             case CharType.Type.CharRive10:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive10, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive10, writer);
                 return;
             case CharType.Type.CharRive11:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive11, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive11, writer);
                 return;
             case CharType.Type.CharRive12:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive12, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive12, writer);
                 return;
             case CharType.Type.CharRive13:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive13, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive13, writer);
                 return;
             case CharType.Type.CharRive14:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive14, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive14, writer);
                 return;
             case CharType.Type.CharRive15:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive15, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive15, writer);
                 return;
             case CharType.Type.CharRive16:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive16, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive16, writer);
                 return;
             case CharType.Type.CharRive17:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive17, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive17, writer);
                 return;
             case CharType.Type.CharRive18:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive18, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive18, writer);
                 return;
             case CharType.Type.CharRive19:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive19, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive19, writer);
                 return;
             case CharType.Type.CharRive20:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive20, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive20, writer);
                 return;
             case CharType.Type.CharRive21:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive21, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRive21, writer);
                 return;
             case CharType.Type.CharRiveOmega:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRiveOmega, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)CharType.Type.CharRiveOmega, writer);
                 return;
             default:
                 // An unlisted CharType.Type value throws.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 return;
             }
         }
@@ -553,10 +545,10 @@ namespace Client.Unity
         /// The set of accepted numbers must stay the same as in Write, so that anything written can
         /// be read back.
         /// </summary>
-        private static CharType.Type Read(CharType.Type a, global::ProtoBuf.ProtoReader b)
+        private static CharType.Type Read(CharType.Type value, global::ProtoBuf.ProtoReader reader)
         {
             CharType.Type result;
-            int num = b.ReadInt32();
+            int num = reader.ReadInt32();
             switch (num)
             {
             case (int)CharType.Type.CharRive2:
@@ -624,7 +616,7 @@ namespace Client.Unity
                 break;
             default:
                 // An unknown number throws.
-                b.ThrowEnumException(typeof(CharType.Type), num);
+                reader.ThrowEnumException(typeof(CharType.Type), num);
                 result = default(CharType.Type);
                 break;
             }
@@ -634,60 +626,58 @@ namespace Client.Unity
         /// <summary>
         /// An exact Chat is required, and its fields go out as stored extension data.
         /// </summary>
-        private static void Write(Chat a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Chat value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (a.GetType() != typeof(Chat))
+            if (value.GetType() != typeof(Chat))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Chat), a.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Chat), value.GetType());
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
         /// Reads until the end-of-message header, appending each field to the Chat's extension
         /// data.
         /// </summary>
-        private static Chat Read(Chat a, global::ProtoBuf.ProtoReader b)
+        private static Chat Read(Chat value, global::ProtoBuf.ProtoReader reader)
         {
-            for (int num = b.ReadFieldHeader(); num > 0; num = b.ReadFieldHeader())
+            for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
             {
-                global::ProtoBuf.IExtensible extensible;
-                if ((extensible = a) == null)
+                if (value == null)
                 {
-                    extensible = (a = new Chat());
-                    global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Chat();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                b.AppendExtensionData(extensible);
+                reader.AppendExtensionData(value);
             }
-            global::ProtoBuf.IExtensible extensible2;
             // Returns an empty Chat when no fields were present.
-            if ((extensible2 = a) == null)
+            if (value == null)
             {
-                extensible2 = (a = new Chat());
-                global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new Chat();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            return a;
+            return value;
         }
         
         /// <summary>
         /// Only ChatLobby, ChatClan and ChatSystem are accepted.
         /// </summary>
-        private static void Write(Chat.Type a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Chat.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            switch (a)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            switch (value)
             {
             case Chat.Type.ChatLobby:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Chat.Type.ChatLobby, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Chat.Type.ChatLobby, writer);
                 return;
             case Chat.Type.ChatClan:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Chat.Type.ChatClan, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Chat.Type.ChatClan, writer);
                 return;
             case Chat.Type.ChatSystem:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Chat.Type.ChatSystem, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Chat.Type.ChatSystem, writer);
                 return;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 return;
             }
         }
@@ -695,10 +685,10 @@ namespace Client.Unity
         /// <summary>
         /// The caller has already consumed the header, so this reads just the varint.
         /// </summary>
-        private static Chat.Type Read(Chat.Type a, global::ProtoBuf.ProtoReader b)
+        private static Chat.Type Read(Chat.Type value, global::ProtoBuf.ProtoReader reader)
         {
             Chat.Type result;
-            int num = b.ReadInt32();
+            int num = reader.ReadInt32();
             switch (num)
             {
             case (int)Chat.Type.ChatLobby:
@@ -712,7 +702,7 @@ namespace Client.Unity
                 break;
             default:
                 // Numbers outside the three channels throw.
-                b.ThrowEnumException(typeof(Chat.Type), num);
+                reader.ThrowEnumException(typeof(Chat.Type), num);
                 result = default(Chat.Type);
                 break;
             }
@@ -722,77 +712,75 @@ namespace Client.Unity
         /// <summary>
         /// An exact Class is required, and its content is written as extension data only.
         /// </summary>
-        private static void Write(Class a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Class value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (a.GetType() != typeof(Class))
+            if (value.GetType() != typeof(Class))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Class), a.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Class), value.GetType());
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
         /// Each field is kept whatever its number, so fields this build does not declare survive a
         /// round trip.
         /// </summary>
-        private static Class Read(Class a, global::ProtoBuf.ProtoReader b)
+        private static Class Read(Class value, global::ProtoBuf.ProtoReader reader)
         {
-            for (int num = b.ReadFieldHeader(); num > 0; num = b.ReadFieldHeader())
+            for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
             {
-                global::ProtoBuf.IExtensible extensible;
-                if ((extensible = a) == null)
+                if (value == null)
                 {
-                    extensible = (a = new Class());
-                    global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Class();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                b.AppendExtensionData(extensible);
+                reader.AppendExtensionData(value);
             }
-            global::ProtoBuf.IExtensible extensible2;
             // Never returns null, even for an empty message.
-            if ((extensible2 = a) == null)
+            if (value == null)
             {
-                extensible2 = (a = new Class());
-                global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new Class();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            return a;
+            return value;
         }
         
         /// <summary>
         /// Writes the role as its numeric value in field 1. A role added to the enum without a case
         /// here is refused.
         /// </summary>
-        private static void Write(Class.Type a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Class.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            switch (a)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            switch (value)
             {
             case Class.Type.ClassNoob:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassNoob, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassNoob, writer);
                 return;
             case Class.Type.ClassAdmin:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassAdmin, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassAdmin, writer);
                 return;
             case Class.Type.ClassTrusted:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassTrusted, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassTrusted, writer);
                 return;
             case Class.Type.ClassUntrusted:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassUntrusted, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassUntrusted, writer);
                 return;
             case Class.Type.ClassBot:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassBot, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassBot, writer);
                 return;
             case Class.Type.ClassAdvisor:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassAdvisor, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassAdvisor, writer);
                 return;
             case Class.Type.ClassLeader:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassLeader, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassLeader, writer);
                 return;
             case Class.Type.ClassVeteran:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassVeteran, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Class.Type.ClassVeteran, writer);
                 return;
             default:
                 // An unlisted Class.Type throws.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 return;
             }
         }
@@ -800,10 +788,10 @@ namespace Client.Unity
         /// <summary>
         /// Maps the wire number to one of the eight listed roles.
         /// </summary>
-        private static Class.Type Read(Class.Type a, global::ProtoBuf.ProtoReader b)
+        private static Class.Type Read(Class.Type value, global::ProtoBuf.ProtoReader reader)
         {
             Class.Type result;
-            int num = b.ReadInt32();
+            int num = reader.ReadInt32();
             switch (num)
             {
             case (int)Class.Type.ClassNoob:
@@ -832,7 +820,7 @@ namespace Client.Unity
                 break;
             default:
                 // Unknown role numbers throw instead of defaulting to ClassNoob.
-                b.ThrowEnumException(typeof(Class.Type), num);
+                reader.ThrowEnumException(typeof(Class.Type), num);
                 result = default(Class.Type);
                 break;
             }
@@ -842,73 +830,71 @@ namespace Client.Unity
         /// <summary>
         /// An exact Currency is required, and it is written from extension data alone.
         /// </summary>
-        private static void Write(Currency a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Currency value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (a.GetType() != typeof(Currency))
+            if (value.GetType() != typeof(Currency))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Currency), a.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Currency), value.GetType());
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
         /// Appends to an existing Currency when one is passed in.
         /// </summary>
-        private static Currency Read(Currency a, global::ProtoBuf.ProtoReader b)
+        private static Currency Read(Currency value, global::ProtoBuf.ProtoReader reader)
         {
-            for (int num = b.ReadFieldHeader(); num > 0; num = b.ReadFieldHeader())
+            for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
             {
-                global::ProtoBuf.IExtensible extensible;
-                if ((extensible = a) == null)
+                if (value == null)
                 {
-                    extensible = (a = new Currency());
-                    global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Currency();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                b.AppendExtensionData(extensible);
+                reader.AppendExtensionData(value);
             }
-            global::ProtoBuf.IExtensible extensible2;
             // An empty message yields a new, empty Currency.
-            if ((extensible2 = a) == null)
+            if (value == null)
             {
-                extensible2 = (a = new Currency());
-                global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new Currency();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            return a;
+            return value;
         }
         
         /// <summary>
         /// Seven members are accepted. The numeric value is what is stored, so reordering members
         /// in the enum changes stored data only if their values change.
         /// </summary>
-        private static void Write(Currency.Type a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Currency.Type value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            switch (a)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            switch (value)
             {
             case Currency.Type.CurrencyCash:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyCash, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyCash, writer);
                 return;
             case Currency.Type.CurrencyCount:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyCount, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyCount, writer);
                 return;
             case Currency.Type.CurrencyPoint:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyPoint, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyPoint, writer);
                 return;
             case Currency.Type.CurrencyGold:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyGold, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyGold, writer);
                 return;
             case Currency.Type.CurrencyGems:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyGems, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyGems, writer);
                 return;
             case Currency.Type.CurrencyBerries:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyBerries, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyBerries, writer);
                 return;
             case Currency.Type.CurrencyAds:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyAds, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Currency.Type.CurrencyAds, writer);
                 return;
             default:
                 // Values outside the seven listed members throw.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 return;
             }
         }
@@ -916,10 +902,10 @@ namespace Client.Unity
         /// <summary>
         /// The caller has already read the header, and the existing value is not consulted.
         /// </summary>
-        private static Currency.Type Read(Currency.Type a, global::ProtoBuf.ProtoReader b)
+        private static Currency.Type Read(Currency.Type value, global::ProtoBuf.ProtoReader reader)
         {
             Currency.Type result;
-            int num = b.ReadInt32();
+            int num = reader.ReadInt32();
             switch (num)
             {
             case (int)Currency.Type.CurrencyCash:
@@ -945,7 +931,7 @@ namespace Client.Unity
                 break;
             default:
                 // Unknown currency numbers throw.
-                b.ThrowEnumException(typeof(Currency.Type), num);
+                reader.ThrowEnumException(typeof(Currency.Type), num);
                 result = default(Currency.Type);
                 break;
             }
@@ -956,39 +942,37 @@ namespace Client.Unity
         /// An exact Device is required. Like the other messages here, it is written purely from
         /// extension data.
         /// </summary>
-        private static void Write(Device a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Device value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (a.GetType() != typeof(Device))
+            if (value.GetType() != typeof(Device))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Device), a.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Device), value.GetType());
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
         /// Reads every field into the Device's extension data until the zero header ends the
         /// message.
         /// </summary>
-        private static Device Read(Device a, global::ProtoBuf.ProtoReader b)
+        private static Device Read(Device value, global::ProtoBuf.ProtoReader reader)
         {
-            for (int num = b.ReadFieldHeader(); num > 0; num = b.ReadFieldHeader())
+            for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
             {
-                global::ProtoBuf.IExtensible extensible;
-                if ((extensible = a) == null)
+                if (value == null)
                 {
-                    extensible = (a = new Device());
-                    global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                    value = new Device();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
-                b.AppendExtensionData(extensible);
+                reader.AppendExtensionData(value);
             }
-            global::ProtoBuf.IExtensible extensible2;
             // Ensures a Device is returned even when the message has no fields.
-            if ((extensible2 = a) == null)
+            if (value == null)
             {
-                extensible2 = (a = new Device());
-                global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new Device();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            return a;
+            return value;
         }
     }
 }
