@@ -53,52 +53,52 @@ namespace Client.Unity {
 		}
 
 		/// <summary>
-		/// The result argument is never used; the value comes only from the wire. Numbers outside 0
+		/// The value argument is never used; the result comes only from the wire. Numbers outside 0
 		/// to 33 throw, so a returned value is always one of the listed members.
 		/// </summary>
-		static global::Schema.Enums.Log.Category Read(global::Schema.Enums.Log.Category result, ProtoReader source) {
+		static global::Schema.Enums.Log.Category Read(global::Schema.Enums.Log.Category value, ProtoReader source) {
 			// This default only satisfies definite assignment. Every listed case overwrites it,
 			// and the default branch calls ThrowEnumException, which raises an exception.
-			global::Schema.Enums.Log.Category obj = default(global::Schema.Enums.Log.Category);
-			int value = source.ReadInt32();
-			switch(value) {
-				case 0: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_APPLICATION; break;
-				case 1: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_ASSET_BUNDLE_LOADER; break;
-				case 2: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_ASSET_BUNDLE_MANAGER; break;
-				case 3: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_AUDIO; break;
-				case 4: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_AUTH; break;
-				case 5: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_AVATAR; break;
-				case 6: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_AWAKENING; break;
-				case 7: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_BATTLE; break;
-				case 8: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_BOSS; break;
-				case 9: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_CHARACTER; break;
-				case 10: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_CHARACTER_EVOLUTION; break;
-				case 11: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_CHARACTER_LIMIT_OVERWRITE; break;
-				case 12: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_CHARACTER_LIMIT_UPGRADE; break;
-				case 13: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_DEFAULT; break;
-				case 14: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_EARTH_TOWER; break;
-				case 15: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_EXPEDITION; break;
-				case 16: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_EXPEDITION_ORDER; break;
-				case 17: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_FRIEND; break;
-				case 18: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_GACHA; break;
-				case 19: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_GACHA_STEP_UP; break;
-				case 20: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_GUILD; break;
-				case 21: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_ITEM; break;
-				case 22: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_MAIL; break;
-				case 23: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_MASTER; break;
-				case 24: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_MASTER_ROW; break;
-				case 25: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_MISSION; break;
-				case 26: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_ORBIT_RING; break;
-				case 27: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_RAID; break;
-				case 28: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_SCENE; break;
-				case 29: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_SHOP; break;
-				case 30: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_STORY; break;
-				case 31: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_STORY_CAMP; break;
-				case 32: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_STORY_REALM; break;
-				case 33: obj = global::Schema.Enums.Log.Category.LOG_CATEGORY_USER; break;
-				default: source.ThrowEnumException(typeof(global::Schema.Enums.Log.Category), value); break;
+			global::Schema.Enums.Log.Category result = default(global::Schema.Enums.Log.Category);
+			int raw = source.ReadInt32();
+			switch(raw) {
+				case 0: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_APPLICATION; break;
+				case 1: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_ASSET_BUNDLE_LOADER; break;
+				case 2: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_ASSET_BUNDLE_MANAGER; break;
+				case 3: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_AUDIO; break;
+				case 4: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_AUTH; break;
+				case 5: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_AVATAR; break;
+				case 6: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_AWAKENING; break;
+				case 7: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_BATTLE; break;
+				case 8: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_BOSS; break;
+				case 9: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_CHARACTER; break;
+				case 10: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_CHARACTER_EVOLUTION; break;
+				case 11: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_CHARACTER_LIMIT_OVERWRITE; break;
+				case 12: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_CHARACTER_LIMIT_UPGRADE; break;
+				case 13: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_DEFAULT; break;
+				case 14: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_EARTH_TOWER; break;
+				case 15: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_EXPEDITION; break;
+				case 16: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_EXPEDITION_ORDER; break;
+				case 17: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_FRIEND; break;
+				case 18: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_GACHA; break;
+				case 19: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_GACHA_STEP_UP; break;
+				case 20: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_GUILD; break;
+				case 21: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_ITEM; break;
+				case 22: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_MAIL; break;
+				case 23: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_MASTER; break;
+				case 24: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_MASTER_ROW; break;
+				case 25: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_MISSION; break;
+				case 26: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_ORBIT_RING; break;
+				case 27: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_RAID; break;
+				case 28: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_SCENE; break;
+				case 29: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_SHOP; break;
+				case 30: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_STORY; break;
+				case 31: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_STORY_CAMP; break;
+				case 32: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_STORY_REALM; break;
+				case 33: result = global::Schema.Enums.Log.Category.LOG_CATEGORY_USER; break;
+				default: source.ThrowEnumException(typeof(global::Schema.Enums.Log.Category), raw); break;
 			}
-			return obj;
+			return result;
 		}
 
 		/// <summary>
@@ -128,26 +128,26 @@ namespace Client.Unity {
 		/// Accepts only 0 to 12, mirroring the Write above. Any other number throws instead of
 		/// yielding a default division.
 		/// </summary>
-		static global::Schema.Enums.Log.Division Read(global::Schema.Enums.Log.Division result, ProtoReader source) {
-			global::Schema.Enums.Log.Division obj = default(global::Schema.Enums.Log.Division);
-			int value = source.ReadInt32();
-			switch(value) {
-				case 0: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_APPLICATION; break;
-				case 1: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_DEFAULT; break;
-				case 2: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_DOWNLOAD; break;
-				case 3: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_LOAD; break;
-				case 4: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_MASTER; break;
-				case 5: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_NETWORK; break;
-				case 6: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_REQUEST; break;
-				case 7: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_RESPONSE; break;
-				case 8: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_SAVE; break;
-				case 9: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_TASK; break;
-				case 10: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_TOOL; break;
-				case 11: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_USER; break;
-				case 12: obj = global::Schema.Enums.Log.Division.LOG_DIVISION_WAIT; break;
-				default: source.ThrowEnumException(typeof(global::Schema.Enums.Log.Division), value); break;
+		static global::Schema.Enums.Log.Division Read(global::Schema.Enums.Log.Division value, ProtoReader source) {
+			global::Schema.Enums.Log.Division result = default(global::Schema.Enums.Log.Division);
+			int raw = source.ReadInt32();
+			switch(raw) {
+				case 0: result = global::Schema.Enums.Log.Division.LOG_DIVISION_APPLICATION; break;
+				case 1: result = global::Schema.Enums.Log.Division.LOG_DIVISION_DEFAULT; break;
+				case 2: result = global::Schema.Enums.Log.Division.LOG_DIVISION_DOWNLOAD; break;
+				case 3: result = global::Schema.Enums.Log.Division.LOG_DIVISION_LOAD; break;
+				case 4: result = global::Schema.Enums.Log.Division.LOG_DIVISION_MASTER; break;
+				case 5: result = global::Schema.Enums.Log.Division.LOG_DIVISION_NETWORK; break;
+				case 6: result = global::Schema.Enums.Log.Division.LOG_DIVISION_REQUEST; break;
+				case 7: result = global::Schema.Enums.Log.Division.LOG_DIVISION_RESPONSE; break;
+				case 8: result = global::Schema.Enums.Log.Division.LOG_DIVISION_SAVE; break;
+				case 9: result = global::Schema.Enums.Log.Division.LOG_DIVISION_TASK; break;
+				case 10: result = global::Schema.Enums.Log.Division.LOG_DIVISION_TOOL; break;
+				case 11: result = global::Schema.Enums.Log.Division.LOG_DIVISION_USER; break;
+				case 12: result = global::Schema.Enums.Log.Division.LOG_DIVISION_WAIT; break;
+				default: source.ThrowEnumException(typeof(global::Schema.Enums.Log.Division), raw); break;
 			}
-			return obj;
+			return result;
 		}
 
 		/// <summary>
@@ -163,10 +163,10 @@ namespace Client.Unity {
 		/// <summary>
 		/// Reads a message type that has no fields of its own. Every field found is kept as
 		/// extension data on the instance, so it goes back out unchanged through the matching
-		/// Write. When result is non-null, the fields are merged into it rather than into a new
+		/// Write. When obj is non-null, the fields are merged into it rather than into a new
 		/// object.
 		/// </summary>
-		static global::Schema.Enums.Mail Read(global::Schema.Enums.Mail result, ProtoReader source) {
+		static global::Schema.Enums.Mail Read(global::Schema.Enums.Mail obj, ProtoReader source) {
 			int num;
 			// ReadFieldHeader returns zero or less at the end of the message, which ends the loop.
 			// num itself is not used further; AppendExtensionData takes the current field as a
@@ -174,20 +174,16 @@ namespace Client.Unity {
 			while ((num = source.ReadFieldHeader()) > 0) {
 				// The instance is created only when the first field arrives. NoteObject registers
 				// it before any data is appended, so reference tracking sees this same object.
-				if (result == null) {
-					global::Schema.Enums.Mail newObj = new global::Schema.Enums.Mail();
-					ProtoReader.NoteObject(newObj, source);
-					result = newObj;
+				if (obj == null) {
+					ProtoReader.NoteObject(obj = new global::Schema.Enums.Mail(), source);
 				}
-				source.AppendExtensionData(result);
+				source.AppendExtensionData(obj);
 			}
 			// An empty message still yields a fresh instance, never null.
-			if (result == null) {
-				global::Schema.Enums.Mail newObj = new global::Schema.Enums.Mail();
-				ProtoReader.NoteObject(newObj, source);
-				result = newObj;
+			if (obj == null) {
+				ProtoReader.NoteObject(obj = new global::Schema.Enums.Mail(), source);
 			}
-			return result;
+			return obj;
 		}
 
 		/// <summary>
@@ -205,16 +201,16 @@ namespace Client.Unity {
 		/// <summary>
 		/// Accepts exactly the three numbers the Write above produces; any other number throws.
 		/// </summary>
-		static global::Schema.Enums.Mail.Type Read(global::Schema.Enums.Mail.Type result, ProtoReader source) {
-			global::Schema.Enums.Mail.Type obj = default(global::Schema.Enums.Mail.Type);
-			int value = source.ReadInt32();
-			switch(value) {
-				case 0: obj = global::Schema.Enums.Mail.Type.MAIL_TYPE_RECEIVED; break;
-				case 1: obj = global::Schema.Enums.Mail.Type.MAIL_TYPE_READ; break;
-				case 2: obj = global::Schema.Enums.Mail.Type.MAIL_TYPE_CLAMIED; break;
-				default: source.ThrowEnumException(typeof(global::Schema.Enums.Mail.Type), value); break;
+		static global::Schema.Enums.Mail.Type Read(global::Schema.Enums.Mail.Type value, ProtoReader source) {
+			global::Schema.Enums.Mail.Type result = default(global::Schema.Enums.Mail.Type);
+			int raw = source.ReadInt32();
+			switch(raw) {
+				case 0: result = global::Schema.Enums.Mail.Type.MAIL_TYPE_RECEIVED; break;
+				case 1: result = global::Schema.Enums.Mail.Type.MAIL_TYPE_READ; break;
+				case 2: result = global::Schema.Enums.Mail.Type.MAIL_TYPE_CLAMIED; break;
+				default: source.ThrowEnumException(typeof(global::Schema.Enums.Mail.Type), raw); break;
 			}
-			return obj;
+			return result;
 		}
 
 		/// <summary>
@@ -230,22 +226,18 @@ namespace Client.Unity {
 		/// Same as the Mail reader: fields are kept as extension data, creation is lazy, and an
 		/// empty message still gets an instance.
 		/// </summary>
-		static global::Schema.Enums.Market Read(global::Schema.Enums.Market result, ProtoReader source) {
+		static global::Schema.Enums.Market Read(global::Schema.Enums.Market obj, ProtoReader source) {
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0) {
-				if (result == null) {
-					global::Schema.Enums.Market newObj = new global::Schema.Enums.Market();
-					ProtoReader.NoteObject(newObj, source);
-					result = newObj;
+				if (obj == null) {
+					ProtoReader.NoteObject(obj = new global::Schema.Enums.Market(), source);
 				}
-				source.AppendExtensionData(result);
+				source.AppendExtensionData(obj);
 			}
-			if (result == null) {
-				global::Schema.Enums.Market newObj = new global::Schema.Enums.Market();
-				ProtoReader.NoteObject(newObj, source);
-				result = newObj;
+			if (obj == null) {
+				ProtoReader.NoteObject(obj = new global::Schema.Enums.Market(), source);
 			}
-			return result;
+			return obj;
 		}
 
 		/// <summary>
@@ -265,23 +257,23 @@ namespace Client.Unity {
 			else ProtoWriter.ThrowEnumException(writer, obj);
 		}
 
-		static global::Schema.Enums.Market.Type Read(global::Schema.Enums.Market.Type result, ProtoReader source) {
-			global::Schema.Enums.Market.Type obj = default(global::Schema.Enums.Market.Type);
-			int value = source.ReadInt32();
-			switch(value) {
-				case 0: obj = global::Schema.Enums.Market.Type.MARKET_TYPE_DEFAULT; break;
-				case 1: obj = global::Schema.Enums.Market.Type.MARKET_TYPE_ATTRACTION; break;
-				case 2: obj = global::Schema.Enums.Market.Type.MARKET_TYPE_WISH_LIST; break;
-				case 3: obj = global::Schema.Enums.Market.Type.MARKET_TYPE_WISH_LIST_LIMIT; break;
-				case 4: obj = global::Schema.Enums.Market.Type.MARKET_TYPE_WISH_LIST_TRAIT_NUMBER; break;
-				case 5: obj = global::Schema.Enums.Market.Type.MARKET_TYPE_WISH_LIST_TRAIT_RARITY; break;
-				case 6: obj = global::Schema.Enums.Market.Type.MARKET_TYPE_FILTER; break;
+		static global::Schema.Enums.Market.Type Read(global::Schema.Enums.Market.Type value, ProtoReader source) {
+			global::Schema.Enums.Market.Type result = default(global::Schema.Enums.Market.Type);
+			int raw = source.ReadInt32();
+			switch(raw) {
+				case 0: result = global::Schema.Enums.Market.Type.MARKET_TYPE_DEFAULT; break;
+				case 1: result = global::Schema.Enums.Market.Type.MARKET_TYPE_ATTRACTION; break;
+				case 2: result = global::Schema.Enums.Market.Type.MARKET_TYPE_WISH_LIST; break;
+				case 3: result = global::Schema.Enums.Market.Type.MARKET_TYPE_WISH_LIST_LIMIT; break;
+				case 4: result = global::Schema.Enums.Market.Type.MARKET_TYPE_WISH_LIST_TRAIT_NUMBER; break;
+				case 5: result = global::Schema.Enums.Market.Type.MARKET_TYPE_WISH_LIST_TRAIT_RARITY; break;
+				case 6: result = global::Schema.Enums.Market.Type.MARKET_TYPE_FILTER; break;
 				// 999 has to stay in step with the MARKET_TYPE_MAX branch of the Write above.
 				// Dropping this case would make every written MAX value fail to read back.
-				case 999: obj = global::Schema.Enums.Market.Type.MARKET_TYPE_MAX; break;
-				default: source.ThrowEnumException(typeof(global::Schema.Enums.Market.Type), value); break;
+				case 999: result = global::Schema.Enums.Market.Type.MARKET_TYPE_MAX; break;
+				default: source.ThrowEnumException(typeof(global::Schema.Enums.Market.Type), raw); break;
 			}
-			return obj;
+			return result;
 		}
 
 		/// <summary>
@@ -296,22 +288,18 @@ namespace Client.Unity {
 		/// Same lazy creation and extension-data capture as the Mail reader. The result is non-null
 		/// on every path.
 		/// </summary>
-		static global::Schema.Enums.Mission Read(global::Schema.Enums.Mission result, ProtoReader source) {
+		static global::Schema.Enums.Mission Read(global::Schema.Enums.Mission obj, ProtoReader source) {
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0) {
-				if (result == null) {
-					global::Schema.Enums.Mission newObj = new global::Schema.Enums.Mission();
-					ProtoReader.NoteObject(newObj, source);
-					result = newObj;
+				if (obj == null) {
+					ProtoReader.NoteObject(obj = new global::Schema.Enums.Mission(), source);
 				}
-				source.AppendExtensionData(result);
+				source.AppendExtensionData(obj);
 			}
-			if (result == null) {
-				global::Schema.Enums.Mission newObj = new global::Schema.Enums.Mission();
-				ProtoReader.NoteObject(newObj, source);
-				result = newObj;
+			if (obj == null) {
+				ProtoReader.NoteObject(obj = new global::Schema.Enums.Mission(), source);
 			}
-			return result;
+			return obj;
 		}
 
 		/// <summary>
@@ -338,31 +326,31 @@ namespace Client.Unity {
 			else ProtoWriter.ThrowEnumException(writer, obj);
 		}
 
-		static global::Schema.Enums.Mission.Category Read(global::Schema.Enums.Mission.Category result, ProtoReader source) {
-			global::Schema.Enums.Mission.Category obj = default(global::Schema.Enums.Mission.Category);
-			int value = source.ReadInt32();
-			switch(value) {
+		static global::Schema.Enums.Mission.Category Read(global::Schema.Enums.Mission.Category value, ProtoReader source) {
+			global::Schema.Enums.Mission.Category result = default(global::Schema.Enums.Mission.Category);
+			int raw = source.ReadInt32();
+			switch(raw) {
 				// There is no case 0, so a message carrying 0 for this field throws instead of
 				// producing a default category.
-				case 1: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_ACHIEVEMENT; break;
-				case 2: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_ACHIEVEMENT_RELEASE; break;
-				case 3: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_TUTORIAL; break;
-				case 4: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_DAILY; break;
-				case 5: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_EVENT_STORY; break;
-				case 6: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_EVENT_CHARACTER; break;
-				case 7: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_EVENT_LOGIN; break;
-				case 8: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_OPEN_EVENT_CHARACTER; break;
-				case 9: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_OPEN_EVENT_LOGIN; break;
-				case 10: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_TUTORIAL_ONLY_ONE; break;
-				case 11: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_WEEKLY; break;
-				case 12: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_LIVE; break;
-				case 13: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_MONTHLY; break;
-				case 14: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_EVENT_DEVELOP; break;
-				case 15: obj = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_DEBUT; break;
+				case 1: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_ACHIEVEMENT; break;
+				case 2: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_ACHIEVEMENT_RELEASE; break;
+				case 3: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_TUTORIAL; break;
+				case 4: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_DAILY; break;
+				case 5: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_EVENT_STORY; break;
+				case 6: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_EVENT_CHARACTER; break;
+				case 7: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_EVENT_LOGIN; break;
+				case 8: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_OPEN_EVENT_CHARACTER; break;
+				case 9: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_OPEN_EVENT_LOGIN; break;
+				case 10: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_TUTORIAL_ONLY_ONE; break;
+				case 11: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_WEEKLY; break;
+				case 12: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_LIVE; break;
+				case 13: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_MONTHLY; break;
+				case 14: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_EVENT_DEVELOP; break;
+				case 15: result = global::Schema.Enums.Mission.Category.MISSION_CATEGORY_DEBUT; break;
 				// This covers 0, negative numbers and anything above 15.
-				default: source.ThrowEnumException(typeof(global::Schema.Enums.Mission.Category), value); break;
+				default: source.ThrowEnumException(typeof(global::Schema.Enums.Mission.Category), raw); break;
 			}
-			return obj;
+			return result;
 		}
 
 		/// <summary>
@@ -381,17 +369,17 @@ namespace Client.Unity {
 		/// <summary>
 		/// Mirrors the Write above; numbers outside 0 to 3 throw.
 		/// </summary>
-		static global::Schema.Enums.Mission.Type Read(global::Schema.Enums.Mission.Type result, ProtoReader source) {
-			global::Schema.Enums.Mission.Type obj = default(global::Schema.Enums.Mission.Type);
-			int value = source.ReadInt32();
-			switch(value) {
-				case 0: obj = global::Schema.Enums.Mission.Type.MISSION_TYPE_CHALLENGE; break;
-				case 1: obj = global::Schema.Enums.Mission.Type.MISSION_TYPE_CLEAR; break;
-				case 2: obj = global::Schema.Enums.Mission.Type.MISSION_TYPE_LOGIN; break;
-				case 3: obj = global::Schema.Enums.Mission.Type.MISSION_TYPE_ACCUMULATE; break;
-				default: source.ThrowEnumException(typeof(global::Schema.Enums.Mission.Type), value); break;
+		static global::Schema.Enums.Mission.Type Read(global::Schema.Enums.Mission.Type value, ProtoReader source) {
+			global::Schema.Enums.Mission.Type result = default(global::Schema.Enums.Mission.Type);
+			int raw = source.ReadInt32();
+			switch(raw) {
+				case 0: result = global::Schema.Enums.Mission.Type.MISSION_TYPE_CHALLENGE; break;
+				case 1: result = global::Schema.Enums.Mission.Type.MISSION_TYPE_CLEAR; break;
+				case 2: result = global::Schema.Enums.Mission.Type.MISSION_TYPE_LOGIN; break;
+				case 3: result = global::Schema.Enums.Mission.Type.MISSION_TYPE_ACCUMULATE; break;
+				default: source.ThrowEnumException(typeof(global::Schema.Enums.Mission.Type), raw); break;
 			}
-			return obj;
+			return result;
 		}
 
 		/// <summary>
@@ -405,22 +393,18 @@ namespace Client.Unity {
 		/// <summary>
 		/// Same lazy creation and extension-data capture as the Mail reader.
 		/// </summary>
-		static global::Schema.Enums.OS Read(global::Schema.Enums.OS result, ProtoReader source) {
+		static global::Schema.Enums.OS Read(global::Schema.Enums.OS obj, ProtoReader source) {
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0) {
-				if (result == null) {
-					global::Schema.Enums.OS newObj = new global::Schema.Enums.OS();
-					ProtoReader.NoteObject(newObj, source);
-					result = newObj;
+				if (obj == null) {
+					ProtoReader.NoteObject(obj = new global::Schema.Enums.OS(), source);
 				}
-				source.AppendExtensionData(result);
+				source.AppendExtensionData(obj);
 			}
-			if (result == null) {
-				global::Schema.Enums.OS newObj = new global::Schema.Enums.OS();
-				ProtoReader.NoteObject(newObj, source);
-				result = newObj;
+			if (obj == null) {
+				ProtoReader.NoteObject(obj = new global::Schema.Enums.OS(), source);
 			}
-			return result;
+			return obj;
 		}
 
 		/// <summary>
@@ -437,22 +421,22 @@ namespace Client.Unity {
 		}
 
 		/// <summary>
-		/// The result argument is ignored here too; the member comes only from the number on the
+		/// The value argument is ignored here too; the member comes only from the number on the
 		/// wire.
 		/// </summary>
-		static global::Schema.Enums.OS.Type Read(global::Schema.Enums.OS.Type result, ProtoReader source) {
-			global::Schema.Enums.OS.Type obj = default(global::Schema.Enums.OS.Type);
-			int value = source.ReadInt32();
-			switch(value) {
-				case 0: obj = global::Schema.Enums.OS.Type.OS_TYPE_DEFAULT; break;
-				case 1: obj = global::Schema.Enums.OS.Type.OS_TYPE_IPHONE_PLAYER; break;
-				case 2: obj = global::Schema.Enums.OS.Type.OS_TYPE_ANDROID_PLAYER; break;
-				case 3: obj = global::Schema.Enums.OS.Type.OS_TYPE_WINDOWS_PLAYER; break;
+		static global::Schema.Enums.OS.Type Read(global::Schema.Enums.OS.Type value, ProtoReader source) {
+			global::Schema.Enums.OS.Type result = default(global::Schema.Enums.OS.Type);
+			int raw = source.ReadInt32();
+			switch(raw) {
+				case 0: result = global::Schema.Enums.OS.Type.OS_TYPE_DEFAULT; break;
+				case 1: result = global::Schema.Enums.OS.Type.OS_TYPE_IPHONE_PLAYER; break;
+				case 2: result = global::Schema.Enums.OS.Type.OS_TYPE_ANDROID_PLAYER; break;
+				case 3: result = global::Schema.Enums.OS.Type.OS_TYPE_WINDOWS_PLAYER; break;
 				// 999 pairs with the OS_TYPE_MAX branch of the Write above.
-				case 999: obj = global::Schema.Enums.OS.Type.OS_TYPE_MAX; break;
-				default: source.ThrowEnumException(typeof(global::Schema.Enums.OS.Type), value); break;
+				case 999: result = global::Schema.Enums.OS.Type.OS_TYPE_MAX; break;
+				default: source.ThrowEnumException(typeof(global::Schema.Enums.OS.Type), raw); break;
 			}
-			return obj;
+			return result;
 		}
 	}
 }
