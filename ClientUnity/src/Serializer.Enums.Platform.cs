@@ -30,9 +30,7 @@ namespace Client.Unity {
 				// the point it was met.
 				if (value == null)
 				{
-					var created = new Schema.Enums.Permission();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					ProtoReader.NoteObject(value = new Schema.Enums.Permission(), reader);
 				}
 				// The whole field is stored in the wrapper as it stands. Nothing is interpreted
 				// here.
@@ -41,9 +39,7 @@ namespace Client.Unity {
 			// An empty message still yields an instance, so this method never returns null.
 			if (value == null)
 			{
-				var created = new Schema.Enums.Permission();
-				ProtoReader.NoteObject(created, reader);
-				value = created;
+				ProtoReader.NoteObject(value = new Schema.Enums.Permission(), reader);
 			}
 			return value;
 		}
@@ -97,17 +93,13 @@ namespace Client.Unity {
 			while ((field = reader.ReadFieldHeader()) > 0) {
 				if (value == null)
 				{
-					var created = new Schema.Enums.Platform();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					ProtoReader.NoteObject(value = new Schema.Enums.Platform(), reader);
 				}
 				reader.AppendExtensionData(value);
 			}
 			if (value == null)
 			{
-				var created = new Schema.Enums.Platform();
-				ProtoReader.NoteObject(created, reader);
-				value = created;
+				ProtoReader.NoteObject(value = new Schema.Enums.Platform(), reader);
 			}
 			return value;
 		}
@@ -170,17 +162,13 @@ namespace Client.Unity {
 			while ((field = reader.ReadFieldHeader()) > 0) {
 				if (value == null)
 				{
-					var created = new Schema.Enums.PlayMap();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					ProtoReader.NoteObject(value = new Schema.Enums.PlayMap(), reader);
 				}
 				reader.AppendExtensionData(value);
 			}
 			if (value == null)
 			{
-				var created = new Schema.Enums.PlayMap();
-				ProtoReader.NoteObject(created, reader);
-				value = created;
+				ProtoReader.NoteObject(value = new Schema.Enums.PlayMap(), reader);
 			}
 			return value;
 		}
@@ -241,17 +229,13 @@ namespace Client.Unity {
 			while ((field = reader.ReadFieldHeader()) > 0) {
 				if (value == null)
 				{
-					var created = new Schema.Enums.Plunder();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					ProtoReader.NoteObject(value = new Schema.Enums.Plunder(), reader);
 				}
 				reader.AppendExtensionData(value);
 			}
 			if (value == null)
 			{
-				var created = new Schema.Enums.Plunder();
-				ProtoReader.NoteObject(created, reader);
-				value = created;
+				ProtoReader.NoteObject(value = new Schema.Enums.Plunder(), reader);
 			}
 			return value;
 		}
@@ -294,17 +278,13 @@ namespace Client.Unity {
 			while ((field = reader.ReadFieldHeader()) > 0) {
 				if (value == null)
 				{
-					var created = new Schema.Enums.Product();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					ProtoReader.NoteObject(value = new Schema.Enums.Product(), reader);
 				}
 				reader.AppendExtensionData(value);
 			}
 			if (value == null)
 			{
-				var created = new Schema.Enums.Product();
-				ProtoReader.NoteObject(created, reader);
-				value = created;
+				ProtoReader.NoteObject(value = new Schema.Enums.Product(), reader);
 			}
 			return value;
 		}
@@ -348,17 +328,13 @@ namespace Client.Unity {
 			while ((field = reader.ReadFieldHeader()) > 0) {
 				if (value == null)
 				{
-					var created = new Schema.Enums.PvP();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					ProtoReader.NoteObject(value = new Schema.Enums.PvP(), reader);
 				}
 				reader.AppendExtensionData(value);
 			}
 			if (value == null)
 			{
-				var created = new Schema.Enums.PvP();
-				ProtoReader.NoteObject(created, reader);
-				value = created;
+				ProtoReader.NoteObject(value = new Schema.Enums.PvP(), reader);
 			}
 			return value;
 		}
@@ -400,17 +376,13 @@ namespace Client.Unity {
 			while ((field = reader.ReadFieldHeader()) > 0) {
 				if (value == null)
 				{
-					var created = new Schema.Enums.Quality();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					ProtoReader.NoteObject(value = new Schema.Enums.Quality(), reader);
 				}
 				reader.AppendExtensionData(value);
 			}
 			if (value == null)
 			{
-				var created = new Schema.Enums.Quality();
-				ProtoReader.NoteObject(created, reader);
-				value = created;
+				ProtoReader.NoteObject(value = new Schema.Enums.Quality(), reader);
 			}
 			return value;
 		}
@@ -462,17 +434,13 @@ namespace Client.Unity {
 			while ((field = reader.ReadFieldHeader()) > 0) {
 				if (value == null)
 				{
-					var created = new Schema.Enums.Ranking();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					ProtoReader.NoteObject(value = new Schema.Enums.Ranking(), reader);
 				}
 				reader.AppendExtensionData(value);
 			}
 			if (value == null)
 			{
-				var created = new Schema.Enums.Ranking();
-				ProtoReader.NoteObject(created, reader);
-				value = created;
+				ProtoReader.NoteObject(value = new Schema.Enums.Ranking(), reader);
 			}
 			return value;
 		}
@@ -517,17 +485,13 @@ namespace Client.Unity {
 			while ((field = reader.ReadFieldHeader()) > 0) {
 				if (value == null)
 				{
-					var created = new Schema.Enums.RegionEnemy();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					ProtoReader.NoteObject(value = new Schema.Enums.RegionEnemy(), reader);
 				}
 				reader.AppendExtensionData(value);
 			}
 			if (value == null)
 			{
-				var created = new Schema.Enums.RegionEnemy();
-				ProtoReader.NoteObject(created, reader);
-				value = created;
+				ProtoReader.NoteObject(value = new Schema.Enums.RegionEnemy(), reader);
 			}
 			return value;
 		}
