@@ -14,16 +14,16 @@ namespace Client.Unity
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             if (value == global::Schema.Enums.RegionEnemy.Type.Normal) ProtoWriter.WriteInt32((int)0, writer);
-            else if (value == global::Schema.Enums.RegionEnemy.Type.Gold) ProtoWriter.WriteInt32((int)1, writer);
-            else if (value == global::Schema.Enums.RegionEnemy.Type.Exp) ProtoWriter.WriteInt32((int)2, writer);
-            else if (value == global::Schema.Enums.RegionEnemy.Type.Boss) ProtoWriter.WriteInt32((int)3, writer);
+            else if (value == global::Schema.Enums.RegionEnemy.Type.Gold) ProtoWriter.WriteInt32(1, writer);
+            else if (value == global::Schema.Enums.RegionEnemy.Type.Exp) ProtoWriter.WriteInt32(2, writer);
+            else if (value == global::Schema.Enums.RegionEnemy.Type.Boss) ProtoWriter.WriteInt32(3, writer);
             else ProtoWriter.ThrowEnumException(writer, value);
         }
 
         private static global::Schema.Enums.RegionEnemy.Type Read(global::Schema.Enums.RegionEnemy.Type value, global::ProtoBuf.ProtoReader reader)
         {
             // Placeholder only; unknown numbers throw before this value could be returned.
-            global::Schema.Enums.RegionEnemy.Type result = (global::Schema.Enums.RegionEnemy.Type)0;
+            global::Schema.Enums.RegionEnemy.Type result = default(global::Schema.Enums.RegionEnemy.Type);
             int num = reader.ReadInt32();
             if (num == 0) result = global::Schema.Enums.RegionEnemy.Type.Normal;
             else if (num == 1) result = global::Schema.Enums.RegionEnemy.Type.Gold;
@@ -37,10 +37,10 @@ namespace Client.Unity
         {
             // Only the exact type is accepted. A subclass throws, because this model registers no
             // subtypes for it.
-            if ((object)value.GetType() != (object)typeof(global::Schema.Enums.RewardDaily)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Schema.Enums.RewardDaily), value.GetType());
+            if (value.GetType() != typeof(global::Schema.Enums.RewardDaily)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Schema.Enums.RewardDaily), value.GetType());
             // The type has no mapped fields, so its whole payload is the extension data captured
-            // on read. The cast requires the type to implement IExtensible.
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+            // on read.
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         private static global::Schema.Enums.RewardDaily Read(global::Schema.Enums.RewardDaily value, global::ProtoBuf.ProtoReader reader)
@@ -55,11 +55,9 @@ namespace Client.Unity
                 // by the caller is filled rather than replaced.
                 if (value == null)
                 {
-                    global::Schema.Enums.RewardDaily notefordefault;
                     // NoteObject registers the new instance with the reader before any of its
                     // contents are read.
-                    ProtoReader.NoteObject(notefordefault = new global::Schema.Enums.RewardDaily(), reader);
-                    value = notefordefault;
+                    ProtoReader.NoteObject(value = new global::Schema.Enums.RewardDaily(), reader);
                 }
                 reader.AppendExtensionData(value);
             }
@@ -67,9 +65,7 @@ namespace Client.Unity
             // result is never null.
             if (value == null)
             {
-                global::Schema.Enums.RewardDaily notefordefault;
-                ProtoReader.NoteObject(notefordefault = new global::Schema.Enums.RewardDaily(), reader);
-                value = notefordefault;
+                ProtoReader.NoteObject(value = new global::Schema.Enums.RewardDaily(), reader);
             }
             return value;
         }
@@ -80,9 +76,9 @@ namespace Client.Unity
         private static void Write(global::Schema.Enums.RewardDaily.Type value, global::ProtoBuf.ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            if (value == global::Schema.Enums.RewardDaily.Type.Item) ProtoWriter.WriteInt32((int)0, writer);
-            else if (value == global::Schema.Enums.RewardDaily.Type.Asset) ProtoWriter.WriteInt32((int)1, writer);
-            else if (value == global::Schema.Enums.RewardDaily.Type.Equipment) ProtoWriter.WriteInt32((int)2, writer);
+            if (value == global::Schema.Enums.RewardDaily.Type.Item) ProtoWriter.WriteInt32(0, writer);
+            else if (value == global::Schema.Enums.RewardDaily.Type.Asset) ProtoWriter.WriteInt32(1, writer);
+            else if (value == global::Schema.Enums.RewardDaily.Type.Equipment) ProtoWriter.WriteInt32(2, writer);
             else ProtoWriter.ThrowEnumException(writer, value);
         }
 
@@ -91,7 +87,7 @@ namespace Client.Unity
         /// </summary>
         private static global::Schema.Enums.RewardDaily.Type Read(global::Schema.Enums.RewardDaily.Type value, global::ProtoBuf.ProtoReader reader)
         {
-            global::Schema.Enums.RewardDaily.Type result = (global::Schema.Enums.RewardDaily.Type)0;
+            global::Schema.Enums.RewardDaily.Type result = default(global::Schema.Enums.RewardDaily.Type);
             int num = reader.ReadInt32();
             if (num == 0) result = global::Schema.Enums.RewardDaily.Type.Item;
             else if (num == 1) result = global::Schema.Enums.RewardDaily.Type.Asset;
@@ -104,8 +100,8 @@ namespace Client.Unity
         {
             // Same exact-type rule as the other message writers. Only the captured extension data
             // is written back.
-            if ((object)value.GetType() != (object)typeof(global::Schema.Enums.Shop)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Schema.Enums.Shop), value.GetType());
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+            if (value.GetType() != typeof(global::Schema.Enums.Shop)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Schema.Enums.Shop), value.GetType());
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         private static global::Schema.Enums.Shop Read(global::Schema.Enums.Shop value, global::ProtoBuf.ProtoReader reader)
@@ -116,18 +112,14 @@ namespace Client.Unity
             {
                 if (value == null)
                 {
-                    global::Schema.Enums.Shop notefordefault;
-                    ProtoReader.NoteObject(notefordefault = new global::Schema.Enums.Shop(), reader);
-                    value = notefordefault;
+                    ProtoReader.NoteObject(value = new global::Schema.Enums.Shop(), reader);
                 }
                 reader.AppendExtensionData(value);
             }
             // Guarantees a non-null result for an empty message.
             if (value == null)
             {
-                global::Schema.Enums.Shop notefordefault;
-                ProtoReader.NoteObject(notefordefault = new global::Schema.Enums.Shop(), reader);
-                value = notefordefault;
+                ProtoReader.NoteObject(value = new global::Schema.Enums.Shop(), reader);
             }
             return value;
         }
@@ -138,10 +130,10 @@ namespace Client.Unity
         private static void Write(global::Schema.Enums.Shop.LimitType value, global::ProtoBuf.ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            if (value == global::Schema.Enums.Shop.LimitType.No) ProtoWriter.WriteInt32((int)0, writer);
-            else if (value == global::Schema.Enums.Shop.LimitType.Daily) ProtoWriter.WriteInt32((int)1, writer);
-            else if (value == global::Schema.Enums.Shop.LimitType.Weekly) ProtoWriter.WriteInt32((int)2, writer);
-            else if (value == global::Schema.Enums.Shop.LimitType.Monthly) ProtoWriter.WriteInt32((int)3, writer);
+            if (value == global::Schema.Enums.Shop.LimitType.No) ProtoWriter.WriteInt32(0, writer);
+            else if (value == global::Schema.Enums.Shop.LimitType.Daily) ProtoWriter.WriteInt32(1, writer);
+            else if (value == global::Schema.Enums.Shop.LimitType.Weekly) ProtoWriter.WriteInt32(2, writer);
+            else if (value == global::Schema.Enums.Shop.LimitType.Monthly) ProtoWriter.WriteInt32(3, writer);
             else ProtoWriter.ThrowEnumException(writer, value);
         }
 
@@ -150,7 +142,7 @@ namespace Client.Unity
         /// </summary>
         private static global::Schema.Enums.Shop.LimitType Read(global::Schema.Enums.Shop.LimitType value, global::ProtoBuf.ProtoReader reader)
         {
-            global::Schema.Enums.Shop.LimitType result = (global::Schema.Enums.Shop.LimitType)0;
+            global::Schema.Enums.Shop.LimitType result = default(global::Schema.Enums.Shop.LimitType);
             int num = reader.ReadInt32();
             if (num == 0) result = global::Schema.Enums.Shop.LimitType.No;
             else if (num == 1) result = global::Schema.Enums.Shop.LimitType.Daily;
@@ -168,16 +160,16 @@ namespace Client.Unity
         private static void Write(global::Schema.Enums.Shop.Type value, global::ProtoBuf.ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            if (value == global::Schema.Enums.Shop.Type.All) ProtoWriter.WriteInt32((int)0, writer);
-            else if (value == global::Schema.Enums.Shop.Type.Start) ProtoWriter.WriteInt32((int)1, writer);
-            else if (value == global::Schema.Enums.Shop.Type.Gem) ProtoWriter.WriteInt32((int)2, writer);
-            else if (value == global::Schema.Enums.Shop.Type.GemSale) ProtoWriter.WriteInt32((int)3, writer);
-            else if (value == global::Schema.Enums.Shop.Type.Normal) ProtoWriter.WriteInt32((int)4, writer);
-            else if (value == global::Schema.Enums.Shop.Type.Equip) ProtoWriter.WriteInt32((int)5, writer);
-            else if (value == global::Schema.Enums.Shop.Type.JobMaster) ProtoWriter.WriteInt32((int)6, writer);
-            else if (value == global::Schema.Enums.Shop.Type.Stage) ProtoWriter.WriteInt32((int)7, writer);
-            else if (value == global::Schema.Enums.Shop.Type.HolyLand) ProtoWriter.WriteInt32((int)8, writer);
-            else if (value == global::Schema.Enums.Shop.Type.Event) ProtoWriter.WriteInt32((int)999, writer);
+            if (value == global::Schema.Enums.Shop.Type.All) ProtoWriter.WriteInt32(0, writer);
+            else if (value == global::Schema.Enums.Shop.Type.Start) ProtoWriter.WriteInt32(1, writer);
+            else if (value == global::Schema.Enums.Shop.Type.Gem) ProtoWriter.WriteInt32(2, writer);
+            else if (value == global::Schema.Enums.Shop.Type.GemSale) ProtoWriter.WriteInt32(3, writer);
+            else if (value == global::Schema.Enums.Shop.Type.Normal) ProtoWriter.WriteInt32(4, writer);
+            else if (value == global::Schema.Enums.Shop.Type.Equip) ProtoWriter.WriteInt32(5, writer);
+            else if (value == global::Schema.Enums.Shop.Type.JobMaster) ProtoWriter.WriteInt32(6, writer);
+            else if (value == global::Schema.Enums.Shop.Type.Stage) ProtoWriter.WriteInt32(7, writer);
+            else if (value == global::Schema.Enums.Shop.Type.HolyLand) ProtoWriter.WriteInt32(8, writer);
+            else if (value == global::Schema.Enums.Shop.Type.Event) ProtoWriter.WriteInt32(999, writer);
             else ProtoWriter.ThrowEnumException(writer, value);
         }
 
@@ -188,9 +180,9 @@ namespace Client.Unity
         private static global::Schema.Enums.Shop.Type Read(global::Schema.Enums.Shop.Type value, global::ProtoBuf.ProtoReader reader)
         {
             // The initial value only satisfies definite assignment. An unknown number reaches
-            // ThrowEnumException, which throws, so the zero-cast value is not returned for bad
+            // ThrowEnumException, which throws, so the default value is not returned for bad
             // input.
-            global::Schema.Enums.Shop.Type result = (global::Schema.Enums.Shop.Type)0;
+            global::Schema.Enums.Shop.Type result = default(global::Schema.Enums.Shop.Type);
             int num = reader.ReadInt32();
             if (num == 0) result = global::Schema.Enums.Shop.Type.All;
             else if (num == 1) result = global::Schema.Enums.Shop.Type.Start;
@@ -211,8 +203,8 @@ namespace Client.Unity
         /// </summary>
         private static void Write(global::Schema.Enums.Stance value, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)value.GetType() != (object)typeof(global::Schema.Enums.Stance)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Schema.Enums.Stance), value.GetType());
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+            if (value.GetType() != typeof(global::Schema.Enums.Stance)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Schema.Enums.Stance), value.GetType());
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         private static global::Schema.Enums.Stance Read(global::Schema.Enums.Stance value, global::ProtoBuf.ProtoReader reader)
@@ -223,18 +215,14 @@ namespace Client.Unity
             {
                 if (value == null)
                 {
-                    global::Schema.Enums.Stance notefordefault;
-                    ProtoReader.NoteObject(notefordefault = new global::Schema.Enums.Stance(), reader);
-                    value = notefordefault;
+                    ProtoReader.NoteObject(value = new global::Schema.Enums.Stance(), reader);
                 }
                 reader.AppendExtensionData(value);
             }
             // An empty message still yields a new instance.
             if (value == null)
             {
-                global::Schema.Enums.Stance notefordefault;
-                ProtoReader.NoteObject(notefordefault = new global::Schema.Enums.Stance(), reader);
-                value = notefordefault;
+                ProtoReader.NoteObject(value = new global::Schema.Enums.Stance(), reader);
             }
             return value;
         }
@@ -245,13 +233,13 @@ namespace Client.Unity
         private static void Write(global::Schema.Enums.Stance.Type value, global::ProtoBuf.ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            if (value == global::Schema.Enums.Stance.Type.None) ProtoWriter.WriteInt32((int)0, writer);
-            else if (value == global::Schema.Enums.Stance.Type.Warrior) ProtoWriter.WriteInt32((int)1, writer);
-            else if (value == global::Schema.Enums.Stance.Type.Wizard) ProtoWriter.WriteInt32((int)2, writer);
-            else if (value == global::Schema.Enums.Stance.Type.Elf) ProtoWriter.WriteInt32((int)3, writer);
-            else if (value == global::Schema.Enums.Stance.Type.DarkElf) ProtoWriter.WriteInt32((int)4, writer);
-            else if (value == global::Schema.Enums.Stance.Type.Knight) ProtoWriter.WriteInt32((int)5, writer);
-            else if (value == global::Schema.Enums.Stance.Type.Dragoon) ProtoWriter.WriteInt32((int)6, writer);
+            if (value == global::Schema.Enums.Stance.Type.None) ProtoWriter.WriteInt32(0, writer);
+            else if (value == global::Schema.Enums.Stance.Type.Warrior) ProtoWriter.WriteInt32(1, writer);
+            else if (value == global::Schema.Enums.Stance.Type.Wizard) ProtoWriter.WriteInt32(2, writer);
+            else if (value == global::Schema.Enums.Stance.Type.Elf) ProtoWriter.WriteInt32(3, writer);
+            else if (value == global::Schema.Enums.Stance.Type.DarkElf) ProtoWriter.WriteInt32(4, writer);
+            else if (value == global::Schema.Enums.Stance.Type.Knight) ProtoWriter.WriteInt32(5, writer);
+            else if (value == global::Schema.Enums.Stance.Type.Dragoon) ProtoWriter.WriteInt32(6, writer);
             else ProtoWriter.ThrowEnumException(writer, value);
         }
 
@@ -260,7 +248,7 @@ namespace Client.Unity
         /// </summary>
         private static global::Schema.Enums.Stance.Type Read(global::Schema.Enums.Stance.Type value, global::ProtoBuf.ProtoReader reader)
         {
-            global::Schema.Enums.Stance.Type result = (global::Schema.Enums.Stance.Type)0;
+            global::Schema.Enums.Stance.Type result = default(global::Schema.Enums.Stance.Type);
             int num = reader.ReadInt32();
             if (num == 0) result = global::Schema.Enums.Stance.Type.None;
             else if (num == 1) result = global::Schema.Enums.Stance.Type.Warrior;
@@ -276,8 +264,8 @@ namespace Client.Unity
         private static void Write(global::Schema.Enums.Toggle value, global::ProtoBuf.ProtoWriter writer)
         {
             // Exact type only, so a subclass throws here.
-            if ((object)value.GetType() != (object)typeof(global::Schema.Enums.Toggle)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Schema.Enums.Toggle), value.GetType());
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+            if (value.GetType() != typeof(global::Schema.Enums.Toggle)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Schema.Enums.Toggle), value.GetType());
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         private static global::Schema.Enums.Toggle Read(global::Schema.Enums.Toggle value, global::ProtoBuf.ProtoReader reader)
@@ -288,18 +276,14 @@ namespace Client.Unity
             {
                 if (value == null)
                 {
-                    global::Schema.Enums.Toggle notefordefault;
-                    ProtoReader.NoteObject(notefordefault = new global::Schema.Enums.Toggle(), reader);
-                    value = notefordefault;
+                    ProtoReader.NoteObject(value = new global::Schema.Enums.Toggle(), reader);
                 }
                 reader.AppendExtensionData(value);
             }
             // An empty message still yields a new instance.
             if (value == null)
             {
-                global::Schema.Enums.Toggle notefordefault;
-                ProtoReader.NoteObject(notefordefault = new global::Schema.Enums.Toggle(), reader);
-                value = notefordefault;
+                ProtoReader.NoteObject(value = new global::Schema.Enums.Toggle(), reader);
             }
             return value;
         }
@@ -317,7 +301,7 @@ namespace Client.Unity
 
         private static global::Schema.Enums.Toggle.Type Read(global::Schema.Enums.Toggle.Type value, global::ProtoBuf.ProtoReader reader)
         {
-            global::Schema.Enums.Toggle.Type result = (global::Schema.Enums.Toggle.Type)0;
+            global::Schema.Enums.Toggle.Type result = default(global::Schema.Enums.Toggle.Type);
             int num = reader.ReadInt32();
             // On, not Off, owns wire number 0. Swapping the two would invert every stored toggle
             // without any error.
