@@ -21,16 +21,16 @@ namespace Client.Unity
             switch (value)
             {
                 case Message.Module.Synchronize.Chat.ErrorCode.Ok:
-                    ProtoWriter.WriteInt32((Int32)(0), dest);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case Message.Module.Synchronize.Chat.ErrorCode.Capacity:
-                    ProtoWriter.WriteInt32((Int32)(1), dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case Message.Module.Synchronize.Chat.ErrorCode.Ban:
-                    ProtoWriter.WriteInt32((Int32)(2), dest);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case Message.Module.Synchronize.Chat.ErrorCode.None:
-                    ProtoWriter.WriteInt32((Int32)(99), dest);
+                    ProtoWriter.WriteInt32(99, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, value);
@@ -62,7 +62,7 @@ namespace Client.Unity
             }
             // Extension data captured on read is appended after all known fields. Unknown fields
             // keep their bytes but not their original position in the message.
-            ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Client.Unity
                 Write(tmp, dest);
                 ProtoWriter.EndSubItem(subItemToken, dest);
             } while (false);
-            ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         private static void Write(Message.Module.Synchronize.ErrorLog value, ProtoBuf.ProtoWriter dest)
@@ -122,7 +122,7 @@ namespace Client.Unity
                 Write(tmp, dest);
                 ProtoWriter.EndSubItem(subItemToken, dest);
             } while (false);
-            ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace Client.Unity
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 ProtoWriter.WriteString(tmp, dest);
             } while (false);
-            ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         private static void Write(Message.Module.Synchronize.GameServer value, ProtoBuf.ProtoWriter dest)
@@ -169,7 +169,7 @@ namespace Client.Unity
                     ProtoWriter.WriteString(item, dest);
                 }
             } while (false);
-            ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -247,7 +247,7 @@ namespace Client.Unity
                 switch (tmp)
                 {
                     case global::Schema.Enums.GuildGrade.Type.Normal:
-                        ProtoWriter.WriteInt32((Int32)(0), dest);
+                        ProtoWriter.WriteInt32(0, dest);
                         break;
                     case global::Schema.Enums.GuildGrade.Type.Vice_division:
                         ProtoWriter.WriteInt32((Int32)(1), dest);
@@ -256,20 +256,20 @@ namespace Client.Unity
                         ProtoWriter.WriteInt32((Int32)(2), dest);
                         break;
                     case global::Schema.Enums.GuildGrade.Type.Chief:
-                        ProtoWriter.WriteInt32((Int32)(3), dest);
+                        ProtoWriter.WriteInt32(3, dest);
                         break;
                     case global::Schema.Enums.GuildGrade.Type.Admin:
-                        ProtoWriter.WriteInt32((Int32)(4), dest);
+                        ProtoWriter.WriteInt32(4, dest);
                         break;
                     case global::Schema.Enums.GuildGrade.Type.Leader:
-                        ProtoWriter.WriteInt32((Int32)(5), dest);
+                        ProtoWriter.WriteInt32(5, dest);
                         break;
                     default:
                         ProtoWriter.ThrowEnumException(dest, tmp);
                         break;
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -291,7 +291,7 @@ namespace Client.Unity
                     ProtoWriter.EndSubItem(subItemToken, dest);
                 }
             } while (false);
-            ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         #endregion
 
@@ -307,16 +307,16 @@ namespace Client.Unity
                 int tmp = source.ReadInt32();
                 switch (tmp)
                 {
-                    case (Int32)(0):
+                    case 0:
                         result = Message.Module.Synchronize.Chat.ErrorCode.Ok;
                         break;
-                    case (Int32)(1):
+                    case 1:
                         result = Message.Module.Synchronize.Chat.ErrorCode.Capacity;
                         break;
-                    case (Int32)(2):
+                    case 2:
                         result = Message.Module.Synchronize.Chat.ErrorCode.Ban;
                         break;
-                    case (Int32)(99):
+                    case 99:
                         result = Message.Module.Synchronize.Chat.ErrorCode.None;
                         break;
                     default:
@@ -343,17 +343,15 @@ namespace Client.Unity
                         if (value == null) { value = new Message.Module.Synchronize.ConnectionCount(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            Message.Module.Synchronize.ConnectionCount var_target = value;
                             string tmp = source.ReadString();
-                            if (tmp != null) var_target.MACADDRESS = tmp;
+                            if (tmp != null) value.MACADDRESS = tmp;
                         } while (false);
                         continue;
                     case 2:
                         if (value == null) { value = new Message.Module.Synchronize.ConnectionCount(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            global::System.Int32 tmp = source.ReadInt32();
-                            value.Count = tmp;
+                            value.Count = source.ReadInt32();
                         } while (false);
                         continue;
                     default:
@@ -388,15 +386,13 @@ namespace Client.Unity
                         if (value == null) { value = new Message.Module.Synchronize.Currency(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            Message.Module.Synchronize.Currency var_target = value;
                             // The existing nested Currency is passed to Read, so incoming data
                             // merges into it instead of replacing it. If field 1 appears twice,
                             // the second occurrence merges into the first.
-                            global::Schema.Data.Currency var_val = value.Value;
                             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-                            global::Schema.Data.Currency tmp = Read(var_val, source);
+                            global::Schema.Data.Currency tmp = Read(value.Value, source);
                             ProtoReader.EndSubItem(subItemToken, source);
-                            if (tmp != null) var_target.Value = tmp;
+                            if (tmp != null) value.Value = tmp;
                         } while (false);
                         continue;
                     default:
@@ -424,38 +420,33 @@ namespace Client.Unity
                         if (value == null) { value = new Message.Module.Synchronize.ErrorLog(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            global::System.Int32 tmp = source.ReadInt32();
-                            value.Type = tmp;
+                            value.Type = source.ReadInt32();
                         } while (false);
                         continue;
                     case 2:
                         if (value == null) { value = new Message.Module.Synchronize.ErrorLog(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            Message.Module.Synchronize.ErrorLog var_target = value;
                             string tmp = source.ReadString();
-                            if (tmp != null) var_target.Text = tmp;
+                            if (tmp != null) value.Text = tmp;
                         } while (false);
                         continue;
                     case 3:
                         if (value == null) { value = new Message.Module.Synchronize.ErrorLog(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            Message.Module.Synchronize.ErrorLog var_target = value;
                             string tmp = source.ReadString();
-                            if (tmp != null) var_target.Stack = tmp;
+                            if (tmp != null) value.Stack = tmp;
                         } while (false);
                         continue;
                     case 4:
                         if (value == null) { value = new Message.Module.Synchronize.ErrorLog(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            Message.Module.Synchronize.ErrorLog var_target = value;
-                            global::Schema.Enums.Platform var_val = value.Platform;
                             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-                            global::Schema.Enums.Platform tmp = Read(var_val, source);
+                            global::Schema.Enums.Platform tmp = Read(value.Platform, source);
                             ProtoReader.EndSubItem(subItemToken, source);
-                            if (tmp != null) var_target.Platform = tmp;
+                            if (tmp != null) value.Platform = tmp;
                         } while (false);
                         continue;
                     default:
@@ -483,25 +474,22 @@ namespace Client.Unity
                         if (value == null) { value = new Message.Module.Synchronize.Exception(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            global::System.Int32 tmp = source.ReadInt32();
-                            value.Handle = tmp;
+                            value.Handle = source.ReadInt32();
                         } while (false);
                         continue;
                     case 2:
                         if (value == null) { value = new Message.Module.Synchronize.Exception(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            global::System.Int32 tmp = source.ReadInt32();
-                            value.Id = tmp;
+                            value.Id = source.ReadInt32();
                         } while (false);
                         continue;
                     case 3:
                         if (value == null) { value = new Message.Module.Synchronize.Exception(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            Message.Module.Synchronize.Exception var_target = value;
                             string tmp = source.ReadString();
-                            if (tmp != null) var_target.Message = tmp;
+                            if (tmp != null) value.Message = tmp;
                         } while (false);
                         continue;
                     default:
@@ -529,8 +517,8 @@ namespace Client.Unity
                         if (value == null) { value = new Message.Module.Synchronize.GameServer(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            global::System.Collections.Generic.List<string> var_target = value.IPs;
-                            if (var_target == null) var_target = new List<String>();
+                            global::System.Collections.Generic.List<string> ips = value.IPs;
+                            if (ips == null) ips = new List<String>();
                             // TryReadFieldHeader consumes further headers only while they repeat
                             // this field number back to back. An element separated from the others
                             // by a different field comes back through the outer loop into this
@@ -538,7 +526,7 @@ namespace Client.Unity
                             int fieldNumber = source.FieldNumber;
                             do
                             {
-                                var_target.Add(source.ReadString());
+                                ips.Add(source.ReadString());
                             } while (source.TryReadFieldHeader(fieldNumber));
                         } while (false);
                         continue;
@@ -567,33 +555,30 @@ namespace Client.Unity
                         if (value == null) { value = new Message.Module.Synchronize.GetUserInfo(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            global::System.Int32 tmp = source.ReadInt32();
-                            value.Idx = tmp;
+                            value.Idx = source.ReadInt32();
                         } while (false);
                         continue;
                     case 2:
                         if (value == null) { value = new Message.Module.Synchronize.GetUserInfo(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            Message.Module.Synchronize.GetUserInfo var_target = value;
                             string tmp = source.ReadString();
-                            if (tmp != null) var_target.Name = tmp;
+                            if (tmp != null) value.Name = tmp;
                         } while (false);
                         continue;
                     case 3:
                         if (value == null) { value = new Message.Module.Synchronize.GetUserInfo(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            global::System.Int32 tmp = source.ReadInt32();
-                            value.Level = tmp;
+                            value.Level = source.ReadInt32();
                         } while (false);
                         continue;
                     case 4:
                         if (value == null) { value = new Message.Module.Synchronize.GetUserInfo(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            global::System.Collections.Generic.List<global::Schema.Data.RankInfo> var_target = value.Ranks;
-                            if (var_target == null) var_target = new List<Schema.Data.RankInfo>();
+                            global::System.Collections.Generic.List<global::Schema.Data.RankInfo> ranks = value.Ranks;
+                            if (ranks == null) ranks = new List<Schema.Data.RankInfo>();
                             int fieldNumber = source.FieldNumber;
                             do
                             {
@@ -603,7 +588,7 @@ namespace Client.Unity
                                 // list order follows wire order.
                                 global::Schema.Data.RankInfo tmp = Read((global::Schema.Data.RankInfo)null, source);
                                 ProtoReader.EndSubItem(subItemToken, source);
-                                var_target.Add(tmp);
+                                ranks.Add(tmp);
                             } while (source.TryReadFieldHeader(fieldNumber));
                         } while (false);
                         continue;
@@ -611,37 +596,32 @@ namespace Client.Unity
                         if (value == null) { value = new Message.Module.Synchronize.GetUserInfo(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            global::System.Int32 tmp = source.ReadInt32();
-                            value.GuildNo = tmp;
+                            value.GuildNo = source.ReadInt32();
                         } while (false);
                         continue;
                     case 6:
                         if (value == null) { value = new Message.Module.Synchronize.GetUserInfo(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            Message.Module.Synchronize.GetUserInfo var_target = value;
                             string tmp = source.ReadString();
-                            if (tmp != null) var_target.GuildName = tmp;
+                            if (tmp != null) value.GuildName = tmp;
                         } while (false);
                         continue;
                     case 7:
                         if (value == null) { value = new Message.Module.Synchronize.GetUserInfo(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            global::System.Int64 tmp = source.ReadInt64();
-                            value.LastConnect = tmp;
+                            value.LastConnect = source.ReadInt64();
                         } while (false);
                         continue;
                     case 8:
                         if (value == null) { value = new Message.Module.Synchronize.GetUserInfo(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            Message.Module.Synchronize.GetUserInfo var_target = value;
-                            global::Schema.Data.Character var_val = value.Captain;
                             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-                            global::Schema.Data.Character tmp = Read(var_val, source);
+                            global::Schema.Data.Character tmp = Read(value.Captain, source);
                             ProtoReader.EndSubItem(subItemToken, source);
-                            if (tmp != null) var_target.Captain = tmp;
+                            if (tmp != null) value.Captain = tmp;
                         } while (false);
                         continue;
                     // Field 9 decodes the numbers 0 to 5 back to GuildGrade. Any other number
@@ -650,38 +630,37 @@ namespace Client.Unity
                         if (value == null) { value = new Message.Module.Synchronize.GetUserInfo(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            Message.Module.Synchronize.GetUserInfo var_target = value;
                             int tmp = source.ReadInt32();
-                            global::Schema.Enums.GuildGrade.Type val;
+                            global::Schema.Enums.GuildGrade.Type grade;
                             switch (tmp)
                             {
-                                case (Int32)(0):
-                                    val = global::Schema.Enums.GuildGrade.Type.Normal;
+                                case 0:
+                                    grade = global::Schema.Enums.GuildGrade.Type.Normal;
                                     break;
                                 case (Int32)(1):
-                                    val = global::Schema.Enums.GuildGrade.Type.Vice_division;
+                                    grade = global::Schema.Enums.GuildGrade.Type.Vice_division;
                                     break;
                                 case (Int32)(2):
-                                    val = global::Schema.Enums.GuildGrade.Type.Master;
+                                    grade = global::Schema.Enums.GuildGrade.Type.Master;
                                     break;
-                                case (Int32)(3):
-                                    val = global::Schema.Enums.GuildGrade.Type.Chief;
+                                case 3:
+                                    grade = global::Schema.Enums.GuildGrade.Type.Chief;
                                     break;
-                                case (Int32)(4):
-                                    val = global::Schema.Enums.GuildGrade.Type.Admin;
+                                case 4:
+                                    grade = global::Schema.Enums.GuildGrade.Type.Admin;
                                     break;
-                                case (Int32)(5):
-                                    val = global::Schema.Enums.GuildGrade.Type.Leader;
+                                case 5:
+                                    grade = global::Schema.Enums.GuildGrade.Type.Leader;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(global::Schema.Enums.GuildGrade.Type), tmp);
-                                    // This assignment only keeps val definitely assigned for the
+                                    // This assignment only keeps grade definitely assigned for the
                                     // compiler. The ThrowEnumException call above means an unknown
                                     // grade never reaches the setter.
-                                    val = default(global::Schema.Enums.GuildGrade.Type);
+                                    grade = default(global::Schema.Enums.GuildGrade.Type);
                                     break;
                             }
-                            var_target.GuildGrade = val;
+                            value.GuildGrade = grade;
                         } while (false);
                         continue;
                     default:
@@ -709,8 +688,8 @@ namespace Client.Unity
                         if (value == null) { value = new Message.Module.Synchronize.GuildChat(); ProtoReader.NoteObject(value, source); }
                         do
                         {
-                            global::System.Collections.Generic.List<Message.Module.Synchronize.GuildChat.Data> var_target = value.Chats;
-                            if (var_target == null) var_target = new List<Message.Module.Synchronize.GuildChat.Data>();
+                            global::System.Collections.Generic.List<Message.Module.Synchronize.GuildChat.Data> chats = value.Chats;
+                            if (chats == null) chats = new List<Message.Module.Synchronize.GuildChat.Data>();
                             int fieldNumber = source.FieldNumber;
                             do
                             {
@@ -720,7 +699,7 @@ namespace Client.Unity
                                 // wire.
                                 Message.Module.Synchronize.GuildChat.Data tmp = Read((Message.Module.Synchronize.GuildChat.Data)null, source);
                                 ProtoReader.EndSubItem(subItemToken, source);
-                                var_target.Add(tmp);
+                                chats.Add(tmp);
                             } while (source.TryReadFieldHeader(fieldNumber));
                         } while (false);
                         continue;
