@@ -33,7 +33,6 @@ namespace Client.Unity
                     case 2:
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::Message.Module.Shop.ReviveCollection(), source);
-                            var target = obj;
                             var value = source.ReadInt32();
                             // Only 0 to 4 and 99 are accepted, and any other number throws instead
                             // of being cast. A new code needs a case here and in both enum writers
@@ -64,39 +63,35 @@ namespace Client.Unity
                                     source.ThrowEnumException(typeof(global::Message.Module.Shop.ReviveCollection.ErrorCode), value);
                                     break;
                             }
-                            target.Result = result;
+                            obj.Result = result;
                         }
                         break;
                     case 3:
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::Message.Module.Shop.ReviveCollection(), source);
-                            var target = obj;
                             // The existing Currency is handed to the nested reader so a repeated
                             // field 3 can build on it. A null result leaves the property as it
                             // was.
-                            var current = obj.Currency;
                             // StartSubItem limits reading to this field's length prefix.
                             // EndSubItem must follow the nested Read, or the outer loop would
                             // carry on inside the sub-message.
                             var token = ProtoReader.StartSubItem(source);
-                            var currency = Read(current, source);
+                            var currency = Read(obj.Currency, source);
                             ProtoReader.EndSubItem(token, source);
                             if (currency != null)
-                                target.Currency = currency;
+                                obj.Currency = currency;
                         }
                         break;
                     case 4:
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::Message.Module.Shop.ReviveCollection(), source);
-                            var target = obj;
                             // Same pattern as Currency: the current Character is passed in, and a
                             // null result never clears it.
-                            var current = obj.Character;
                             var token = ProtoReader.StartSubItem(source);
-                            var character = Read(current, source);
+                            var character = Read(obj.Character, source);
                             ProtoReader.EndSubItem(token, source);
                             if (character != null)
-                                target.Character = character;
+                                obj.Character = character;
                         }
                         break;
                     // Unrecognised field numbers are kept as extension data on the object. The
@@ -246,10 +241,9 @@ namespace Client.Unity
                     case 2:
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::Message.Module.Social.AddFirend(), source);
-                            var target = obj;
                             var name = source.ReadString();
                             if (name != null)
-                                target.Name = name;
+                                obj.Name = name;
                         }
                         break;
                     case 3:
@@ -259,16 +253,14 @@ namespace Client.Unity
                     case 4:
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::Message.Module.Social.AddFirend(), source);
-                            var target = obj;
                             var guildName = source.ReadString();
                             if (guildName != null)
-                                target.GuildName = guildName;
+                                obj.GuildName = guildName;
                         }
                         break;
                     case 5:
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::Message.Module.Social.AddFirend(), source);
-                            var target = obj;
                             // Accepts only 0, 1 and 2. Any other value throws, so the table must
                             // match the writer and the standalone enum methods.
                             var value = source.ReadInt32();
@@ -287,7 +279,7 @@ namespace Client.Unity
                                     source.ThrowEnumException(typeof(global::Message.Module.Social.AddFirend.ErrorCode), value);
                                     break;
                             }
-                            target.Result = result;
+                            obj.Result = result;
                         }
                         break;
                     default:
@@ -450,7 +442,6 @@ namespace Client.Unity
                     case 2:
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::Message.Module.Social.FriendList(), source);
-                            var target = obj;
                             var value = source.ReadInt32();
                             switch (value)
                             {
@@ -499,7 +490,7 @@ namespace Client.Unity
                                     source.ThrowEnumException(typeof(global::Schema.Enums.Platform.Type), value);
                                     break;
                             }
-                            target.Platform = platform;
+                            obj.Platform = platform;
                         }
                         break;
                     case 3:
@@ -514,7 +505,6 @@ namespace Client.Unity
                             int fieldNumber = source.FieldNumber;
                             do
                             {
-                                var list = infos;
                                 // Each Info is length-prefixed. EndSubItem checks that the nested
                                 // reader stopped exactly at that length, even when the Info
                                 // carries no fields.
@@ -523,7 +513,7 @@ namespace Client.Unity
                                 // instance rather than merged into a previous one.
                                 var info = Read(default(global::Message.Module.Social.FriendList.Info), source);
                                 ProtoReader.EndSubItem(token, source);
-                                list.Add(info);
+                                infos.Add(info);
                             } while (source.TryReadFieldHeader(fieldNumber));
                         }
                         break;
@@ -596,10 +586,9 @@ namespace Client.Unity
                     case 2:
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::Message.Module.Social.FriendList.Info(), source);
-                            var target = obj;
                             var name = source.ReadString();
                             if (name != null)
-                                target.Name = name;
+                                obj.Name = name;
                         }
                         break;
                     case 3:
@@ -609,10 +598,9 @@ namespace Client.Unity
                     case 4:
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::Message.Module.Social.FriendList.Info(), source);
-                            var target = obj;
                             var guildName = source.ReadString();
                             if (guildName != null)
-                                target.GuildName = guildName;
+                                obj.GuildName = guildName;
                         }
                         break;
                     case 5:
@@ -674,7 +662,6 @@ namespace Client.Unity
                     case 2:
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::Message.Module.Social.RemoveFirend(), source);
-                            var target = obj;
                             var value = source.ReadInt32();
                             // Only 0 and 1 are accepted, and other values throw. A new code needs
                             // a case here, in the writer and in the standalone enum writer.
@@ -690,7 +677,7 @@ namespace Client.Unity
                                     source.ThrowEnumException(typeof(global::Message.Module.Social.RemoveFirend.ErrorCode), value);
                                     break;
                             }
-                            target.Result = result;
+                            obj.Result = result;
                         }
                         break;
                     default:
