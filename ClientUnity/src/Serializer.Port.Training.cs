@@ -22,12 +22,12 @@ namespace Client.Unity
             // the field number shifted left three bits and ORed with wire type 0. Both fields are
             // written even when they are zero or false. A negative UID is sign-extended and takes
             // ten bytes.
-            int num = message.CharacterUID;
+            int characterUid = message.CharacterUID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
-            bool value = message.Favorite;
+            ProtoWriter.WriteInt32(characterUid, writer);
+            bool favorite = message.Favorite;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(value, writer);
+            ProtoWriter.WriteBoolean(favorite, writer);
             // Extension data is appended after the known fields, so a message that is read and
             // then written again keeps its unknown fields, though they now follow the known ones.
             ProtoWriter.AppendExtensionData(message, writer);
@@ -55,9 +55,7 @@ namespace Client.Unity
                             // current values.
                             if (message == null)
                             {
-                                ToggleFavorite instance = new ToggleFavorite();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new ToggleFavorite(), reader);
                             }
                             message.CharacterUID = reader.ReadInt32();
                             break;
@@ -66,9 +64,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                ToggleFavorite instance = new ToggleFavorite();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new ToggleFavorite(), reader);
                             }
                             message.Favorite = reader.ReadBoolean();
                             break;
@@ -77,9 +73,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                ToggleFavorite instance = new ToggleFavorite();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new ToggleFavorite(), reader);
                             }
                             // Unknown field numbers are stored as extension data instead of being
                             // skipped, so fields this build does not know survive a read and are
@@ -93,9 +87,7 @@ namespace Client.Unity
             // instance here means Read never returns null, and every field stays at its default.
             if (message == null)
             {
-                ToggleFavorite instance = new ToggleFavorite();
-                ProtoReader.NoteObject(instance, reader);
-                message = instance;
+                ProtoReader.NoteObject(message = new ToggleFavorite(), reader);
             }
             return message;
         }
@@ -111,12 +103,12 @@ namespace Client.Unity
             }
             // Field numbers 1 to 7 are part of the wire format. Changing one makes old and new
             // payloads misread each other without any error being raised.
-            int num = message.SlotUID;
+            int slotUid = message.SlotUID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
-            int num2 = message.CharacterUID;
+            ProtoWriter.WriteInt32(slotUid, writer);
+            int characterUid = message.CharacterUID;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
+            ProtoWriter.WriteInt32(characterUid, writer);
             TrainingPirate.ErrorCode result = message.Result;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // TrainingPirate codes travel as 0 through 6 exactly as listed. Any other enum value,
@@ -179,15 +171,15 @@ namespace Client.Unity
             }
             // The three times are signed 64-bit varints and are written even when they are zero. A
             // negative value takes ten bytes.
-            long value = message.BeginTime;
+            long beginTime = message.BeginTime;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(value, writer);
-            long value2 = message.UpdateTime;
+            ProtoWriter.WriteInt64(beginTime, writer);
+            long updateTime = message.UpdateTime;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(value2, writer);
-            long value3 = message.ExpireTime;
+            ProtoWriter.WriteInt64(updateTime, writer);
+            long expireTime = message.ExpireTime;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(value3, writer);
+            ProtoWriter.WriteInt64(expireTime, writer);
             ProtoWriter.AppendExtensionData(message, writer);
         }
         /// <summary>
@@ -209,9 +201,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                TrainingPirate instance = new TrainingPirate();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new TrainingPirate(), reader);
                             }
                             message.SlotUID = reader.ReadInt32();
                             break;
@@ -220,9 +210,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                TrainingPirate instance = new TrainingPirate();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new TrainingPirate(), reader);
                             }
                             message.CharacterUID = reader.ReadInt32();
                             break;
@@ -231,13 +219,8 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                TrainingPirate instance = new TrainingPirate();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new TrainingPirate(), reader);
                             }
-                            // The target is captured after the instance exists, so the enum
-                            // mapping below always writes into the returned message.
-                            TrainingPirate target = message;
                             int rawValue = reader.ReadInt32();
                             // This must mirror the switch in Write. A negative number or one above
                             // 6 throws rather than being kept as an unnamed enum value.
@@ -284,32 +267,28 @@ namespace Client.Unity
                                         break;
                                     }
                             }
-                            target.Result = errorCode;
+                            message.Result = errorCode;
                             break;
                         }
                     case 4:
                         {
                             if (message == null)
                             {
-                                TrainingPirate instance = new TrainingPirate();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new TrainingPirate(), reader);
                             }
-                            TrainingPirate target = message;
                             // The current Currency is passed to Read as the target. The property
                             // is replaced only when Read returns a non-null value, so a null
                             // result keeps the old object.
-                            Schema.Data.Currency value = message.Currency;
                             // The sub-item bounds the nested read to the length prefix, so the
                             // nested loop stops at the end of Currency instead of consuming the
                             // outer message. EndSubItem must follow even when the nested payload
                             // is empty.
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Schema.Data.Currency currency = Read(value, reader);
+                            Schema.Data.Currency currency = Read(message.Currency, reader);
                             ProtoReader.EndSubItem(token, reader);
                             if (currency != null)
                             {
-                                target.Currency = currency;
+                                message.Currency = currency;
                             }
                             break;
                         }
@@ -317,9 +296,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                TrainingPirate instance = new TrainingPirate();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new TrainingPirate(), reader);
                             }
                             message.BeginTime = reader.ReadInt64();
                             break;
@@ -328,9 +305,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                TrainingPirate instance = new TrainingPirate();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new TrainingPirate(), reader);
                             }
                             message.UpdateTime = reader.ReadInt64();
                             break;
@@ -339,9 +314,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                TrainingPirate instance = new TrainingPirate();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new TrainingPirate(), reader);
                             }
                             message.ExpireTime = reader.ReadInt64();
                             break;
@@ -350,9 +323,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                TrainingPirate instance = new TrainingPirate();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new TrainingPirate(), reader);
                             }
                             reader.AppendExtensionData(message);
                             break;
@@ -361,9 +332,7 @@ namespace Client.Unity
             }
             if (message == null)
             {
-                TrainingPirate instance = new TrainingPirate();
-                ProtoReader.NoteObject(instance, reader);
-                message = instance;
+                ProtoReader.NoteObject(message = new TrainingPirate(), reader);
             }
             return message;
         }
@@ -480,9 +449,9 @@ namespace Client.Unity
             }
             // Example: UID 7 with Result InValidData starts 08 07 10 63, and MaterialUID, Premium
             // and SuccessTranscendence follow even when they are zero or false.
-            int num = message.UID;
+            int uid = message.UID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(uid, writer);
             Transcendence.ErrorCode result = message.Result;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // The wire numbers are the literals in this switch, not the enum's underlying values,
@@ -549,15 +518,15 @@ namespace Client.Unity
             }
             // MaterialUID, Premium and SuccessTranscendence are written unconditionally, so even a
             // zero or false costs two bytes each.
-            int num2 = message.MaterialUID;
+            int materialUid = message.MaterialUID;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
-            bool value = message.Premium;
+            ProtoWriter.WriteInt32(materialUid, writer);
+            bool premium = message.Premium;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(value, writer);
-            bool value2 = message.SuccessTranscendence;
+            ProtoWriter.WriteBoolean(premium, writer);
+            bool successTranscendence = message.SuccessTranscendence;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(value2, writer);
+            ProtoWriter.WriteBoolean(successTranscendence, writer);
             Schema.Data.Currency currency = message.Currency;
             // A null Currency is omitted. When present it goes under header 0x32 (field 6, wire
             // type 2) with a length prefix.
@@ -589,9 +558,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                Transcendence instance = new Transcendence();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new Transcendence(), reader);
                             }
                             message.UID = reader.ReadInt32();
                             break;
@@ -600,11 +567,8 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                Transcendence instance = new Transcendence();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new Transcendence(), reader);
                             }
-                            Transcendence target = message;
                             int rawValue = reader.ReadInt32();
                             // Wire value 1 has no entry here, so a Result of 1 falls to the
                             // default branch and throws. InValidData arrives as 99. These numbers
@@ -668,16 +632,14 @@ namespace Client.Unity
                                         break;
                                     }
                             }
-                            target.Result = errorCode;
+                            message.Result = errorCode;
                             break;
                         }
                     case 3:
                         {
                             if (message == null)
                             {
-                                Transcendence instance = new Transcendence();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new Transcendence(), reader);
                             }
                             message.MaterialUID = reader.ReadInt32();
                             break;
@@ -686,9 +648,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                Transcendence instance = new Transcendence();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new Transcendence(), reader);
                             }
                             message.Premium = reader.ReadBoolean();
                             break;
@@ -697,9 +657,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                Transcendence instance = new Transcendence();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new Transcendence(), reader);
                             }
                             message.SuccessTranscendence = reader.ReadBoolean();
                             break;
@@ -708,22 +666,18 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                Transcendence instance = new Transcendence();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new Transcendence(), reader);
                             }
-                            Transcendence target = message;
                             // The current Currency is passed to Read as the target, and the
                             // property is replaced only by a non-null result.
-                            Schema.Data.Currency value = message.Currency;
                             // The nested read is bounded by the length prefix, and EndSubItem must
                             // follow it before the outer loop reads its next header.
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Schema.Data.Currency currency = Read(value, reader);
+                            Schema.Data.Currency currency = Read(message.Currency, reader);
                             ProtoReader.EndSubItem(token, reader);
                             if (currency != null)
                             {
-                                target.Currency = currency;
+                                message.Currency = currency;
                             }
                             break;
                         }
@@ -731,9 +685,7 @@ namespace Client.Unity
                         {
                             if (message == null)
                             {
-                                Transcendence instance = new Transcendence();
-                                ProtoReader.NoteObject(instance, reader);
-                                message = instance;
+                                ProtoReader.NoteObject(message = new Transcendence(), reader);
                             }
                             reader.AppendExtensionData(message);
                             break;
@@ -742,9 +694,7 @@ namespace Client.Unity
             }
             if (message == null)
             {
-                Transcendence instance = new Transcendence();
-                ProtoReader.NoteObject(instance, reader);
-                message = instance;
+                ProtoReader.NoteObject(message = new Transcendence(), reader);
             }
             return message;
         }
