@@ -2,9 +2,9 @@ namespace Client.Unity
 {
   public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
   {
-    protected override void Serialize(int serviceId, object value, ProtoBuf.ProtoWriter destination)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter destination)
     {
-      switch(serviceId)
+      switch(key)
       {
         
         case 0:
