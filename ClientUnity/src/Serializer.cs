@@ -111,7 +111,6 @@ namespace Client.Unity
                         break;
                     case 3:
                         if (obj == null) { obj = new global::Message.Module.Port.UpgradeTrainingSlot(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        var resultTarget = obj;
                         // The codes are matched here as number literals, while Write casts the
                         // enum to int. So Success must stay 0 and Error_Requirement must stay 4
                         // for a code to come back unchanged after a write and a read.
@@ -127,17 +126,16 @@ namespace Client.Unity
                             // an earlier Result.
                             default: reader.ThrowEnumException(typeof(UpgradeTrainingSlot.ErrorCode), value); break;
                         }
-                        resultTarget.Result = result;
+                        obj.Result = result;
                         break;
                     case 4:
                         if (obj == null) { obj = new global::Message.Module.Port.UpgradeTrainingSlot(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // The current Currency is passed in, so a repeated field 4 merges into the
                         // same object instead of starting a new one.
-                        var currencyTarget = obj; var existing = obj.Currency;
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var currency = Read(existing, reader);
+                        var currency = Read(obj.Currency, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        if (currency != null) currencyTarget.Currency = currency;
+                        if (currency != null) obj.Currency = currency;
                         break;
                     // Unknown field numbers are stored on obj rather than skipped, so Write can
                     // send them back out.
@@ -240,7 +238,6 @@ namespace Client.Unity
                         break;
                     case 2:
                         if (obj == null) { obj = new global::Message.Module.Port.UpgradeTrap(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        var resultTarget = obj;
                         // Codes 0 to 6 run in sequence, but Error_Busy is 99. Write casts the
                         // enum, so the enum's Error_Busy must equal 99 for a busy reply to
                         // round-trip. It then travels as the one-byte varint 99. Any value from 7
@@ -258,7 +255,7 @@ namespace Client.Unity
                             case 99: result = UpgradeTrap.ErrorCode.Error_Busy; break;
                             default: reader.ThrowEnumException(typeof(UpgradeTrap.ErrorCode), value); break;
                         }
-                        resultTarget.Result = result;
+                        obj.Result = result;
                         break;
                     case 3:
                         if (obj == null) { obj = new global::Message.Module.Port.UpgradeTrap(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -268,11 +265,10 @@ namespace Client.Unity
                         if (obj == null) { obj = new global::Message.Module.Port.UpgradeTrap(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // A repeated field 4 merges into the existing Currency rather than
                         // replacing it.
-                        var currencyTarget = obj; var existing = obj.Currency;
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var currency = Read(existing, reader);
+                        var currency = Read(obj.Currency, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        if (currency != null) currencyTarget.Currency = currency;
+                        if (currency != null) obj.Currency = currency;
                         break;
                     case 5:
                         if (obj == null) { obj = new global::Message.Module.Port.UpgradeTrap(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -368,7 +364,6 @@ namespace Client.Unity
                         break;
                     case 2:
                         if (obj == null) { obj = new global::Message.Module.Port.UseBoostItem(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        var resultTarget = obj;
                         int value = reader.ReadInt32();
                         // Codes run 0 to 4, then 99 for Error_Busy, which Write's cast must also
                         // produce. A value from 5 to 98, or a negative one, throws.
@@ -382,7 +377,7 @@ namespace Client.Unity
                             case 99: result = UseBoostItem.ErrorCode.Error_Busy; break;
                             default: reader.ThrowEnumException(typeof(UseBoostItem.ErrorCode), value); break;
                         }
-                        resultTarget.Result = result;
+                        obj.Result = result;
                         break;
                     // Unknown boost item fields are stored for Write to send back.
                     default:
