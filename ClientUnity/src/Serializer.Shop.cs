@@ -67,7 +67,7 @@ namespace Client.Unity
             }
             // Extension data captured during Read is written back last. This lets fields this
             // class does not know survive a read-then-write round trip.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
         /// <summary>
@@ -86,9 +86,7 @@ namespace Client.Unity
                 // reader through NoteObject before any field is filled in.
                 if (value == null)
                 {
-                    ChangeName created = new ChangeName();
-                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    value = created;
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new ChangeName(), reader);
                 }
                 switch (field)
                 {
@@ -139,10 +137,8 @@ namespace Client.Unity
                 }
                 default:
                 {
-                    // Unrecognised field numbers are kept as extension data. The cast requires
-                    // ChangeName to implement IExtensible, otherwise it throws
-                    // InvalidCastException.
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    // Unrecognised field numbers are kept as extension data.
+                    reader.AppendExtensionData(value);
                     break;
                 }
                 }
@@ -151,9 +147,7 @@ namespace Client.Unity
             // non-null instance even from zero bytes.
             if (value == null)
             {
-                ChangeName created = new ChangeName();
-                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                value = created;
+                global::ProtoBuf.ProtoReader.NoteObject(value = new ChangeName(), reader);
             }
             return value;
         }
@@ -290,7 +284,7 @@ namespace Client.Unity
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
         /// <summary>
@@ -304,9 +298,7 @@ namespace Client.Unity
             {
                 if (value == null)
                 {
-                    DailyRewardTimeLeap created = new DailyRewardTimeLeap();
-                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    value = created;
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new DailyRewardTimeLeap(), reader);
                 }
                 switch (field)
                 {
@@ -372,16 +364,14 @@ namespace Client.Unity
                 }
                 default:
                 {
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
                 }
                 }
             }
             if (value == null)
             {
-                DailyRewardTimeLeap created = new DailyRewardTimeLeap();
-                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                value = created;
+                global::ProtoBuf.ProtoReader.NoteObject(value = new DailyRewardTimeLeap(), reader);
             }
             return value;
         }
@@ -702,7 +692,7 @@ namespace Client.Unity
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(metadata, writer);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
     }
 }
