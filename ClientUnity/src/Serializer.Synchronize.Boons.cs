@@ -12,25 +12,25 @@ namespace Client.Unity
         /// Maps the wire number of a RemoveFirend error code to its enum. Only 0 and 1 are
         /// accepted. Any other number throws instead of yielding an undefined enum value.
         /// </summary>
-        private static Message.Module.Social.RemoveFirend.ErrorCode Read(Message.Module.Social.RemoveFirend.ErrorCode @this, ProtoReader source)
+        private static Message.Module.Social.RemoveFirend.ErrorCode Read(Message.Module.Social.RemoveFirend.ErrorCode value, ProtoReader source)
         {
-            Message.Module.Social.RemoveFirend.ErrorCode value = default(Message.Module.Social.RemoveFirend.ErrorCode);
+            Message.Module.Social.RemoveFirend.ErrorCode result = default(Message.Module.Social.RemoveFirend.ErrorCode);
             // The raw number as sent, before it is checked against the known codes.
             int num = source.ReadInt32();
             switch (num)
             {
                 case 0:
-                    value = Message.Module.Social.RemoveFirend.ErrorCode.None;
+                    result = Message.Module.Social.RemoveFirend.ErrorCode.None;
                     break;
                 case 1:
-                    value = Message.Module.Social.RemoveFirend.ErrorCode.AlreadyFriend;
+                    result = Message.Module.Social.RemoveFirend.ErrorCode.AlreadyFriend;
                     break;
                 // ThrowEnumException throws, so an unknown code never comes back as None.
                 default:
                     source.ThrowEnumException(typeof(Message.Module.Social.RemoveFirend.ErrorCode), num);
                     break;
             }
-            return value;
+            return result;
         }
 
         /// <summary>
@@ -130,19 +130,16 @@ namespace Client.Unity
                     // fields are filled.
                     if (value == null)
                     {
-                        AchievementAction obj = new AchievementAction();
                         // This step must come before the instance is populated, or reference
                         // tracking would not see it.
-                        ProtoReader.NoteObject(obj, source);
-                        value = obj;
+                        ProtoReader.NoteObject(value = new AchievementAction(), source);
                     }
 
-                    var obj2 = value;
-                    var num2 = source.ReadInt32();
-                    switch (num2)
+                    var raw = source.ReadInt32();
+                    switch (raw)
                     {
                         default:
-                            source.ThrowEnumException(typeof(Schema.Enums.AchievementAction.Type), num2);
+                            source.ThrowEnumException(typeof(Schema.Enums.AchievementAction.Type), raw);
                             break;
                         case 0:
                             type = Schema.Enums.AchievementAction.Type.Dash;
@@ -166,15 +163,13 @@ namespace Client.Unity
 
                     // Set only when field 1 is present. Without it, Type keeps whatever the
                     // constructor gave it.
-                    obj2.Type = type;
+                    value.Type = type;
                 }
                 else if (num == 2)
                 {
                     if (value == null)
                     {
-                        AchievementAction obj3 = new AchievementAction();
-                        ProtoReader.NoteObject(obj3, source);
-                        value = obj3;
+                        ProtoReader.NoteObject(value = new AchievementAction(), source);
                     }
 
                     var list = value.Values;
@@ -221,9 +216,7 @@ namespace Client.Unity
                     // can send it back unchanged.
                     if (value == null)
                     {
-                        AchievementAction obj4 = new AchievementAction();
-                        ProtoReader.NoteObject(obj4, source);
-                        value = obj4;
+                        ProtoReader.NoteObject(value = new AchievementAction(), source);
                     }
 
                     source.AppendExtensionData(value);
@@ -233,9 +226,7 @@ namespace Client.Unity
             // Empty input still yields a new, registered instance. This method never returns null.
             if (value == null)
             {
-                AchievementAction obj5 = new AchievementAction();
-                ProtoReader.NoteObject(obj5, source);
-                value = obj5;
+                ProtoReader.NoteObject(value = new AchievementAction(), source);
             }
 
             return value;
@@ -290,9 +281,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        AddBoon obj = new AddBoon();
-                        ProtoReader.NoteObject(obj, source);
-                        value = obj;
+                        ProtoReader.NoteObject(value = new AddBoon(), source);
                     }
 
                     var list = value.Boons;
@@ -308,18 +297,16 @@ namespace Client.Unity
                         var token = ProtoReader.StartSubItem(source);
                         // Null is passed so each element is a fresh instance, never one reused
                         // from an earlier entry.
-                        var obj2 = Read((Schema.Data.Boon)null, source);
+                        var boon = Read((Schema.Data.Boon)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(obj2);
+                        list.Add(boon);
                     } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
                     if (value == null)
                     {
-                        AddBoon obj3 = new AddBoon();
-                        ProtoReader.NoteObject(obj3, source);
-                        value = obj3;
+                        ProtoReader.NoteObject(value = new AddBoon(), source);
                     }
 
                     source.AppendExtensionData(value);
@@ -328,9 +315,7 @@ namespace Client.Unity
 
             if (value == null)
             {
-                AddBoon obj4 = new AddBoon();
-                ProtoReader.NoteObject(obj4, source);
-                value = obj4;
+                ProtoReader.NoteObject(value = new AddBoon(), source);
             }
 
             return value;
@@ -383,9 +368,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Ads obj = new Ads();
-                        ProtoReader.NoteObject(obj, source);
-                        value = obj;
+                        ProtoReader.NoteObject(value = new Ads(), source);
                     }
 
                     var list = value.Infos;
@@ -399,18 +382,16 @@ namespace Client.Unity
                         var token = ProtoReader.StartSubItem(source);
                         // Null is passed so each entry is read into a new Schema.Data.Ads
                         // instance.
-                        var obj2 = Read((Schema.Data.Ads)null, source);
+                        var ad = Read((Schema.Data.Ads)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(obj2);
+                        list.Add(ad);
                     } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
                     if (value == null)
                     {
-                        Ads obj3 = new Ads();
-                        ProtoReader.NoteObject(obj3, source);
-                        value = obj3;
+                        ProtoReader.NoteObject(value = new Ads(), source);
                     }
 
                     source.AppendExtensionData(value);
@@ -419,9 +400,7 @@ namespace Client.Unity
 
             if (value == null)
             {
-                Ads obj4 = new Ads();
-                ProtoReader.NoteObject(obj4, source);
-                value = obj4;
+                ProtoReader.NoteObject(value = new Ads(), source);
             }
 
             return value;
@@ -495,9 +474,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        AreanaRanking obj = new AreanaRanking();
-                        ProtoReader.NoteObject(obj, source);
-                        value = obj;
+                        ProtoReader.NoteObject(value = new AreanaRanking(), source);
                     }
 
                     var list = value.Infos;
@@ -510,18 +487,16 @@ namespace Client.Unity
                     {
                         var token = ProtoReader.StartSubItem(source);
                         // Null is passed so each ranking entry becomes a new instance.
-                        var obj2 = Read((Schema.Data.PersanlRankingItem)null, source);
+                        var rankingItem = Read((Schema.Data.PersanlRankingItem)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(obj2);
+                        list.Add(rankingItem);
                     } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else if (num == 2)
                 {
                     if (value == null)
                     {
-                        AreanaRanking obj3 = new AreanaRanking();
-                        ProtoReader.NoteObject(obj3, source);
-                        value = obj3;
+                        ProtoReader.NoteObject(value = new AreanaRanking(), source);
                     }
 
                     value.MyRank = source.ReadInt32();
@@ -530,9 +505,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        AreanaRanking obj4 = new AreanaRanking();
-                        ProtoReader.NoteObject(obj4, source);
-                        value = obj4;
+                        ProtoReader.NoteObject(value = new AreanaRanking(), source);
                     }
 
                     value.MyRate = source.ReadInt32();
@@ -541,9 +514,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        AreanaRanking obj5 = new AreanaRanking();
-                        ProtoReader.NoteObject(obj5, source);
-                        value = obj5;
+                        ProtoReader.NoteObject(value = new AreanaRanking(), source);
                     }
 
                     value.MyTotal = source.ReadInt64();
@@ -552,9 +523,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        AreanaRanking obj6 = new AreanaRanking();
-                        ProtoReader.NoteObject(obj6, source);
-                        value = obj6;
+                        ProtoReader.NoteObject(value = new AreanaRanking(), source);
                     }
 
                     value.EndSeason = source.ReadInt64();
@@ -563,9 +532,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        AreanaRanking obj7 = new AreanaRanking();
-                        ProtoReader.NoteObject(obj7, source);
-                        value = obj7;
+                        ProtoReader.NoteObject(value = new AreanaRanking(), source);
                     }
 
                     source.AppendExtensionData(value);
@@ -574,9 +541,7 @@ namespace Client.Unity
 
             if (value == null)
             {
-                AreanaRanking obj8 = new AreanaRanking();
-                ProtoReader.NoteObject(obj8, source);
-                value = obj8;
+                ProtoReader.NoteObject(value = new AreanaRanking(), source);
             }
 
             return value;
@@ -629,9 +594,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Boon obj = new Boon();
-                        ProtoReader.NoteObject(obj, source);
-                        value = obj;
+                        ProtoReader.NoteObject(value = new Boon(), source);
                     }
 
                     var list = value.Boons;
@@ -644,18 +607,16 @@ namespace Client.Unity
                     {
                         var token = ProtoReader.StartSubItem(source);
                         // Null is passed so each nested entry is read into a new instance.
-                        var obj2 = Read((Schema.Data.Boon)null, source);
+                        var boon = Read((Schema.Data.Boon)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(obj2);
+                        list.Add(boon);
                     } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
                     if (value == null)
                     {
-                        Boon obj3 = new Boon();
-                        ProtoReader.NoteObject(obj3, source);
-                        value = obj3;
+                        ProtoReader.NoteObject(value = new Boon(), source);
                     }
 
                     source.AppendExtensionData(value);
@@ -664,9 +625,7 @@ namespace Client.Unity
 
             if (value == null)
             {
-                Boon obj4 = new Boon();
-                ProtoReader.NoteObject(obj4, source);
-                value = obj4;
+                ProtoReader.NoteObject(value = new Boon(), source);
             }
 
             return value;
@@ -717,9 +676,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        BoostCandidate obj = new BoostCandidate();
-                        ProtoReader.NoteObject(obj, source);
-                        value = obj;
+                        ProtoReader.NoteObject(value = new BoostCandidate(), source);
                     }
 
                     var list = value.Ids;
@@ -757,9 +714,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        BoostCandidate obj2 = new BoostCandidate();
-                        ProtoReader.NoteObject(obj2, source);
-                        value = obj2;
+                        ProtoReader.NoteObject(value = new BoostCandidate(), source);
                     }
 
                     source.AppendExtensionData(value);
@@ -768,9 +723,7 @@ namespace Client.Unity
 
             if (value == null)
             {
-                BoostCandidate obj3 = new BoostCandidate();
-                ProtoReader.NoteObject(obj3, source);
-                value = obj3;
+                ProtoReader.NoteObject(value = new BoostCandidate(), source);
             }
 
             return value;
@@ -808,9 +761,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        CharacterPiece obj = new CharacterPiece();
-                        ProtoReader.NoteObject(obj, source);
-                        value = obj;
+                        ProtoReader.NoteObject(value = new CharacterPiece(), source);
                     }
 
                     value.UID = source.ReadInt32();
@@ -819,9 +770,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        CharacterPiece obj2 = new CharacterPiece();
-                        ProtoReader.NoteObject(obj2, source);
-                        value = obj2;
+                        ProtoReader.NoteObject(value = new CharacterPiece(), source);
                     }
 
                     value.Id = source.ReadInt32();
@@ -830,9 +779,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        CharacterPiece obj3 = new CharacterPiece();
-                        ProtoReader.NoteObject(obj3, source);
-                        value = obj3;
+                        ProtoReader.NoteObject(value = new CharacterPiece(), source);
                     }
 
                     value.Count = source.ReadInt32();
@@ -841,9 +788,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        CharacterPiece obj4 = new CharacterPiece();
-                        ProtoReader.NoteObject(obj4, source);
-                        value = obj4;
+                        ProtoReader.NoteObject(value = new CharacterPiece(), source);
                     }
 
                     source.AppendExtensionData(value);
@@ -852,9 +797,7 @@ namespace Client.Unity
 
             if (value == null)
             {
-                CharacterPiece obj5 = new CharacterPiece();
-                ProtoReader.NoteObject(obj5, source);
-                value = obj5;
+                ProtoReader.NoteObject(value = new CharacterPiece(), source);
             }
 
             return value;
@@ -939,17 +882,14 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Chat obj = new Chat();
-                        ProtoReader.NoteObject(obj, source);
-                        value = obj;
+                        ProtoReader.NoteObject(value = new Chat(), source);
                     }
 
-                    var obj2 = value;
-                    var num2 = source.ReadInt32();
-                    switch (num2)
+                    var raw = source.ReadInt32();
+                    switch (raw)
                     {
                         default:
-                            source.ThrowEnumException(typeof(Schema.Enums.Chat.Type), num2);
+                            source.ThrowEnumException(typeof(Schema.Enums.Chat.Type), raw);
                             break;
                         case 0:
                             type = Schema.Enums.Chat.Type.Prepare;
@@ -962,40 +902,34 @@ namespace Client.Unity
                             break;
                     }
 
-                    obj2.Type = type;
+                    value.Type = type;
                 }
                 else if (num == 2)
                 {
                     if (value == null)
                     {
-                        Chat obj3 = new Chat();
-                        ProtoReader.NoteObject(obj3, source);
-                        value = obj3;
+                        ProtoReader.NoteObject(value = new Chat(), source);
                     }
 
-                    var val = value;
-                    var val2 = source.ReadString();
+                    var message = source.ReadString();
                     // A null from ReadString leaves Message unchanged rather than clearing it.
-                    if (val2 != null)
+                    if (message != null)
                     {
-                        val.Message = val2;
+                        value.Message = message;
                     }
                 }
                 else if (num == 3)
                 {
                     if (value == null)
                     {
-                        Chat obj4 = new Chat();
-                        ProtoReader.NoteObject(obj4, source);
-                        value = obj4;
+                        ProtoReader.NoteObject(value = new Chat(), source);
                     }
 
-                    var obj5 = value;
-                    var num3 = source.ReadInt32();
-                    switch (num3)
+                    var raw = source.ReadInt32();
+                    switch (raw)
                     {
                         default:
-                            source.ThrowEnumException(typeof(Chat.ErrorCode), num3);
+                            source.ThrowEnumException(typeof(Chat.ErrorCode), raw);
                             break;
                         case 0:
                             result = Chat.ErrorCode.Cancel;
@@ -1014,15 +948,13 @@ namespace Client.Unity
 
                     // Result is set only when field 3 is present. Otherwise it keeps the
                     // constructor default.
-                    obj5.Result = result;
+                    value.Result = result;
                 }
                 else
                 {
                     if (value == null)
                     {
-                        Chat obj6 = new Chat();
-                        ProtoReader.NoteObject(obj6, source);
-                        value = obj6;
+                        ProtoReader.NoteObject(value = new Chat(), source);
                     }
 
                     source.AppendExtensionData(value);
@@ -1031,9 +963,7 @@ namespace Client.Unity
 
             if (value == null)
             {
-                Chat obj7 = new Chat();
-                ProtoReader.NoteObject(obj7, source);
-                value = obj7;
+                ProtoReader.NoteObject(value = new Chat(), source);
             }
 
             return value;
