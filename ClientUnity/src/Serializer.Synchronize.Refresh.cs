@@ -8,7 +8,7 @@ namespace Client.Unity
             // Declared outside the loop, this starts as the enum's zero value. It reaches Result
             // only when field 3 is present, so a message without field 3 leaves Result as the
             // constructor set it.
-            global::Message.Module.Synchronize.PackageReward.ErrorCode __ResultTypeSW = default(global::Message.Module.Synchronize.PackageReward.ErrorCode);
+            global::Message.Module.Synchronize.PackageReward.ErrorCode result = default(global::Message.Module.Synchronize.PackageReward.ErrorCode);
             int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or of the current sub-item,
             // which ends the loop.
@@ -24,29 +24,29 @@ namespace Client.Unity
                         break;
                     case 2:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PackageReward(), reader);
-                        string __pbn__Package = reader.ReadString();
-                        if (__pbn__Package != null) obj.Package = __pbn__Package;
+                        string package = reader.ReadString();
+                        if (package != null) obj.Package = package;
                         break;
                     case 3:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PackageReward(), reader);
                         // Read as an Int32 varint, which matches how Write stores the enum's
                         // integer value.
-                        int __resultValue = reader.ReadInt32();
+                        int raw = reader.ReadInt32();
                         // Only the two named codes are accepted, and any other integer throws.
                         // This switch must gain a case whenever ErrorCode gains a member.
-                        switch (__resultValue)
+                        switch (raw)
                         {
                             case (int)global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError:
-                                __ResultTypeSW = global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError;
+                                result = global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError;
                                 break;
                             case (int)global::Message.Module.Synchronize.PackageReward.ErrorCode.NotRefreshRudder:
-                                __ResultTypeSW = global::Message.Module.Synchronize.PackageReward.ErrorCode.NotRefreshRudder;
+                                result = global::Message.Module.Synchronize.PackageReward.ErrorCode.NotRefreshRudder;
                                 break;
                             default:
-                                reader.ThrowEnumException(typeof(global::Message.Module.Synchronize.PackageReward.ErrorCode), __resultValue);
+                                reader.ThrowEnumException(typeof(global::Message.Module.Synchronize.PackageReward.ErrorCode), raw);
                                 break;
                         }
-                        obj.Result = __ResultTypeSW;
+                        obj.Result = result;
                         break;
                     default:
                         // Unknown field numbers are kept as extension data on obj, so Write can
@@ -67,10 +67,10 @@ namespace Client.Unity
         /// Writes the enum as a standalone value under field 1. Members other than the two listed
         /// throw instead of having their integer written.
         /// </summary>
-        static void Write(global::Message.Module.Synchronize.PackageReward.ErrorCode __childProperty, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::Message.Module.Synchronize.PackageReward.ErrorCode value, global::ProtoBuf.ProtoWriter writer)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            switch (__childProperty)
+            switch (value)
             {
                 case global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError, writer);
@@ -79,7 +79,7 @@ namespace Client.Unity
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Message.Module.Synchronize.PackageReward.ErrorCode.NotRefreshRudder, writer);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, __childProperty);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                     break;
             }
         }
@@ -91,8 +91,8 @@ namespace Client.Unity
         static global::Message.Module.Synchronize.PackageReward.ErrorCode Read(global::Message.Module.Synchronize.PackageReward.ErrorCode value, global::ProtoBuf.ProtoReader reader)
         {
             global::Message.Module.Synchronize.PackageReward.ErrorCode result = default(global::Message.Module.Synchronize.PackageReward.ErrorCode);
-            int __enum = reader.ReadInt32();
-            switch (__enum)
+            int raw = reader.ReadInt32();
+            switch (raw)
             {
                 case (int)global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError:
                     result = global::Message.Module.Synchronize.PackageReward.ErrorCode.UserVerifyError;
@@ -101,7 +101,7 @@ namespace Client.Unity
                     result = global::Message.Module.Synchronize.PackageReward.ErrorCode.NotRefreshRudder;
                     break;
                 default:
-                    reader.ThrowEnumException(typeof(global::Message.Module.Synchronize.PackageReward.ErrorCode), __enum);
+                    reader.ThrowEnumException(typeof(global::Message.Module.Synchronize.PackageReward.ErrorCode), raw);
                     break;
             }
             return result;
@@ -111,45 +111,45 @@ namespace Client.Unity
         {
             // Only the exact type is accepted. A subclass throws because only this type's fields
             // would be written and its own data would be lost.
-            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.PersnalWantedInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PersnalWantedInfo), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Message.Module.Synchronize.PersnalWantedInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PersnalWantedInfo), obj.GetType());
 
-            int __pbn__Rank = obj.Rank;
+            int rank = obj.Rank;
             // A zero value is omitted. A reader then sees no field and keeps the property's
             // default, which round-trips only if that default is also zero.
-            if (__pbn__Rank != 0)
+            if (rank != 0)
             {
                 // The header for field 1 with wire type Varint is the single byte 0x08, that is (1
                 // << 3) | 0.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Int32 is written as a plain varint. A negative Rank or Rate is sign-extended and
                 // takes 10 bytes, while 300 takes 2 (0xAC 0x02).
-                global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Rank, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
             }
-            int __pbn__Rate = obj.Rate;
-            if (__pbn__Rate != 0)
+            int rate = obj.Rate;
+            if (rate != 0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Rate, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(rate, writer);
             }
-            long __pbn__Total = obj.Total;
+            long total = obj.Total;
             // As with the Int32 fields, a zero Total is skipped, and any negative value costs 10
             // bytes when written.
-            if (__pbn__Total != 0L)
+            if (total != 0L)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__Total, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(total, writer);
             }
-            long __pbn__BeginSeason = obj.BeginSeason;
-            if (__pbn__BeginSeason != 0L)
+            long beginSeason = obj.BeginSeason;
+            if (beginSeason != 0L)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__BeginSeason, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(beginSeason, writer);
             }
-            long __pbn__EndSeason = obj.EndSeason;
-            if (__pbn__EndSeason != 0L)
+            long endSeason = obj.EndSeason;
+            if (endSeason != 0L)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__EndSeason, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(endSeason, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -195,12 +195,12 @@ namespace Client.Unity
 
         static void Write(global::Message.Module.Synchronize.PersnalWantedRanking obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.PersnalWantedRanking)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PersnalWantedRanking), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Message.Module.Synchronize.PersnalWantedRanking)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PersnalWantedRanking), obj.GetType());
 
-            var arr_Infos = obj.Infos;
-            if (arr_Infos != null)
+            var infos = obj.Infos;
+            if (infos != null)
             {
-                foreach (var item in arr_Infos)
+                foreach (var item in infos)
                 {
                     // Each element gets its own header with wire type String (length-delimited),
                     // byte 0x0A for field 1. A null list and an empty list produce identical
@@ -219,18 +219,12 @@ namespace Client.Unity
 
             // Unlike the fields of PersnalWantedInfo, MyRank, MyRate and MyTotal are written even
             // when zero. Each zero costs two bytes: header 0x10, 0x18 or 0x20 followed by 0x00.
-            int __pbn__MyRank = obj.MyRank;
-
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__MyRank, writer);
-            int __pbn__MyRate = obj.MyRate;
-
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.MyRank, writer);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__MyRate, writer);
-            long __pbn__MyTotal = obj.MyTotal;
-
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.MyRate, writer);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__MyTotal, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.MyTotal, writer);
             // Extension data is appended after the known fields, so preserved unknown fields
             // always follow them in the output.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -246,10 +240,9 @@ namespace Client.Unity
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedRanking(), reader);
                         // When Infos already holds a list, items are appended to it and nothing is
                         // cleared, so merging into a supplied obj adds to its existing entries.
-                        var tmp_Infos = obj.Infos ?? new global::System.Collections.Generic.List<global::Schema.Data.PersanlRankingItem>();
-                        int field = reader.FieldNumber;
+                        var infos = obj.Infos ?? new global::System.Collections.Generic.List<global::Schema.Data.PersanlRankingItem>();
                         // Repeated sub-messages arrive as a run of fields with the same number.
-                        // TryReadFieldHeader consumes the next header only when it repeats field
+                        // TryReadFieldHeader consumes the next header only when it repeats fieldNumber
                         // and returns false otherwise. A different header is left for the outer
                         // loop, and a later run of field 1 re-enters this case.
                         do
@@ -261,10 +254,10 @@ namespace Client.Unity
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Passing null makes the nested Read create a new item for every
                             // occurrence rather than merging into an earlier one.
-                            tmp_Infos.Add(Read((global::Schema.Data.PersanlRankingItem)null, reader));
+                            infos.Add(Read((global::Schema.Data.PersanlRankingItem)null, reader));
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
-                        } while (reader.TryReadFieldHeader(field));
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     case 2:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PersnalWantedRanking(), reader);
@@ -291,13 +284,11 @@ namespace Client.Unity
 
         static void Write(global::Message.Module.Synchronize.Ping obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.Ping)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.Ping), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Message.Module.Synchronize.Ping)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.Ping), obj.GetType());
 
             // Now is written even when zero, so every encoded Ping contains field 1.
-            long __pbn__Now = obj.Now;
-
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__Now, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.Now, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
@@ -324,14 +315,12 @@ namespace Client.Unity
 
         static void Write(global::Message.Module.Synchronize.PlanetArcadeScore obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.PlanetArcadeScore)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PlanetArcadeScore), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Message.Module.Synchronize.PlanetArcadeScore)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PlanetArcadeScore), obj.GetType());
 
             // Score is written even when zero. A negative score takes 10 bytes because the Int32
             // is sign-extended.
-            int __pbn__Score = obj.Score;
-
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Score, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.Score, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
@@ -358,12 +347,12 @@ namespace Client.Unity
 
         static void Write(global::Message.Module.Synchronize.PurchaseCount obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.PurchaseCount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PurchaseCount), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Message.Module.Synchronize.PurchaseCount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PurchaseCount), obj.GetType());
 
-            var arr_Infos = obj.Infos;
-            if (arr_Infos != null)
+            var infos = obj.Infos;
+            if (infos != null)
             {
-                foreach (var item in arr_Infos)
+                foreach (var item in infos)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -373,10 +362,10 @@ namespace Client.Unity
             }
             // Wanted uses the same element type as Infos and is told apart only by field number 2,
             // whose header byte is 0x12.
-            var arr_Wanted = obj.Wanted;
-            if (arr_Wanted != null)
+            var wanted = obj.Wanted;
+            if (wanted != null)
             {
-                foreach (var item in arr_Wanted)
+                foreach (var item in wanted)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -399,33 +388,29 @@ namespace Client.Unity
                         // When Infos already holds a list, new items are appended to it. Both
                         // lists in this message share the element type PurchaseCount.Info, and
                         // only the field number tells them apart.
-                        var tmp_Infos = obj.Infos ?? new global::System.Collections.Generic.List<global::Message.Module.Synchronize.PurchaseCount.Info>();
-                        int field = reader.FieldNumber;
+                        var infos = obj.Infos ?? new global::System.Collections.Generic.List<global::Message.Module.Synchronize.PurchaseCount.Info>();
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each element is read into a new Info, so repeated Ids produce
                             // separate entries rather than being combined.
-                            tmp_Infos.Add(Read((global::Message.Module.Synchronize.PurchaseCount.Info)null, reader));
+                            infos.Add(Read((global::Message.Module.Synchronize.PurchaseCount.Info)null, reader));
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
-                        } while (reader.TryReadFieldHeader(field));
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     case 2:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PurchaseCount(), reader);
-                        var tmp_Wanted = obj.Wanted ?? new global::System.Collections.Generic.List<global::Message.Module.Synchronize.PurchaseCount.Info>();
+                        var wanted = obj.Wanted ?? new global::System.Collections.Generic.List<global::Message.Module.Synchronize.PurchaseCount.Info>();
                         // Locals declared in one switch section are in scope across the whole
-                        // switch block. This section therefore reuses the field variable from case
-                        // 1 by assigning it; declaring it again here would not compile. The tmp_
-                        // locals have distinct names for the same reason.
-                        field = reader.FieldNumber;
+                        // switch block, so this list needs a name distinct from the one in case 1.
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            tmp_Wanted.Add(Read((global::Message.Module.Synchronize.PurchaseCount.Info)null, reader));
+                            wanted.Add(Read((global::Message.Module.Synchronize.PurchaseCount.Info)null, reader));
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
-                        } while (reader.TryReadFieldHeader(field));
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Module.Synchronize.PurchaseCount(), reader);
@@ -440,18 +425,14 @@ namespace Client.Unity
 
         static void Write(global::Message.Module.Synchronize.PurchaseCount.Info obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.PurchaseCount.Info)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PurchaseCount.Info), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Message.Module.Synchronize.PurchaseCount.Info)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.PurchaseCount.Info), obj.GetType());
 
             // Id and Count are always written, so an Info encodes to at least four bytes: 0x08,
             // Id, 0x10, Count.
-            int __pbn__Id = obj.Id;
-
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Id, writer);
-            int __pbn__Count = obj.Count;
-
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.Id, writer);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Count, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.Count, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
@@ -482,18 +463,14 @@ namespace Client.Unity
 
         static void Write(global::Message.Module.Synchronize.RefreshBlackRudder obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.RefreshBlackRudder)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.RefreshBlackRudder), ((object)obj).GetType());
-
-            int __pbn__BlackRudder = obj.BlackRudder;
+            if (obj.GetType() != typeof(global::Message.Module.Synchronize.RefreshBlackRudder)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.RefreshBlackRudder), obj.GetType());
 
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__BlackRudder, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.BlackRudder, writer);
             // An Int64 varint costs one byte per 7 bits of magnitude. A value up to 2^35 - 1 fits
             // in 5 bytes, and a negative value takes 10.
-            long __pbn__RefreshBlackRudderTime = obj.RefreshBlackRudderTime;
-
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__RefreshBlackRudderTime, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.RefreshBlackRudderTime, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
@@ -524,16 +501,12 @@ namespace Client.Unity
 
         static void Write(global::Message.Module.Synchronize.RefreshRudder obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.RefreshRudder)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.RefreshRudder), ((object)obj).GetType());
-
-            int __pbn__Rudder = obj.Rudder;
+            if (obj.GetType() != typeof(global::Message.Module.Synchronize.RefreshRudder)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.RefreshRudder), obj.GetType());
 
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Rudder, writer);
-            long __pbn__RefreshKeyTime = obj.RefreshKeyTime;
-
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.Rudder, writer);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__RefreshKeyTime, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.RefreshKeyTime, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
@@ -564,16 +537,12 @@ namespace Client.Unity
 
         static void Write(global::Message.Module.Synchronize.RefreshTicket obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Module.Synchronize.RefreshTicket)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.RefreshTicket), ((object)obj).GetType());
-
-            int __pbn__Ticket = obj.Ticket;
+            if (obj.GetType() != typeof(global::Message.Module.Synchronize.RefreshTicket)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.RefreshTicket), obj.GetType());
 
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__Ticket, writer);
-            long __pbn__RefreshTicketTime = obj.RefreshTicketTime;
-
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.Ticket, writer);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(__pbn__RefreshTicketTime, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.RefreshTicketTime, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
