@@ -27,12 +27,12 @@ namespace Client.Unity
                         // registers it with the reader before any field is set. A caller-supplied
                         // obj is filled in place: fields absent from the stream keep the values it
                         // already had.
-                        if (obj == null) { object newObj = new DeleteAccount(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (DeleteAccount)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DeleteAccount(), reader);
                         // When field 1 appears more than once, the last value read wins.
                         obj.Idx = reader.ReadInt32();
                         break;
                     default:
-                        if (obj == null) { object newObj = new DeleteAccount(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (DeleteAccount)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DeleteAccount(), reader);
                         // Unknown field numbers are stored as extension data on the object, so a
                         // later Write can emit them again instead of dropping them.
                         reader.AppendExtensionData(obj);
@@ -41,7 +41,7 @@ namespace Client.Unity
             }
             // A message with no fields at all still yields a new instance with default values
             // rather than null.
-            if (obj == null) { object newObj = new DeleteAccount(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (DeleteAccount)newObj; }
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DeleteAccount(), reader);
             return obj;
         }
         /// <summary>
@@ -73,27 +73,25 @@ namespace Client.Unity
                 switch (num)
                 {
                     case 1:
-                        if (obj == null) { object newObj = new ServerBillingLogDate(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDate)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDate(), reader);
                         // This must stay ReadInt64 to match WriteInt64 on the write side; the
                         // paging variants use an int32 Strand at the same field number 1.
                         obj.BeginDate = reader.ReadInt64();
                         break;
                     case 2:
-                        if (obj == null) { object newObj = new ServerBillingLogDate(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDate)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDate(), reader);
                         {
-                            List<Schema.Data.BillingLog> t = obj.Logs;
+                            List<Schema.Data.BillingLog> logs = obj.Logs;
                             // An existing list on obj is reused, so entries read here are added
                             // after any items it already held.
-                            if (t == null) t = new List<Schema.Data.BillingLog>();
+                            if (logs == null) logs = new List<Schema.Data.BillingLog>();
                             // TryReadFieldHeader consumes the next header only when it carries
                             // this same field number. A run of consecutive entries is therefore
                             // read here in one pass, and any other header is left for
                             // ReadFieldHeader in the outer loop. Entries separated by another
                             // field come back into this case.
-                            int field = reader.FieldNumber;
                             do
                             {
-                                List<Schema.Data.BillingLog> val = t;
                                 // Each entry is length-delimited. StartSubItem limits the reader
                                 // to that length so the nested Read stops at the entry's end.
                                 // EndSubItem must be paired with it to restore the outer limit
@@ -102,18 +100,18 @@ namespace Client.Unity
                                 // Passing null makes the nested Read build a fresh BillingLog for
                                 // every entry, so no two list items share an instance.
                                 Schema.Data.BillingLog item = Read(default(Schema.Data.BillingLog), reader);
-                                ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader); logs.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(field));
+                            while (reader.TryReadFieldHeader(num));
                         }
                         break;
                     default:
-                        if (obj == null) { object newObj = new ServerBillingLogDate(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDate)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDate(), reader);
                         reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (obj == null) { object newObj = new ServerBillingLogDate(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDate)newObj; }
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDate(), reader);
             return obj;
         }
         /// <summary>
@@ -139,35 +137,32 @@ namespace Client.Unity
                 switch (num)
                 {
                     case 1:
-                        if (obj == null) { object newObj = new ServerBillingLogDateNext(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDateNext)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDateNext(), reader);
                         obj.Strand = reader.ReadInt32();
                         break;
                     case 2:
-                        if (obj == null) { object newObj = new ServerBillingLogDateNext(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDateNext)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDateNext(), reader);
                         {
-                            List<Schema.Data.BillingLog> t = obj.Logs;
-                            if (t == null) t = new List<Schema.Data.BillingLog>();
-                            // The field number is captured once so that TryReadFieldHeader only
-                            // continues the run for field 2.
-                            int field = reader.FieldNumber;
+                            List<Schema.Data.BillingLog> logs = obj.Logs;
+                            if (logs == null) logs = new List<Schema.Data.BillingLog>();
+                            // Passing num to TryReadFieldHeader continues the run only for field 2.
                             do
                             {
-                                List<Schema.Data.BillingLog> val = t;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Each entry gets its own instance, built from null.
                                 Schema.Data.BillingLog item = Read(default(Schema.Data.BillingLog), reader);
-                                ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader); logs.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(field));
+                            while (reader.TryReadFieldHeader(num));
                         }
                         break;
                     default:
-                        if (obj == null) { object newObj = new ServerBillingLogDateNext(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDateNext)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDateNext(), reader);
                         reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (obj == null) { object newObj = new ServerBillingLogDateNext(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDateNext)newObj; }
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDateNext(), reader);
             return obj;
         }
         /// <summary>
@@ -191,34 +186,32 @@ namespace Client.Unity
                     case 1:
                         // The target instance is created at most once, on the first field seen,
                         // and then reused for every later field.
-                        if (obj == null) { object newObj = new ServerBillingLogDatePrev(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDatePrev)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDatePrev(), reader);
                         obj.Strand = reader.ReadInt32();
                         break;
                     case 2:
-                        if (obj == null) { object newObj = new ServerBillingLogDatePrev(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDatePrev)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDatePrev(), reader);
                         {
-                            List<Schema.Data.BillingLog> t = obj.Logs;
-                            if (t == null) t = new List<Schema.Data.BillingLog>();
+                            List<Schema.Data.BillingLog> logs = obj.Logs;
+                            if (logs == null) logs = new List<Schema.Data.BillingLog>();
                             // Consecutive field 2 headers are consumed here; a header for any
                             // other field ends the run.
-                            int field = reader.FieldNumber;
                             do
                             {
-                                List<Schema.Data.BillingLog> val = t;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 Schema.Data.BillingLog item = Read(default(Schema.Data.BillingLog), reader);
-                                ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader); logs.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(field));
+                            while (reader.TryReadFieldHeader(num));
                         }
                         break;
                     default:
-                        if (obj == null) { object newObj = new ServerBillingLogDatePrev(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDatePrev)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDatePrev(), reader);
                         reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (obj == null) { object newObj = new ServerBillingLogDatePrev(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerBillingLogDatePrev)newObj; }
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerBillingLogDatePrev(), reader);
             return obj;
         }
         /// <summary>
@@ -240,34 +233,32 @@ namespace Client.Unity
                 switch (num)
                 {
                     case 1:
-                        if (obj == null) { object newObj = new ServerLogDate(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDate)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDate(), reader);
                         obj.BeginDate = reader.ReadInt64();
                         break;
                     case 2:
-                        if (obj == null) { object newObj = new ServerLogDate(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDate)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDate(), reader);
                         {
-                            List<Schema.Data.Log> t = obj.Logs;
-                            if (t == null) t = new List<Schema.Data.Log>();
-                            int field = reader.FieldNumber;
+                            List<Schema.Data.Log> logs = obj.Logs;
+                            if (logs == null) logs = new List<Schema.Data.Log>();
                             do
                             {
-                                List<Schema.Data.Log> val = t;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // The nested Log reader sees only this entry's bytes because of
                                 // the surrounding sub-item.
                                 Schema.Data.Log item = Read(default(Schema.Data.Log), reader);
-                                ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader); logs.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(field));
+                            while (reader.TryReadFieldHeader(num));
                         }
                         break;
                     default:
-                        if (obj == null) { object newObj = new ServerLogDate(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDate)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDate(), reader);
                         reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (obj == null) { object newObj = new ServerLogDate(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDate)newObj; }
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDate(), reader);
             return obj;
         }
         /// <summary>
@@ -288,34 +279,32 @@ namespace Client.Unity
                 switch (num)
                 {
                     case 1:
-                        if (obj == null) { object newObj = new ServerLogDateNext(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDateNext)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDateNext(), reader);
                         obj.Strand = reader.ReadInt32();
                         break;
                     case 2:
-                        if (obj == null) { object newObj = new ServerLogDateNext(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDateNext)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDateNext(), reader);
                         {
                             // When obj was passed in with a populated Logs list, the decoded
                             // entries are appended to it rather than replacing it.
-                            List<Schema.Data.Log> t = obj.Logs;
-                            if (t == null) t = new List<Schema.Data.Log>();
-                            int field = reader.FieldNumber;
+                            List<Schema.Data.Log> logs = obj.Logs;
+                            if (logs == null) logs = new List<Schema.Data.Log>();
                             do
                             {
-                                List<Schema.Data.Log> val = t;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 Schema.Data.Log item = Read(default(Schema.Data.Log), reader);
-                                ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader); logs.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(field));
+                            while (reader.TryReadFieldHeader(num));
                         }
                         break;
                     default:
-                        if (obj == null) { object newObj = new ServerLogDateNext(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDateNext)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDateNext(), reader);
                         reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (obj == null) { object newObj = new ServerLogDateNext(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDateNext)newObj; }
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDateNext(), reader);
             return obj;
         }
         /// <summary>
@@ -336,32 +325,30 @@ namespace Client.Unity
                 switch (num)
                 {
                     case 1:
-                        if (obj == null) { object newObj = new ServerLogDatePrev(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDatePrev)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDatePrev(), reader);
                         obj.Strand = reader.ReadInt32();
                         break;
                     case 2:
-                        if (obj == null) { object newObj = new ServerLogDatePrev(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDatePrev)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDatePrev(), reader);
                         {
-                            List<Schema.Data.Log> t = obj.Logs;
-                            if (t == null) t = new List<Schema.Data.Log>();
-                            int field = reader.FieldNumber;
+                            List<Schema.Data.Log> logs = obj.Logs;
+                            if (logs == null) logs = new List<Schema.Data.Log>();
                             do
                             {
-                                List<Schema.Data.Log> val = t;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 Schema.Data.Log item = Read(default(Schema.Data.Log), reader);
-                                ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader); logs.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(field));
+                            while (reader.TryReadFieldHeader(num));
                         }
                         break;
                     default:
-                        if (obj == null) { object newObj = new ServerLogDatePrev(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDatePrev)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDatePrev(), reader);
                         reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (obj == null) { object newObj = new ServerLogDatePrev(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerLogDatePrev)newObj; }
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerLogDatePrev(), reader);
             return obj;
         }
         /// <summary>
@@ -385,30 +372,28 @@ namespace Client.Unity
                 switch (num)
                 {
                     case 1:
-                        if (obj == null) { object newObj = new ServerUserCount(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerUserCount)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerUserCount(), reader);
                         {
-                            List<ServerUserCount.Info> t = obj.Infos;
-                            if (t == null) t = new List<ServerUserCount.Info>();
+                            List<ServerUserCount.Info> infos = obj.Infos;
+                            if (infos == null) infos = new List<ServerUserCount.Info>();
                             // Only further field 1 headers continue the run; anything else goes
                             // back to the outer switch.
-                            int field = reader.FieldNumber;
                             do
                             {
-                                List<ServerUserCount.Info> val = t;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 ServerUserCount.Info item = Read(default(ServerUserCount.Info), reader);
-                                ProtoBuf.ProtoReader.EndSubItem(token, reader); val.Add(item);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader); infos.Add(item);
                             }
-                            while (reader.TryReadFieldHeader(field));
+                            while (reader.TryReadFieldHeader(num));
                         }
                         break;
                     default:
-                        if (obj == null) { object newObj = new ServerUserCount(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerUserCount)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerUserCount(), reader);
                         reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (obj == null) { object newObj = new ServerUserCount(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerUserCount)newObj; }
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerUserCount(), reader);
             return obj;
         }
         /// <summary>
@@ -432,22 +417,22 @@ namespace Client.Unity
                     case 1:
                         // A null string result leaves ServerName at its existing value instead of
                         // clearing it.
-                        if (obj == null) { object newObj = new ServerUserCount.Info(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerUserCount.Info)newObj; }
-                        { ServerUserCount.Info val = obj; String tmp = reader.ReadString(); if (tmp != null) val.ServerName = tmp; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerUserCount.Info(), reader);
+                        { String tmp = reader.ReadString(); if (tmp != null) obj.ServerName = tmp; }
                         break;
                     case 2:
-                        if (obj == null) { object newObj = new ServerUserCount.Info(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerUserCount.Info)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerUserCount.Info(), reader);
                         // UserCount is read as int32 to match the int32 varint written for field
                         // 2.
                         obj.UserCount = reader.ReadInt32();
                         break;
                     default:
-                        if (obj == null) { object newObj = new ServerUserCount.Info(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerUserCount.Info)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerUserCount.Info(), reader);
                         reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (obj == null) { object newObj = new ServerUserCount.Info(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (ServerUserCount.Info)newObj; }
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ServerUserCount.Info(), reader);
             return obj;
         }
         /// <summary>
@@ -470,25 +455,25 @@ namespace Client.Unity
                 switch (num)
                 {
                     case 1:
-                        if (obj == null) { object newObj = new SetBlackRudder(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (SetBlackRudder)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new SetBlackRudder(), reader);
                         // BlackRudder is read as int32 to match the int32 varint written for field
                         // 1.
                         obj.BlackRudder = reader.ReadInt32();
                         break;
                     case 2:
-                        if (obj == null) { object newObj = new SetBlackRudder(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (SetBlackRudder)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new SetBlackRudder(), reader);
                         // Field 2 is present only for a non-zero RefreshTime. When it is absent,
                         // RefreshTime keeps whatever value the instance was created or passed in
                         // with.
                         obj.RefreshTime = reader.ReadInt64();
                         break;
                     default:
-                        if (obj == null) { object newObj = new SetBlackRudder(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (SetBlackRudder)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new SetBlackRudder(), reader);
                         reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (obj == null) { object newObj = new SetBlackRudder(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (SetBlackRudder)newObj; }
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new SetBlackRudder(), reader);
             return obj;
         }
         /// <summary>
@@ -509,17 +494,17 @@ namespace Client.Unity
                 switch (num)
                 {
                     case 1:
-                        if (obj == null) { object newObj = new SetCash(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (SetCash)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new SetCash(), reader);
                         // Cash is read with the same int32 width it was written with.
                         obj.Cash = reader.ReadInt32();
                         break;
                     default:
-                        if (obj == null) { object newObj = new SetCash(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (SetCash)newObj; }
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new SetCash(), reader);
                         reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (obj == null) { object newObj = new SetCash(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = (SetCash)newObj; }
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new SetCash(), reader);
             return obj;
         }
         /// <summary>
