@@ -20,12 +20,10 @@ namespace Client.Unity
                     {
                         // The object is created only when the first field arrives. This lets a
                         // caller-supplied instance be merged into rather than replaced.
-                        Message.Module.Tool.SetGold newObj = new Message.Module.Tool.SetGold();
                         // Registers the new instance with the reader before any of its fields are
                         // read. Keep this call directly after construction in every branch that
                         // creates an object.
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetGold(), reader);
                     }
                     // If field 1 appears more than once, each read overwrites the last, so the
                     // final value on the wire wins.
@@ -35,22 +33,18 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.SetGold newObj = new Message.Module.Tool.SetGold();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetGold(), reader);
                     }
                     // Any field number other than 1 is kept as extension data. The next Write
                     // emits it again instead of dropping it.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                 }
             }
             // Reached when the input held no fields at all. Creating the object here keeps the
             // never-null rule for empty messages.
             if (value == null)
             {
-                Message.Module.Tool.SetGold newObj = new Message.Module.Tool.SetGold();
-                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                value = newObj;
+                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetGold(), reader);
             }
             return value;
         }
@@ -64,16 +58,15 @@ namespace Client.Unity
             if (value.GetType() != typeof(Message.Module.Tool.SetHonor))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.SetHonor), value.GetType());
             {
-                int num = value.Honor;
                 // Field 1 is written even when Honor is zero. The header byte is (1 << 3) | 0 =
                 // 0x08, so Honor = 5 encodes as 08 05. A negative int32 is sign-extended and takes
                 // ten varint bytes.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.Honor, writer);
             }
             // Unknown fields go out after the known ones. A message carrying fields this schema
             // lacks therefore round-trips with those fields intact.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Follows the same merge, lazy-creation and never-null rules as the SetGold reader.
@@ -87,9 +80,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.SetHonor newObj = new Message.Module.Tool.SetHonor();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetHonor(), reader);
                     }
                     // A repeated field 1 overwrites, so the last value wins.
                     value.Honor = reader.ReadInt32();
@@ -98,19 +89,15 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.SetHonor newObj = new Message.Module.Tool.SetHonor();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetHonor(), reader);
                     }
                     // Unrecognised fields are kept so that Write can emit them again.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                 }
             }
             if (value == null)
             {
-                Message.Module.Tool.SetHonor newObj = new Message.Module.Tool.SetHonor();
-                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                value = newObj;
+                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetHonor(), reader);
             }
             return value;
         }
@@ -124,11 +111,10 @@ namespace Client.Unity
             if (value.GetType() != typeof(Message.Module.Tool.SetMagicBeer))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.SetMagicBeer), value.GetType());
             {
-                int num = value.MagicBeer;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.MagicBeer, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Merges into value or creates a SetMagicBeer lazily. An empty message still returns a new
@@ -143,9 +129,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.SetMagicBeer newObj = new Message.Module.Tool.SetMagicBeer();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetMagicBeer(), reader);
                     }
                     value.MagicBeer = reader.ReadInt32();
                 }
@@ -153,18 +137,14 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.SetMagicBeer newObj = new Message.Module.Tool.SetMagicBeer();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetMagicBeer(), reader);
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                 }
             }
             if (value == null)
             {
-                Message.Module.Tool.SetMagicBeer newObj = new Message.Module.Tool.SetMagicBeer();
-                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                value = newObj;
+                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetMagicBeer(), reader);
             }
             return value;
         }
@@ -179,23 +159,22 @@ namespace Client.Unity
             if (value.GetType() != typeof(Message.Module.Tool.SetRudder))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.SetRudder), value.GetType());
             {
-                int num = value.Rudder;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.Rudder, writer);
             }
             {
-                long num = value.RefreshTime;
+                long refreshTime = value.RefreshTime;
                 // Unlike Rudder, a RefreshTime of zero is left off the wire entirely. The field 2
                 // header is (2 << 3) | 0 = 0x10, so RefreshTime = 3 encodes as 10 03. When a
                 // reader finds no field 2, it leaves RefreshTime as it was, which is 0 for a newly
                 // built object.
-                if (num != 0L)
+                if (refreshTime != 0L)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+                    ProtoBuf.ProtoWriter.WriteInt64(refreshTime, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Reads fields 1 and 2 in any order and keeps everything else as extension data. Merging
@@ -210,9 +189,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.SetRudder newObj = new Message.Module.Tool.SetRudder();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetRudder(), reader);
                     }
                     value.Rudder = reader.ReadInt32();
                 }
@@ -222,9 +199,7 @@ namespace Client.Unity
                     {
                         if (value == null)
                         {
-                            Message.Module.Tool.SetRudder newObj = new Message.Module.Tool.SetRudder();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            value = newObj;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetRudder(), reader);
                         }
                         // The value is read as 64-bit to match the WriteInt64 on the writing side.
                         value.RefreshTime = reader.ReadInt64();
@@ -233,19 +208,15 @@ namespace Client.Unity
                     {
                         if (value == null)
                         {
-                            Message.Module.Tool.SetRudder newObj = new Message.Module.Tool.SetRudder();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            value = newObj;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetRudder(), reader);
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                        reader.AppendExtensionData(value);
                     }
                 }
             }
             if (value == null)
             {
-                Message.Module.Tool.SetRudder newObj = new Message.Module.Tool.SetRudder();
-                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                value = newObj;
+                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetRudder(), reader);
             }
             return value;
         }
@@ -258,21 +229,20 @@ namespace Client.Unity
             if (value.GetType() != typeof(Message.Module.Tool.SetTicket))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.SetTicket), value.GetType());
             {
-                int num = value.Ticket;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.Ticket, writer);
             }
             {
-                long num = value.RefreshTime;
+                long refreshTime = value.RefreshTime;
                 // Zero is omitted here, so a reader cannot tell an explicit zero from an absent
                 // RefreshTime.
-                if (num != 0L)
+                if (refreshTime != 0L)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+                    ProtoBuf.ProtoWriter.WriteInt64(refreshTime, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Merges Ticket and RefreshTime into value, creating it lazily. An empty input still
@@ -287,9 +257,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.SetTicket newObj = new Message.Module.Tool.SetTicket();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetTicket(), reader);
                     }
                     value.Ticket = reader.ReadInt32();
                 }
@@ -299,9 +267,7 @@ namespace Client.Unity
                     {
                         if (value == null)
                         {
-                            Message.Module.Tool.SetTicket newObj = new Message.Module.Tool.SetTicket();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            value = newObj;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetTicket(), reader);
                         }
                         value.RefreshTime = reader.ReadInt64();
                     }
@@ -309,19 +275,15 @@ namespace Client.Unity
                     {
                         if (value == null)
                         {
-                            Message.Module.Tool.SetTicket newObj = new Message.Module.Tool.SetTicket();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            value = newObj;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetTicket(), reader);
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                        reader.AppendExtensionData(value);
                     }
                 }
             }
             if (value == null)
             {
-                Message.Module.Tool.SetTicket newObj = new Message.Module.Tool.SetTicket();
-                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                value = newObj;
+                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetTicket(), reader);
             }
             return value;
         }
@@ -334,11 +296,10 @@ namespace Client.Unity
             if (value.GetType() != typeof(Message.Module.Tool.SetUserLevelToMax))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.SetUserLevelToMax), value.GetType());
             {
-                int num = value.UserLevel;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.UserLevel, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Same merge and never-null rules as the other single-field readers.
@@ -352,9 +313,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.SetUserLevelToMax newObj = new Message.Module.Tool.SetUserLevelToMax();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetUserLevelToMax(), reader);
                     }
                     value.UserLevel = reader.ReadInt32();
                 }
@@ -362,18 +321,14 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.SetUserLevelToMax newObj = new Message.Module.Tool.SetUserLevelToMax();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetUserLevelToMax(), reader);
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                 }
             }
             if (value == null)
             {
-                Message.Module.Tool.SetUserLevelToMax newObj = new Message.Module.Tool.SetUserLevelToMax();
-                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                value = newObj;
+                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.SetUserLevelToMax(), reader);
             }
             return value;
         }
@@ -387,14 +342,12 @@ namespace Client.Unity
             if (value.GetType() != typeof(Message.Module.Tool.UserBillingDateNext))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.UserBillingDateNext), value.GetType());
             {
-                int num = value.Strand;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.Strand, writer);
             }
             {
-                int num = value.Idx;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.Idx, writer);
             }
             {
                 System.Collections.Generic.List<Schema.Data.BillingLog> tmp = value.Logs;
@@ -402,25 +355,25 @@ namespace Client.Unity
                 // sees no entries in either case.
                 if (tmp != null)
                 {
-                    System.Collections.Generic.List<Schema.Data.BillingLog>.Enumerator enumberator = tmp.GetEnumerator();
-                    while (enumberator.MoveNext())
+                    System.Collections.Generic.List<Schema.Data.BillingLog>.Enumerator enumerator = tmp.GetEnumerator();
+                    while (enumerator.MoveNext())
                     {
-                        Schema.Data.BillingLog x = enumberator.Current;
+                        Schema.Data.BillingLog log = enumerator.Current;
                         // Every entry gets its own field 3 header with the length-delimited wire
                         // type. The header byte is (3 << 3) | 2 = 0x1A.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
                         // StartSubItem reserves space for the length prefix, and EndSubItem fills
                         // it once the nested write is done. The token must be ended exactly once,
-                        // after Write(x), before the next header is written.
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(x, writer);
+                        // after Write(log), before the next header is written.
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(log, writer);
                         {
-                            Write(x, writer);
+                            Write(log, writer);
                             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                         }
                     }
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Reads Strand, Idx and any number of field 3 BillingLog entries. Other fields are kept as
@@ -435,9 +388,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.UserBillingDateNext newObj = new Message.Module.Tool.UserBillingDateNext();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingDateNext(), reader);
                     }
                     value.Strand = reader.ReadInt32();
                 }
@@ -447,9 +398,7 @@ namespace Client.Unity
                     {
                         if (value == null)
                         {
-                            Message.Module.Tool.UserBillingDateNext newObj = new Message.Module.Tool.UserBillingDateNext();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            value = newObj;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingDateNext(), reader);
                         }
                         value.Idx = reader.ReadInt32();
                     }
@@ -459,21 +408,17 @@ namespace Client.Unity
                         {
                             if (value == null)
                             {
-                                Message.Module.Tool.UserBillingDateNext newObj = new Message.Module.Tool.UserBillingDateNext();
-                                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                                value = newObj;
+                                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingDateNext(), reader);
                             }
                             System.Collections.Generic.List<Schema.Data.BillingLog> tmp = value.Logs;
                             if (tmp == null)
                                 tmp = new System.Collections.Generic.List<Schema.Data.BillingLog>();
-                            // The current field number is remembered so that TryReadFieldHeader
-                            // consumes the next header only when it matches. Adjacent entries are
+                            // Passing num makes TryReadFieldHeader consume the next header only
+                            // when it repeats this field number. Adjacent entries are
                             // read in this inner loop. A different header is left for the outer
                             // loop to dispatch.
-                            int field = reader.FieldNumber;
                             do
                             {
-                                System.Collections.Generic.List<Schema.Data.BillingLog> list = tmp;
                                 {
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                     // Passing null makes every entry a fresh BillingLog, so
@@ -482,28 +427,24 @@ namespace Client.Unity
                                     // Returns the reader to the outer message's bounds. It must be
                                     // paired with the token from StartSubItem above.
                                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                    list.Add(item);
+                                    tmp.Add(item);
                                 }
-                            } while (reader.TryReadFieldHeader(field));
+                            } while (reader.TryReadFieldHeader(num));
                         }
                         else
                         {
                             if (value == null)
                             {
-                                Message.Module.Tool.UserBillingDateNext newObj = new Message.Module.Tool.UserBillingDateNext();
-                                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                                value = newObj;
+                                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingDateNext(), reader);
                             }
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                            reader.AppendExtensionData(value);
                         }
                     }
                 }
             }
             if (value == null)
             {
-                Message.Module.Tool.UserBillingDateNext newObj = new Message.Module.Tool.UserBillingDateNext();
-                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                value = newObj;
+                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingDateNext(), reader);
             }
             return value;
         }
@@ -517,34 +458,32 @@ namespace Client.Unity
             if (value.GetType() != typeof(Message.Module.Tool.UserBillingLogDate))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.UserBillingLogDate), value.GetType());
             {
-                long num = value.BeginDate;
                 // BeginDate is written as a varint, so any negative value takes ten bytes.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value.BeginDate, writer);
             }
             {
-                int num = value.Idx;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.Idx, writer);
             }
             {
                 System.Collections.Generic.List<Schema.Data.BillingLog> tmp = value.Logs;
                 if (tmp != null)
                 {
-                    System.Collections.Generic.List<Schema.Data.BillingLog>.Enumerator enumberator = tmp.GetEnumerator();
-                    while (enumberator.MoveNext())
+                    System.Collections.Generic.List<Schema.Data.BillingLog>.Enumerator enumerator = tmp.GetEnumerator();
+                    while (enumerator.MoveNext())
                     {
-                        Schema.Data.BillingLog x = enumberator.Current;
+                        Schema.Data.BillingLog log = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(x, writer);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(log, writer);
                         {
-                            Write(x, writer);
+                            Write(log, writer);
                             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                         }
                     }
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Reads BeginDate, Idx and repeated BillingLog entries in any order. An empty input still
@@ -559,9 +498,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.UserBillingLogDate newObj = new Message.Module.Tool.UserBillingLogDate();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingLogDate(), reader);
                     }
                     value.BeginDate = reader.ReadInt64();
                 }
@@ -571,9 +508,7 @@ namespace Client.Unity
                     {
                         if (value == null)
                         {
-                            Message.Module.Tool.UserBillingLogDate newObj = new Message.Module.Tool.UserBillingLogDate();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            value = newObj;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingLogDate(), reader);
                         }
                         value.Idx = reader.ReadInt32();
                     }
@@ -583,47 +518,39 @@ namespace Client.Unity
                         {
                             if (value == null)
                             {
-                                Message.Module.Tool.UserBillingLogDate newObj = new Message.Module.Tool.UserBillingLogDate();
-                                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                                value = newObj;
+                                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingLogDate(), reader);
                             }
                             System.Collections.Generic.List<Schema.Data.BillingLog> tmp = value.Logs;
                             if (tmp == null)
                                 tmp = new System.Collections.Generic.List<Schema.Data.BillingLog>();
                             // Consecutive field 3 entries are consumed here. Entries separated by
                             // other fields re-enter through the outer loop.
-                            int field = reader.FieldNumber;
                             do
                             {
-                                System.Collections.Generic.List<Schema.Data.BillingLog> list = tmp;
                                 {
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                     // Each entry is read into a new BillingLog, never into an
                                     // existing one.
                                     Schema.Data.BillingLog item = Read(default(Schema.Data.BillingLog), reader);
                                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                    list.Add(item);
+                                    tmp.Add(item);
                                 }
-                            } while (reader.TryReadFieldHeader(field));
+                            } while (reader.TryReadFieldHeader(num));
                         }
                         else
                         {
                             if (value == null)
                             {
-                                Message.Module.Tool.UserBillingLogDate newObj = new Message.Module.Tool.UserBillingLogDate();
-                                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                                value = newObj;
+                                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingLogDate(), reader);
                             }
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                            reader.AppendExtensionData(value);
                         }
                     }
                 }
             }
             if (value == null)
             {
-                Message.Module.Tool.UserBillingLogDate newObj = new Message.Module.Tool.UserBillingLogDate();
-                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                value = newObj;
+                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingLogDate(), reader);
             }
             return value;
         }
@@ -637,36 +564,34 @@ namespace Client.Unity
             if (value.GetType() != typeof(Message.Module.Tool.UserBillingLogDatePrev))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.UserBillingLogDatePrev), value.GetType());
             {
-                int num = value.Strand;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.Strand, writer);
             }
             {
-                int num = value.Idx;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.Idx, writer);
             }
             {
                 System.Collections.Generic.List<Schema.Data.BillingLog> tmp = value.Logs;
                 // A null or empty Logs produces no field 3 at all.
                 if (tmp != null)
                 {
-                    System.Collections.Generic.List<Schema.Data.BillingLog>.Enumerator enumberator = tmp.GetEnumerator();
-                    while (enumberator.MoveNext())
+                    System.Collections.Generic.List<Schema.Data.BillingLog>.Enumerator enumerator = tmp.GetEnumerator();
+                    while (enumerator.MoveNext())
                     {
-                        Schema.Data.BillingLog x = enumberator.Current;
+                        Schema.Data.BillingLog log = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
                         // The length prefix is resolved by EndSubItem below, so keep the Start and
-                        // End calls paired around Write(x).
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(x, writer);
+                        // End calls paired around Write(log).
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(log, writer);
                         {
-                            Write(x, writer);
+                            Write(log, writer);
                             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                         }
                     }
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Reads Strand, Idx and repeated BillingLog entries. Unknown fields are kept for
@@ -681,9 +606,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.UserBillingLogDatePrev newObj = new Message.Module.Tool.UserBillingLogDatePrev();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingLogDatePrev(), reader);
                     }
                     value.Strand = reader.ReadInt32();
                 }
@@ -693,9 +616,7 @@ namespace Client.Unity
                     {
                         if (value == null)
                         {
-                            Message.Module.Tool.UserBillingLogDatePrev newObj = new Message.Module.Tool.UserBillingLogDatePrev();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            value = newObj;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingLogDatePrev(), reader);
                         }
                         value.Idx = reader.ReadInt32();
                     }
@@ -705,45 +626,37 @@ namespace Client.Unity
                         {
                             if (value == null)
                             {
-                                Message.Module.Tool.UserBillingLogDatePrev newObj = new Message.Module.Tool.UserBillingLogDatePrev();
-                                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                                value = newObj;
+                                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingLogDatePrev(), reader);
                             }
                             System.Collections.Generic.List<Schema.Data.BillingLog> tmp = value.Logs;
                             if (tmp == null)
                                 tmp = new System.Collections.Generic.List<Schema.Data.BillingLog>();
                             // The inner loop reads only headers that repeat this field number;
                             // anything else goes back to the outer loop.
-                            int field = reader.FieldNumber;
                             do
                             {
-                                System.Collections.Generic.List<Schema.Data.BillingLog> list = tmp;
                                 {
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                     Schema.Data.BillingLog item = Read(default(Schema.Data.BillingLog), reader);
                                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                    list.Add(item);
+                                    tmp.Add(item);
                                 }
-                            } while (reader.TryReadFieldHeader(field));
+                            } while (reader.TryReadFieldHeader(num));
                         }
                         else
                         {
                             if (value == null)
                             {
-                                Message.Module.Tool.UserBillingLogDatePrev newObj = new Message.Module.Tool.UserBillingLogDatePrev();
-                                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                                value = newObj;
+                                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingLogDatePrev(), reader);
                             }
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                            reader.AppendExtensionData(value);
                         }
                     }
                 }
             }
             if (value == null)
             {
-                Message.Module.Tool.UserBillingLogDatePrev newObj = new Message.Module.Tool.UserBillingLogDatePrev();
-                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                value = newObj;
+                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserBillingLogDatePrev(), reader);
             }
             return value;
         }
@@ -757,15 +670,13 @@ namespace Client.Unity
             if (value.GetType() != typeof(Message.Module.Tool.UserInfo))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.UserInfo), value.GetType());
             {
-                long num = value.Id;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value.Id, writer);
             }
             {
                 // This Idx is 64-bit, unlike the 32-bit Idx in the log paging messages.
-                long num = value.Idx;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value.Idx, writer);
             }
             {
                 Message.Module.Authentication.UserInfo tmp = value.Info;
@@ -781,7 +692,7 @@ namespace Client.Unity
                     }
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Reads Id, Idx and the nested Authentication.UserInfo. Other fields are kept as extension
@@ -796,9 +707,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.UserInfo newObj = new Message.Module.Tool.UserInfo();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserInfo(), reader);
                     }
                     value.Id = reader.ReadInt64();
                 }
@@ -808,9 +717,7 @@ namespace Client.Unity
                     {
                         if (value == null)
                         {
-                            Message.Module.Tool.UserInfo newObj = new Message.Module.Tool.UserInfo();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            value = newObj;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserInfo(), reader);
                         }
                         value.Idx = reader.ReadInt64();
                     }
@@ -820,45 +727,35 @@ namespace Client.Unity
                         {
                             if (value == null)
                             {
-                                Message.Module.Tool.UserInfo newObj = new Message.Module.Tool.UserInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                                value = newObj;
+                                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserInfo(), reader);
                             }
-                            // The target is held in a local before the nested read, so the
-                            // assignment below goes to this instance.
-                            Message.Module.Tool.UserInfo _tmp = value;
-                            Message.Module.Authentication.UserInfo tmp = value.Info;
                             {
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Passing the current Info lets a repeated field 3 merge into the
                                 // same nested object rather than replace it. When Info is null,
                                 // the nested reader creates a new one.
-                                Message.Module.Authentication.UserInfo obj = Read(tmp, reader);
+                                Message.Module.Authentication.UserInfo info = Read(value.Info, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 // Info is assigned only when the nested read returns an object. An
                                 // existing Info is never cleared to null here.
-                                if (obj != null)
-                                    _tmp.Info = obj;
+                                if (info != null)
+                                    value.Info = info;
                             }
                         }
                         else
                         {
                             if (value == null)
                             {
-                                Message.Module.Tool.UserInfo newObj = new Message.Module.Tool.UserInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                                value = newObj;
+                                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserInfo(), reader);
                             }
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                            reader.AppendExtensionData(value);
                         }
                     }
                 }
             }
             if (value == null)
             {
-                Message.Module.Tool.UserInfo newObj = new Message.Module.Tool.UserInfo();
-                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                value = newObj;
+                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserInfo(), reader);
             }
             return value;
         }
@@ -872,35 +769,33 @@ namespace Client.Unity
             if (value.GetType() != typeof(Message.Module.Tool.UserLogDate))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.UserLogDate), value.GetType());
             {
-                long num = value.BeginDate;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value.BeginDate, writer);
             }
             {
-                int num = value.Idx;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.Idx, writer);
             }
             {
                 System.Collections.Generic.List<Schema.Data.Log> tmp = value.Logs;
                 // A null or empty Logs writes no field 3.
                 if (tmp != null)
                 {
-                    System.Collections.Generic.List<Schema.Data.Log>.Enumerator enumberator = tmp.GetEnumerator();
-                    while (enumberator.MoveNext())
+                    System.Collections.Generic.List<Schema.Data.Log>.Enumerator enumerator = tmp.GetEnumerator();
+                    while (enumerator.MoveNext())
                     {
-                        Schema.Data.Log x = enumberator.Current;
+                        Schema.Data.Log log = enumerator.Current;
                         // Each entry is length-delimited under field 3, header byte 0x1A.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(x, writer);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(log, writer);
                         {
-                            Write(x, writer);
+                            Write(log, writer);
                             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                         }
                     }
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Reads BeginDate, Idx and repeated Schema.Data.Log entries in any order. An empty input
@@ -915,9 +810,7 @@ namespace Client.Unity
                 {
                     if (value == null)
                     {
-                        Message.Module.Tool.UserLogDate newObj = new Message.Module.Tool.UserLogDate();
-                        ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                        value = newObj;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserLogDate(), reader);
                     }
                     value.BeginDate = reader.ReadInt64();
                 }
@@ -927,9 +820,7 @@ namespace Client.Unity
                     {
                         if (value == null)
                         {
-                            Message.Module.Tool.UserLogDate newObj = new Message.Module.Tool.UserLogDate();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            value = newObj;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserLogDate(), reader);
                         }
                         value.Idx = reader.ReadInt32();
                     }
@@ -939,47 +830,39 @@ namespace Client.Unity
                         {
                             if (value == null)
                             {
-                                Message.Module.Tool.UserLogDate newObj = new Message.Module.Tool.UserLogDate();
-                                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                                value = newObj;
+                                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserLogDate(), reader);
                             }
                             System.Collections.Generic.List<Schema.Data.Log> tmp = value.Logs;
                             if (tmp == null)
                                 tmp = new System.Collections.Generic.List<Schema.Data.Log>();
-                            // Remembered so that only directly repeated field 3 headers are
-                            // consumed by the inner loop.
-                            int field = reader.FieldNumber;
+                            // Passing num to TryReadFieldHeader means only directly repeated field
+                            // 3 headers are consumed by the inner loop.
                             do
                             {
-                                System.Collections.Generic.List<Schema.Data.Log> list = tmp;
                                 {
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                     // Each Log is read fresh from null, so entries stay
                                     // independent.
                                     Schema.Data.Log item = Read(default(Schema.Data.Log), reader);
                                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                    list.Add(item);
+                                    tmp.Add(item);
                                 }
-                            } while (reader.TryReadFieldHeader(field));
+                            } while (reader.TryReadFieldHeader(num));
                         }
                         else
                         {
                             if (value == null)
                             {
-                                Message.Module.Tool.UserLogDate newObj = new Message.Module.Tool.UserLogDate();
-                                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                                value = newObj;
+                                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserLogDate(), reader);
                             }
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                            reader.AppendExtensionData(value);
                         }
                     }
                 }
             }
             if (value == null)
             {
-                Message.Module.Tool.UserLogDate newObj = new Message.Module.Tool.UserLogDate();
-                ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                value = newObj;
+                ProtoBuf.ProtoReader.NoteObject(value = new Message.Module.Tool.UserLogDate(), reader);
             }
             return value;
         }
@@ -993,37 +876,35 @@ namespace Client.Unity
             if (value.GetType() != typeof(Message.Module.Tool.UserLogDateNext))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Module.Tool.UserLogDateNext), value.GetType());
             {
-                int num = value.Strand;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.Strand, writer);
             }
             {
-                int num = value.Idx;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value.Idx, writer);
             }
             {
                 System.Collections.Generic.List<Schema.Data.Log> tmp = value.Logs;
                 // A null or empty Logs writes nothing for field 3.
                 if (tmp != null)
                 {
-                    System.Collections.Generic.List<Schema.Data.Log>.Enumerator enumberator = tmp.GetEnumerator();
-                    while (enumberator.MoveNext())
+                    System.Collections.Generic.List<Schema.Data.Log>.Enumerator enumerator = tmp.GetEnumerator();
+                    while (enumerator.MoveNext())
                     {
-                        Schema.Data.Log x = enumberator.Current;
+                        Schema.Data.Log log = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
                         // The length prefix is reserved here and filled by EndSubItem after the
                         // nested write. Both calls must stay paired.
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(x, writer);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(log, writer);
                         {
-                            Write(x, writer);
+                            Write(log, writer);
                             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                         }
                     }
                 }
             }
             // Retained unknown fields are emitted last, after all the Log entries.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
     }
 }
