@@ -5,9 +5,9 @@ namespace Client.Unity {
     private static void Write(global::Schema.Data.Region obj, global::ProtoBuf.ProtoWriter writer) {
       // Only the exact type is accepted and a subclass instance throws here. This writer knows
       // only the fields declared on Region and would otherwise drop the subclass's own.
-      if (((object)obj).GetType() != typeof (global::Schema.Data.Region))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.Region), ((object)obj).GetType());
-      global::System.Collections.Generic.List<global::Schema.Data.Region.Info> arr2;
+      if (obj.GetType() != typeof (global::Schema.Data.Region))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.Region), obj.GetType());
+      global::System.Collections.Generic.List<global::Schema.Data.Region.Info> infos;
       int val = 0;
       val = obj.RegionId;
       // Scalars are written even when zero, so every Region on the wire carries fields 1, 3, 4 and
@@ -16,11 +16,11 @@ namespace Client.Unity {
       // form, so -1 costs 11 bytes with its header.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-      arr2 = obj.Infos;
+      infos = obj.Infos;
       // A null list and an empty list both write nothing for field 2, so a reader cannot tell them
       // apart. On read, an absent field 2 leaves Infos as the target already had it.
-      if (arr2 != null) {
-      global::System.Collections.Generic.List<global::Schema.Data.Region.Info>.Enumerator en = arr2.GetEnumerator();
+      if (infos != null) {
+      global::System.Collections.Generic.List<global::Schema.Data.Region.Info>.Enumerator en = infos.GetEnumerator();
       while (en.MoveNext()) {
       global::Schema.Data.Region.Info subItem = en.Current;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -47,13 +47,13 @@ namespace Client.Unity {
       val = obj.GuildNo;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-      string val3 = default(string);
-      val3 = obj.GuildName;
+      string guildName = default(string);
+      guildName = obj.GuildName;
       // A null GuildName writes no field 6. The reader then keeps whatever GuildName its target
       // already held.
-      if (val3 != null) {
+      if (guildName != null) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(val3, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(guildName, writer);
       }
       // Unknown fields captured during an earlier Read are written back after the known ones. Data
       // from a newer schema therefore survives a read-then-write round trip through this client.
@@ -71,23 +71,19 @@ namespace Client.Unity {
       while ((num = reader.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
-            if (((object)obj) == null) {
-              global::Schema.Data.Region tmp = new global::Schema.Data.Region();
+            if (obj == null) {
               // Every path that creates the instance notes it with the reader right away, before
               // any field is assigned. The block repeats in each case because any field may arrive
               // first.
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region(), reader);
             }
             // If field 1 appears more than once, the last value wins, as with every scalar field
             // here.
             obj.RegionId = reader.ReadInt32();
             break;
           case 2:
-            if (((object)obj) == null) {
-              global::Schema.Data.Region tmp = new global::Schema.Data.Region();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region(), reader);
             }
             {
             global::System.Collections.Generic.List<global::Schema.Data.Region.Info> subValue = obj.Infos;
@@ -102,62 +98,49 @@ namespace Client.Unity {
             // on the wire is kept either way.
             int fieldNumber = reader.FieldNumber;
             do {
-            global::System.Collections.Generic.List<global::Schema.Data.Region.Info> list = subValue;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             // Each element is decoded into a fresh instance because null is passed in. Items
             // already in the list are never merged with incoming ones, only followed by them.
-            global::Schema.Data.Region.Info obj0 = global::Client.Unity.Serializer.Read((global::Schema.Data.Region.Info)null, reader);
+            global::Schema.Data.Region.Info info = global::Client.Unity.Serializer.Read((global::Schema.Data.Region.Info)null, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            list.Add(obj0);
+            subValue.Add(info);
             } while (reader.TryReadFieldHeader(fieldNumber));
             }
             }
             break;
           case 3:
-            if (((object)obj) == null) {
-              global::Schema.Data.Region tmp = new global::Schema.Data.Region();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region(), reader);
             }
             obj.Pos = reader.ReadInt32();
             break;
           case 4:
-            if (((object)obj) == null) {
-              global::Schema.Data.Region tmp = new global::Schema.Data.Region();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region(), reader);
             }
             obj.RefreshTime = reader.ReadInt64();
             break;
           case 5:
-            if (((object)obj) == null) {
-              global::Schema.Data.Region tmp = new global::Schema.Data.Region();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region(), reader);
             }
             obj.GuildNo = reader.ReadInt32();
             break;
           case 6:
-            if (((object)obj) == null) {
-              global::Schema.Data.Region tmp = new global::Schema.Data.Region();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region(), reader);
             }
             {
-            global::Schema.Data.Region newRef0 = obj;
-            string val = default(string);
-            val = reader.ReadString();
+            string guildName = reader.ReadString();
             // A null result leaves the existing GuildName untouched.
-            if (val != null) {
-            newRef0.GuildName = val;
+            if (guildName != null) {
+            obj.GuildName = guildName;
             }
             }
             break;
           default:
-            if (((object)obj) == null) {
-              global::Schema.Data.Region tmp = new global::Schema.Data.Region();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region(), reader);
             }
             // Field numbers this type does not know are kept on obj as extension data instead of
             // being dropped, and the matching Write emits them again.
@@ -167,10 +150,8 @@ namespace Client.Unity {
       }
       // A message with no fields at all still yields a new instance, so callers never get null
       // back from this Read.
-      if (((object)obj) == null) {
-        global::Schema.Data.Region tmp = new global::Schema.Data.Region();
-        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-        obj = tmp;
+      if (obj == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region(), reader);
       }
       return obj;
     }
@@ -179,16 +160,14 @@ namespace Client.Unity {
     /// Clear is always written, so false appears on the wire as 10 00 rather than being left out.
     /// </summary>
     private static void Write(global::Schema.Data.Region.Info obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)obj).GetType() != typeof (global::Schema.Data.Region.Info))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.Region.Info), ((object)obj).GetType());
+      if (obj.GetType() != typeof (global::Schema.Data.Region.Info))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.Region.Info), obj.GetType());
       int val = 0;
       val = obj.Id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-      bool val0 = default(bool);
-      val0 = obj.Clear;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(val0, writer);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(obj.Clear, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -197,93 +176,82 @@ namespace Client.Unity {
       while ((num = reader.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
-            if (((object)obj) == null) {
-              global::Schema.Data.Region.Info tmp = new global::Schema.Data.Region.Info();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region.Info(), reader);
             }
             obj.Id = reader.ReadInt32();
             break;
           case 2:
-            if (((object)obj) == null) {
-              global::Schema.Data.Region.Info tmp = new global::Schema.Data.Region.Info();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region.Info(), reader);
             }
             obj.Clear = reader.ReadBoolean();
             break;
           default:
-            if (((object)obj) == null) {
-              global::Schema.Data.Region.Info tmp = new global::Schema.Data.Region.Info();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region.Info(), reader);
             }
             reader.AppendExtensionData(obj);
             break;
         }
       }
-      if (((object)obj) == null) {
-        global::Schema.Data.Region.Info tmp = new global::Schema.Data.Region.Info();
-        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-        obj = tmp;
+      if (obj == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Region.Info(), reader);
       }
       return obj;
     }
 
     private static void Write(global::Schema.Data.Replay obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)obj).GetType() != typeof (global::Schema.Data.Replay))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.Replay), ((object)obj).GetType());
-      global::System.Collections.Generic.List<global::Schema.Data.Replay.Action> arr7;
+      if (obj.GetType() != typeof (global::Schema.Data.Replay))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.Replay), obj.GetType());
+      global::System.Collections.Generic.List<global::Schema.Data.Replay.Action> actions;
       int val = 0;
-      global::Schema.Data.Preset val0 = default(global::Schema.Data.Preset);
-      val0 = obj.Attacker;
+      global::Schema.Data.Preset attacker = default(global::Schema.Data.Preset);
+      attacker = obj.Attacker;
       // A null Attacker writes no field 1, and on read the target's Attacker stays as it was.
       // Defender below follows the same rule on field 2.
-      if (val0 != null) {
+      if (attacker != null) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val0, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(attacker, writer);
         {
-        global::Client.Unity.Serializer.Write(val0, writer);
+        global::Client.Unity.Serializer.Write(attacker, writer);
         }
       global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
-      global::Schema.Data.Preset val2 = default(global::Schema.Data.Preset);
-      val2 = obj.Defender;
-      if (val2 != null) {
+      global::Schema.Data.Preset defender = default(global::Schema.Data.Preset);
+      defender = obj.Defender;
+      if (defender != null) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val2, writer);
+      global::ProtoBuf.SubItemToken defenderToken = global::ProtoBuf.ProtoWriter.StartSubItem(defender, writer);
         {
-        global::Client.Unity.Serializer.Write(val2, writer);
+        global::Client.Unity.Serializer.Write(defender, writer);
         }
-      global::ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(defenderToken, writer);
       }
       int val4 = default(int);
       val4 = obj.Id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
-      int val5 = default(int);
-      val5 = obj.RandSeed;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(obj.RandSeed, writer);
       val = obj.LvPlus;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-      val5 = obj.RankPlus;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(obj.RankPlus, writer);
       // Actions are written in list order, each as its own field 7, and read back appended in that
       // same order.
-      arr7 = obj.Actions;
-      if (arr7 != null) {
-      global::System.Collections.Generic.List<global::Schema.Data.Replay.Action>.Enumerator en = arr7.GetEnumerator();
+      actions = obj.Actions;
+      if (actions != null) {
+      global::System.Collections.Generic.List<global::Schema.Data.Replay.Action>.Enumerator en = actions.GetEnumerator();
       while (en.MoveNext()) {
       global::Schema.Data.Replay.Action subItem = en.Current;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, writer);
+      global::ProtoBuf.SubItemToken actionToken = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, writer);
         {
         global::Client.Unity.Serializer.Write(subItem, writer);
         }
-      global::ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(actionToken, writer);
       }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -294,83 +262,65 @@ namespace Client.Unity {
       while ((num = reader.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay tmp = new global::Schema.Data.Replay();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay(), reader);
             }
             {
-            global::Schema.Data.Replay newRef1 = obj;
             // The current Attacker is passed to Read, so incoming fields merge into that existing
             // Preset rather than replacing it. Only when it is null does Read build a new one,
             // which is then stored on the replay.
-            global::Schema.Data.Preset val9 = obj.Attacker;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Schema.Data.Preset val11 = global::Client.Unity.Serializer.Read(val9, reader);
+            global::Schema.Data.Preset attacker = global::Client.Unity.Serializer.Read(obj.Attacker, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             // The result is stored only when non-null, so a null never overwrites an existing
             // Attacker.
-            if (val11 != null) {
-            newRef1.Attacker = val11;
+            if (attacker != null) {
+            obj.Attacker = attacker;
             }
             }
             break;
           case 2:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay tmp = new global::Schema.Data.Replay();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay(), reader);
             }
             {
-            global::Schema.Data.Replay newRef2 = obj;
             // Defender is merged exactly like Attacker: the existing Preset is filled in place
             // when present.
-            global::Schema.Data.Preset val12 = obj.Defender;
             global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Schema.Data.Preset val14 = global::Client.Unity.Serializer.Read(val12, reader);
+            global::Schema.Data.Preset defender = global::Client.Unity.Serializer.Read(obj.Defender, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token0, reader);
-            if (val14 != null) {
-            newRef2.Defender = val14;
+            if (defender != null) {
+            obj.Defender = defender;
             }
             }
             break;
           case 3:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay tmp = new global::Schema.Data.Replay();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay(), reader);
             }
             obj.Id = reader.ReadInt32();
             break;
           case 4:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay tmp = new global::Schema.Data.Replay();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay(), reader);
             }
             obj.RandSeed = reader.ReadInt32();
             break;
           case 5:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay tmp = new global::Schema.Data.Replay();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay(), reader);
             }
             obj.LvPlus = reader.ReadInt32();
             break;
           case 6:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay tmp = new global::Schema.Data.Replay();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay(), reader);
             }
             obj.RankPlus = reader.ReadInt32();
             break;
           case 7:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay tmp = new global::Schema.Data.Replay();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay(), reader);
             }
             {
             global::System.Collections.Generic.List<global::Schema.Data.Replay.Action> subValue = obj.Actions;
@@ -380,64 +330,50 @@ namespace Client.Unity {
             {
             int fieldNumber = reader.FieldNumber;
             do {
-            global::System.Collections.Generic.List<global::Schema.Data.Replay.Action> list = subValue;
             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Schema.Data.Replay.Action obj17 = global::Client.Unity.Serializer.Read((global::Schema.Data.Replay.Action)null, reader);
+            global::Schema.Data.Replay.Action action = global::Client.Unity.Serializer.Read((global::Schema.Data.Replay.Action)null, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-            list.Add(obj17);
+            subValue.Add(action);
             } while (reader.TryReadFieldHeader(fieldNumber));
             }
             }
             break;
           default:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay tmp = new global::Schema.Data.Replay();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay(), reader);
             }
             reader.AppendExtensionData(obj);
             break;
         }
       }
-      if (((object)obj) == null) {
-        global::Schema.Data.Replay tmp = new global::Schema.Data.Replay();
-        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-        obj = tmp;
+      if (obj == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay(), reader);
       }
       return obj;
     }
 
     private static void Write(global::Schema.Data.Replay.Action obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)obj).GetType() != typeof (global::Schema.Data.Replay.Action))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.Replay.Action), ((object)obj).GetType());
-      float val = default(float);
-      val = obj.Time;
+      if (obj.GetType() != typeof (global::Schema.Data.Replay.Action))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.Replay.Action), obj.GetType());
       // Time is the only fixed-width field in Action. Fixed32 carries the float's 4 raw bytes
       // little-endian, so 1.5f is written as 0D 00 00 C0 3F. Reader and writer must agree on this
       // wire type.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, writer);
-      global::ProtoBuf.ProtoWriter.WriteSingle(val, writer);
-      int val1 = default(int);
-      val1 = obj.Type;
+      global::ProtoBuf.ProtoWriter.WriteSingle(obj.Time, writer);
       // Type and Value0 to Value4 are plain varints on fields 2 to 7. Nothing here checks their
       // range, and any int32 round-trips unchanged.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-      val1 = obj.Value0;
+      global::ProtoBuf.ProtoWriter.WriteInt32(obj.Type, writer);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-      val1 = obj.Value1;
+      global::ProtoBuf.ProtoWriter.WriteInt32(obj.Value0, writer);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-      val1 = obj.Value2;
+      global::ProtoBuf.ProtoWriter.WriteInt32(obj.Value1, writer);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-      val1 = obj.Value3;
+      global::ProtoBuf.ProtoWriter.WriteInt32(obj.Value2, writer);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-      val1 = obj.Value4;
+      global::ProtoBuf.ProtoWriter.WriteInt32(obj.Value3, writer);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(obj.Value4, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -446,76 +382,58 @@ namespace Client.Unity {
       while ((num = reader.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay.Action tmp = new global::Schema.Data.Replay.Action();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay.Action(), reader);
             }
             // ReadSingle here pairs with the Fixed32 form the writer uses for field 1.
             obj.Time = reader.ReadSingle();
             break;
           case 2:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay.Action tmp = new global::Schema.Data.Replay.Action();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay.Action(), reader);
             }
             obj.Type = reader.ReadInt32();
             break;
           case 3:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay.Action tmp = new global::Schema.Data.Replay.Action();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay.Action(), reader);
             }
             obj.Value0 = reader.ReadInt32();
             break;
           case 4:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay.Action tmp = new global::Schema.Data.Replay.Action();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay.Action(), reader);
             }
             obj.Value1 = reader.ReadInt32();
             break;
           case 5:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay.Action tmp = new global::Schema.Data.Replay.Action();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay.Action(), reader);
             }
             obj.Value2 = reader.ReadInt32();
             break;
           case 6:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay.Action tmp = new global::Schema.Data.Replay.Action();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay.Action(), reader);
             }
             obj.Value3 = reader.ReadInt32();
             break;
           case 7:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay.Action tmp = new global::Schema.Data.Replay.Action();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay.Action(), reader);
             }
             obj.Value4 = reader.ReadInt32();
             break;
           default:
-            if (((object)obj) == null) {
-              global::Schema.Data.Replay.Action tmp = new global::Schema.Data.Replay.Action();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay.Action(), reader);
             }
             reader.AppendExtensionData(obj);
             break;
         }
       }
-      if (((object)obj) == null) {
-        global::Schema.Data.Replay.Action tmp = new global::Schema.Data.Replay.Action();
-        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-        obj = tmp;
+      if (obj == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Replay.Action(), reader);
       }
       return obj;
     }
@@ -525,8 +443,8 @@ namespace Client.Unity {
     /// the reader matches on, so each must stay paired with the same member on both sides.
     /// </summary>
     private static void Write(global::Schema.Data.RetryBoost obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)obj).GetType() != typeof (global::Schema.Data.RetryBoost))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.RetryBoost), ((object)obj).GetType());
+      if (obj.GetType() != typeof (global::Schema.Data.RetryBoost))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.RetryBoost), obj.GetType());
       int val = 0;
       val = obj.Id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -551,66 +469,52 @@ namespace Client.Unity {
       while ((num = reader.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
-            if (((object)obj) == null) {
-              global::Schema.Data.RetryBoost tmp = new global::Schema.Data.RetryBoost();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.RetryBoost(), reader);
             }
             obj.Id = reader.ReadInt32();
             break;
           case 2:
-            if (((object)obj) == null) {
-              global::Schema.Data.RetryBoost tmp = new global::Schema.Data.RetryBoost();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.RetryBoost(), reader);
             }
             obj.Card = reader.ReadInt32();
             break;
           case 3:
-            if (((object)obj) == null) {
-              global::Schema.Data.RetryBoost tmp = new global::Schema.Data.RetryBoost();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.RetryBoost(), reader);
             }
             obj.Level = reader.ReadInt32();
             break;
           case 4:
-            if (((object)obj) == null) {
-              global::Schema.Data.RetryBoost tmp = new global::Schema.Data.RetryBoost();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.RetryBoost(), reader);
             }
             obj.PER = reader.ReadInt32();
             break;
           case 5:
-            if (((object)obj) == null) {
-              global::Schema.Data.RetryBoost tmp = new global::Schema.Data.RetryBoost();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.RetryBoost(), reader);
             }
             obj.UID = reader.ReadInt32();
             break;
           default:
-            if (((object)obj) == null) {
-              global::Schema.Data.RetryBoost tmp = new global::Schema.Data.RetryBoost();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.RetryBoost(), reader);
             }
             reader.AppendExtensionData(obj);
             break;
         }
       }
-      if (((object)obj) == null) {
-        global::Schema.Data.RetryBoost tmp = new global::Schema.Data.RetryBoost();
-        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-        obj = tmp;
+      if (obj == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.RetryBoost(), reader);
       }
       return obj;
     }
 
     private static void Write(global::Schema.Data.Spell obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)obj).GetType() != typeof (global::Schema.Data.Spell))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.Spell), ((object)obj).GetType());
+      if (obj.GetType() != typeof (global::Schema.Data.Spell))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.Spell), obj.GetType());
       int val = 0;
       val = obj.Id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -620,10 +524,8 @@ namespace Client.Unity {
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       // CoolDown is a 64-bit varint on both sides. Both sides must stay 64-bit for large values to
       // survive.
-      long val0 = default(long);
-      val0 = obj.CoolDown;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(val0, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(obj.CoolDown, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -632,43 +534,33 @@ namespace Client.Unity {
       while ((num = reader.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
-            if (((object)obj) == null) {
-              global::Schema.Data.Spell tmp = new global::Schema.Data.Spell();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Spell(), reader);
             }
             obj.Id = reader.ReadInt32();
             break;
           case 2:
-            if (((object)obj) == null) {
-              global::Schema.Data.Spell tmp = new global::Schema.Data.Spell();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Spell(), reader);
             }
             obj.Level = reader.ReadInt32();
             break;
           case 3:
-            if (((object)obj) == null) {
-              global::Schema.Data.Spell tmp = new global::Schema.Data.Spell();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Spell(), reader);
             }
             obj.CoolDown = reader.ReadInt64();
             break;
           default:
-            if (((object)obj) == null) {
-              global::Schema.Data.Spell tmp = new global::Schema.Data.Spell();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Spell(), reader);
             }
             reader.AppendExtensionData(obj);
             break;
         }
       }
-      if (((object)obj) == null) {
-        global::Schema.Data.Spell tmp = new global::Schema.Data.Spell();
-        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-        obj = tmp;
+      if (obj == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.Spell(), reader);
       }
       return obj;
     }
@@ -678,8 +570,8 @@ namespace Client.Unity {
     /// every time.
     /// </summary>
     private static void Write(global::Schema.Data.SyncExp obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)obj).GetType() != typeof (global::Schema.Data.SyncExp))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.SyncExp), ((object)obj).GetType());
+      if (obj.GetType() != typeof (global::Schema.Data.SyncExp))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.SyncExp), obj.GetType());
       int val = 0;
       val = obj.CharacterUID;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -698,54 +590,41 @@ namespace Client.Unity {
       while ((num = reader.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
-            if (((object)obj) == null) {
-              global::Schema.Data.SyncExp tmp = new global::Schema.Data.SyncExp();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.SyncExp(), reader);
             }
             obj.CharacterUID = reader.ReadInt32();
             break;
           case 2:
-            if (((object)obj) == null) {
-              global::Schema.Data.SyncExp tmp = new global::Schema.Data.SyncExp();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.SyncExp(), reader);
             }
             obj.CharacterExp = reader.ReadInt32();
             break;
           case 3:
-            if (((object)obj) == null) {
-              global::Schema.Data.SyncExp tmp = new global::Schema.Data.SyncExp();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.SyncExp(), reader);
             }
             obj.TrainingExp = reader.ReadInt32();
             break;
           default:
-            if (((object)obj) == null) {
-              global::Schema.Data.SyncExp tmp = new global::Schema.Data.SyncExp();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+            if (obj == null) {
+              global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.SyncExp(), reader);
             }
             reader.AppendExtensionData(obj);
             break;
         }
       }
-      if (((object)obj) == null) {
-        global::Schema.Data.SyncExp tmp = new global::Schema.Data.SyncExp();
-        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-        obj = tmp;
+      if (obj == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Schema.Data.SyncExp(), reader);
       }
       return obj;
     }
 
     private static void Write(global::Schema.Data.TrainingSlot obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((object)obj).GetType() != typeof (global::Schema.Data.TrainingSlot))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.TrainingSlot), ((object)obj).GetType());
+      if (obj.GetType() != typeof (global::Schema.Data.TrainingSlot))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Schema.Data.TrainingSlot), obj.GetType());
       int val = 0;
-      // val1 holds each of the three times in turn, and each is written as a 64-bit varint on
-      // fields 4 to 6.
-      long val1 = default(long);
       val = obj.SlotUID;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
@@ -755,15 +634,13 @@ namespace Client.Unity {
       val = obj.Metadata;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-      val1 = obj.BeginTime;
+      // BeginTime, UpdateTime and ExpireTime are each written as a 64-bit varint on fields 4 to 6.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
-      val1 = obj.UpdateTime;
+      global::ProtoBuf.ProtoWriter.WriteInt64(obj.BeginTime, writer);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
-      val1 = obj.ExpireTime;
+      global::ProtoBuf.ProtoWriter.WriteInt64(obj.UpdateTime, writer);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(obj.ExpireTime, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
