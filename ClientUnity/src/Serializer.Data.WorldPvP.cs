@@ -89,9 +89,9 @@ namespace Client.Unity
             ProtoWriter.WriteInt32(value, dest);
             // CoolDown goes out as a 64-bit varint, so a negative value takes ten bytes. Negative
             // Int32 values are sign-extended and take ten bytes as well.
-            long num = obj.CoolDown;
+            long coolDown = obj.CoolDown;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num, dest);
+            ProtoWriter.WriteInt64(coolDown, dest);
             // Unknown fields kept from an earlier read are written after the known ones, so a
             // round trip keeps them but may move them to the end.
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -147,9 +147,9 @@ namespace Client.Unity
             value = obj.Level;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
-            long num = obj.Timeatamp;
+            long timestamp = obj.Timeatamp;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num, dest);
+            ProtoWriter.WriteInt64(timestamp, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -203,10 +203,10 @@ namespace Client.Unity
             SubItemToken token;
             // A null Infos writes nothing, so a null list and an empty list look the same on the
             // wire.
-            List<global::Schema.Data.WorldPvP.Info> arr = obj.Infos;
-            if (arr != null)
+            List<global::Schema.Data.WorldPvP.Info> infos = obj.Infos;
+            if (infos != null)
             {
-                foreach (var item in arr)
+                foreach (var item in infos)
                 {
                     // Each entry is its own field 1 record and is never packed. WireType.String
                     // marks a length-prefixed payload, which gives the header byte 0x0A for field
@@ -235,23 +235,20 @@ namespace Client.Unity
                             ProtoReader.NoteObject(obj = new global::Schema.Data.WorldPvP(), source);
                         // Entries are added to this list, and a new list is started when Infos is
                         // null.
-                        List<global::Schema.Data.WorldPvP.Info> val = obj.Infos;
-                        if (val == null) val = new List<global::Schema.Data.WorldPvP.Info>();
-                        // Keeps this field's number so the inner loop keeps reading entries only
-                        // while the next header matches it.
-                        num = source.FieldNumber;
+                        List<global::Schema.Data.WorldPvP.Info> infos = obj.Infos;
+                        if (infos == null) infos = new List<global::Schema.Data.WorldPvP.Info>();
                         // Reads consecutive field 1 entries in one pass. TryReadFieldHeader
                         // consumes the next header only when it carries the same number; otherwise
                         // it leaves it for the outer loop, so entries separated by other fields
                         // come back through this case.
                         do
                         {
-                            var tk = ProtoReader.StartSubItem(source);
+                            var token = ProtoReader.StartSubItem(source);
                             // Passing null makes each entry a fresh Info rather than merging it
                             // into an earlier one.
-                            var inst = Read((global::Schema.Data.WorldPvP.Info)null, source);
-                            ProtoReader.EndSubItem(tk, source);
-                            val.Add(inst);
+                            var info = Read((global::Schema.Data.WorldPvP.Info)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            infos.Add(info);
 
                         } while (source.TryReadFieldHeader(num));
 
@@ -280,11 +277,11 @@ namespace Client.Unity
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
             // A null Name omits field 2 entirely, while an empty string is still written.
-            string value2 = obj.Name;
-            if (value2 != null)
+            string name = obj.Name;
+            if (name != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(value2, dest);
+                ProtoWriter.WriteString(name, dest);
             }
             value = obj.Clear;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
@@ -292,23 +289,23 @@ namespace Client.Unity
             value = obj.UID;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
-            global::Schema.Data.Preset value3 = obj.Preset;
-            if (value3 != null)
+            global::Schema.Data.Preset preset = obj.Preset;
+            if (preset != null)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
                 // Written as a nested length-prefixed message. A null Preset omits field 5.
-                SubItemToken token = ProtoWriter.StartSubItem(value3, dest); Write(value3, dest); ProtoWriter.EndSubItem(token, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(preset, dest); Write(preset, dest); ProtoWriter.EndSubItem(token, dest);
             }
             value = obj.Level;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
             // Wanted is the only numeric field here that is skipped at zero, so a zero Wanted and
             // a missing one read back the same.
-            long num = obj.Wanted;
-            if (num != 0L)
+            long wanted = obj.Wanted;
+            if (wanted != 0L)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                ProtoWriter.WriteInt64(num, dest);
+                ProtoWriter.WriteInt64(wanted, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -429,15 +426,15 @@ namespace Client.Unity
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (global::Schema.Enums.Accessory.Type.UI == obj)
             {
-                ProtoWriter.WriteInt32((Int32)1, dest);
+                ProtoWriter.WriteInt32(1, dest);
             }
             else if (global::Schema.Enums.Accessory.Type.TitanTurret == obj)
             {
-                ProtoWriter.WriteInt32((Int32)2, dest);
+                ProtoWriter.WriteInt32(2, dest);
             }
             else if (global::Schema.Enums.Accessory.Type.BossStage== obj)
             {
-                ProtoWriter.WriteInt32((Int32)3, dest);
+                ProtoWriter.WriteInt32(3, dest);
             }
 
             else
@@ -504,83 +501,83 @@ namespace Client.Unity
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (global::Schema.Enums.Achievement.Type.None == obj)
             {
-                ProtoWriter.WriteInt32((Int32)0, dest);
+                ProtoWriter.WriteInt32(0, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.StageSingleClear == obj)
             {
-                ProtoWriter.WriteInt32((Int32)1, dest);
+                ProtoWriter.WriteInt32(1, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.StageClear == obj)
             {
-                ProtoWriter.WriteInt32((Int32)2, dest);
+                ProtoWriter.WriteInt32(2, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.CampaignClear == obj)
             {
-                ProtoWriter.WriteInt32((Int32)3, dest);
+                ProtoWriter.WriteInt32(3, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.GachaCharacter == obj)
             {
-                ProtoWriter.WriteInt32((Int32)4, dest);
+                ProtoWriter.WriteInt32(4, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.GachaAccessory == obj)
             {
-                ProtoWriter.WriteInt32((Int32)5, dest);
+                ProtoWriter.WriteInt32(5, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.AccessoryUpgrade == obj)
             {
-                ProtoWriter.WriteInt32((Int32)6, dest);
+                ProtoWriter.WriteInt32(6, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.AccessoryRefine == obj)
             {
-                ProtoWriter.WriteInt32((Int32)7, dest);
+                ProtoWriter.WriteInt32(7, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.AccessoryLent == obj)
             {
-                ProtoWriter.WriteInt32((Int32)8, dest);
+                ProtoWriter.WriteInt32(8, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.AccessorySale == obj)
             {
-                ProtoWriter.WriteInt32((Int32)9, dest);
+                ProtoWriter.WriteInt32(9, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.DimensionClear == obj)
             {
-                ProtoWriter.WriteInt32((Int32)10, dest);
+                ProtoWriter.WriteInt32(10, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.DimensionUpgrade == obj)
             {
-                ProtoWriter.WriteInt32((Int32)11, dest);
+                ProtoWriter.WriteInt32(11, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.DimensionMaxChapter == obj)
             {
-                ProtoWriter.WriteInt32((Int32)12, dest);
+                ProtoWriter.WriteInt32(12, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.PowerTotal == obj)
             {
-                ProtoWriter.WriteInt32((Int32)13, dest);
+                ProtoWriter.WriteInt32(13, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.PowerCharacter == obj)
             {
-                ProtoWriter.WriteInt32((Int32)14, dest);
+                ProtoWriter.WriteInt32(14, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.CampaignMaxLevel == obj)
             {
-                ProtoWriter.WriteInt32((Int32)15, dest);
+                ProtoWriter.WriteInt32(15, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.StageMaxLevel == obj)
             {
-                ProtoWriter.WriteInt32((Int32)16, dest);
+                ProtoWriter.WriteInt32(16, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.LevelUpCharacter == obj)
             {
-                ProtoWriter.WriteInt32((Int32)17, dest);
+                ProtoWriter.WriteInt32(17, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.MatchWin == obj)
             {
-                ProtoWriter.WriteInt32((Int32)18, dest);
+                ProtoWriter.WriteInt32(18, dest);
             }
             else if (global::Schema.Enums.Achievement.Type.MatchLose == obj)
             {
-                ProtoWriter.WriteInt32((Int32)19, dest);
+                ProtoWriter.WriteInt32(19, dest);
             }
 
             else
@@ -661,27 +658,27 @@ namespace Client.Unity
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (global::Schema.Enums.AchievementAction.Type.None == obj)
             {
-                ProtoWriter.WriteInt32((Int32)0, dest);
+                ProtoWriter.WriteInt32(0, dest);
             }
             else if (global::Schema.Enums.AchievementAction.Type.Accessory == obj)
             {
-                ProtoWriter.WriteInt32((Int32)1, dest);
+                ProtoWriter.WriteInt32(1, dest);
             }
             else if (global::Schema.Enums.AchievementAction.Type.Ads == obj)
             {
-                ProtoWriter.WriteInt32((Int32)2, dest);
+                ProtoWriter.WriteInt32(2, dest);
             }
             else if (global::Schema.Enums.AchievementAction.Type.Quest == obj)
             {
-                ProtoWriter.WriteInt32((Int32)3, dest);
+                ProtoWriter.WriteInt32(3, dest);
             }
             else if (global::Schema.Enums.AchievementAction.Type.Training == obj)
             {
-                ProtoWriter.WriteInt32((Int32)4, dest);
+                ProtoWriter.WriteInt32(4, dest);
             }
             else if (global::Schema.Enums.AchievementAction.Type.Enhance == obj)
             {
-                ProtoWriter.WriteInt32((Int32)5, dest);
+                ProtoWriter.WriteInt32(5, dest);
             }
 
             else
